@@ -1,0 +1,3 @@
+namespace CO.KR.ElvaNex
+{
+}

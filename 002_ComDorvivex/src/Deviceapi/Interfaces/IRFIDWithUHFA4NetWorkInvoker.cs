@@ -1,0 +1,2871 @@
+using System;
+using Android.Runtime;
+using Com.Dorvivex.Deviceapi.Entity;
+using Com.Dorvivex.Deviceapi.Enums;
+using Java.Interop;
+using Java.Lang;
+using Java.Util;
+
+namespace Com.Dorvivex.Deviceapi.Interfaces
+{
+    /// <summary>
+    /// Invoker for a Java object that implements IRFIDWithUHFA4NetWork. Each member forwards over
+    /// JNI to the same-named Java method. DoNotGenerateAcw means no Java callable wrapper is
+    /// generated for this class, because the Java side already exists.
+    /// </summary>
+    [Register("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFA4NetWork", DoNotGenerateAcw = true)]
+    internal class IRFIDWithUHFA4NetWorkInvoker : Java.Lang.Object, IRFIDWithUHFA4NetWork, IUHFA4, IRFIDWithUHFA4, IMultipleAntenna, IUHF, IUHFURAxExtend
+    {
+        /// <summary>
+        /// Global reference to the runtime class of this particular Java instance. All method IDs
+        /// below are looked up on it, so they resolve against the concrete class rather than the
+        /// interface. It is owned here and released in Dispose.
+        /// </summary>
+        IntPtr class_ref;
+
+        /// <summary>
+        /// Peer metadata shared by all instances. It binds the Java interface name to this managed
+        /// type, and the string must match the Java type exactly.
+        /// </summary>
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFA4NetWork", typeof (IRFIDWithUHFA4NetWorkInvoker));
+
+        /// <summary>
+        /// Handle of the interface class itself, not of an instance's concrete class. Validate uses
+        /// it for the instance-of check.
+        /// </summary>
+        static IntPtr java_class_ref {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass {
+            get { return class_ref; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        /// <summary>
+        /// Wraps a raw handle as the interface. transfer decides whether the returned wrapper takes
+        /// ownership of the reference.
+        /// </summary>
+        public static IRFIDWithUHFA4NetWork GetObject(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return GetObject<IRFIDWithUHFA4NetWork>(handle, transfer);
+        }
+
+        /// <summary>
+        /// Runs before the base constructor stores the handle. A handle whose object does not
+        /// implement the Java interface is rejected with InvalidCastException instead of failing
+        /// later on the first method call.
+        /// </summary>
+        static IntPtr Validate(IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                throw new InvalidCastException($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance(handle)}' to type 'com.dorvivex.deviceapi.interfaces.IRFIDWithUHFA4NetWork'.");
+            return handle;
+        }
+
+        /// <summary>
+        /// The class reference is deleted once and then zeroed. A second Dispose then skips the
+        /// delete instead of releasing an already freed global reference.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (this.class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(this.class_ref);
+            this.class_ref = IntPtr.Zero;
+            // Base disposal comes after the class reference is released. The handle is still valid
+            // at that point, and the object is released afterwards.
+            base.Dispose (disposing);
+        }
+
+
+        /// <summary>
+        /// Validate is called inside the base-constructor argument list, so the check happens
+        /// before any state is stored.
+        /// </summary>
+        public IRFIDWithUHFA4NetWorkInvoker(IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+        {
+            // GetObjectClass returns a local reference, which is only valid for the current JNI
+            // frame.
+            IntPtr local_ref = JNIEnv.GetObjectClass(((global::Java.Lang.Object) this).Handle);
+            // Promoted to a global reference so that the class handle outlives this call and can
+            // be used from later calls on any thread.
+            this.class_ref = JNIEnv.NewGlobalRef(local_ref);
+            // The local reference is no longer needed once the global one exists. Deleting it
+            // keeps the local reference table from filling up.
+            JNIEnv.DeleteLocalRef(local_ref);
+        }
+
+        /// <summary>
+        /// Cached delegate that Java calls back into. It is created lazily and kept in a static
+        /// field so it is not garbage collected while Java can still call it.
+        /// </summary>
+        static Delegate? cb_setIPAndPort_Ljava_lang_String_I;
+#pragma warning disable 0169
+        /// <summary>
+        /// Lazy creation with no lock. Two threads may both create a delegate, and the last write
+        /// wins. The delegate type must match the JNI signature: two pointers, an object and an
+        /// int, returning void.
+        /// </summary>
+        static Delegate GetSetIPAndPort_Ljava_lang_String_IHandler ()
+        {
+            if (cb_setIPAndPort_Ljava_lang_String_I == null)
+                cb_setIPAndPort_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_SetIPAndPort_Ljava_lang_String_I);
+            return cb_setIPAndPort_Ljava_lang_String_I;
+        }
+
+        /// <summary>
+        /// Entry point from Java. The arguments are references owned by the Java caller, so
+        /// DoNotTransfer is used and this method releases nothing.
+        /// </summary>
+        static void n_SetIPAndPort_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+        {
+            // The null-forgiving operator only silences the compiler. If the lookup returns null,
+            // the following call throws NullReferenceException.
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // A null Java string becomes a null managed string. The ! below does not check it.
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.SetIPAndPort (p0!, p1);
+        }
+#pragma warning restore 0169
+
+        /// <summary>
+        /// Method ID cached per instance. Zero means it has not been looked up yet. The same lazy
+        /// pattern repeats for every id_ field below.
+        /// </summary>
+        IntPtr id_setIPAndPort_Ljava_lang_String_I;
+        public unsafe void SetIPAndPort (string? p0, int p1)
+        {
+            // The name and signature must match the Java declaration exactly. If they do not,
+            // GetMethodID fails on the first call rather than at construction.
+            if (id_setIPAndPort_Ljava_lang_String_I == IntPtr.Zero)
+                id_setIPAndPort_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setIPAndPort", "(Ljava/lang/String;I)V");
+            // Creates a new Java string as a local reference. A null managed string gives a null
+            // reference.
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            // The argument array lives on the stack for the duration of the call only. Its order
+            // and count must match the JNI signature.
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            JNIEnv.CallVoidMethod (Handle, id_setIPAndPort_Ljava_lang_String_I, __args);
+            // Released only after the call returns, because Java reads the string during the call.
+            // There is no try/finally, so if the call throws, this delete is skipped.
+            JNIEnv.DeleteLocalRef (native_p0);
+        }
+
+        static Delegate? cb_outputOnAndOff_Ljava_util_List_;
+#pragma warning disable 0169
+        static Delegate GetOutputOnAndOff_Ljava_util_List_Handler ()
+        {
+            if (cb_outputOnAndOff_Ljava_util_List_ == null)
+                cb_outputOnAndOff_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OutputOnAndOff_Ljava_util_List_);
+            return cb_outputOnAndOff_Ljava_util_List_;
+        }
+
+        /// <summary>
+        /// The Java list is wrapped without taking ownership. Reads go through to the Java list,
+        /// which remains owned by the caller.
+        /// </summary>
+        static void n_OutputOnAndOff_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.GPOEntity>? p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            __this.OutputOnAndOff (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_outputOnAndOff_Ljava_util_List_;
+        public unsafe void OutputOnAndOff (global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.GPOEntity>? p0)
+        {
+            if (id_outputOnAndOff_Ljava_util_List_ == IntPtr.Zero)
+                id_outputOnAndOff_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "outputOnAndOff", "(Ljava/util/List;)V");
+            // The managed list is converted into a new Java list local reference for the duration
+            // of the call.
+            IntPtr native_p0 = JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity>.ToLocalJniHandle (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            JNIEnv.CallVoidMethod (Handle, id_outputOnAndOff_Ljava_util_List_, __args);
+            // The temporary Java list is released after the call, the same way as the string
+            // arguments.
+            JNIEnv.DeleteLocalRef (native_p0);
+        }
+
+        static Delegate? cb_inputStatus;
+#pragma warning disable 0169
+        static Delegate GetInputStatusHandler ()
+        {
+            if (cb_inputStatus == null)
+                cb_inputStatus = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_InputStatus);
+            return cb_inputStatus;
+        }
+
+        /// <summary>
+        /// The managed result is returned as a new local reference. Java takes that reference as
+        /// the method's return value.
+        /// </summary>
+        static IntPtr n_InputStatus (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.ToLocalJniHandle (__this.InputStatus ());
+        }
+#pragma warning restore 0169
+
+        IntPtr id_inputStatus;
+        public unsafe global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.GPIStateEntity> InputStatus ()
+        {
+            if (id_inputStatus == IntPtr.Zero)
+                id_inputStatus = JNIEnv.GetMethodID (class_ref, "inputStatus", "()Ljava/util/List;");
+            // TransferLocalRef hands the returned local reference to the wrapper, which then
+            // releases it. The result is a wrapper over the Java list, not a managed copy.
+            return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_inputStatus), JniHandleOwnership.TransferLocalRef)!;
+        }
+
+        static Delegate? cb_output1Off;
+#pragma warning disable 0169
+        static Delegate GetOutput1OffHandler ()
+        {
+            if (cb_output1Off == null)
+                cb_output1Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output1Off);
+            return cb_output1Off;
+        }
+
+        /// <summary>
+        /// Output toggles return the Java boolean unchanged. false is passed through and not turned
+        /// into an exception.
+        /// </summary>
+        static bool n_Output1Off (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output1Off ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output1Off;
+        public unsafe bool Output1Off ()
+        {
+            if (id_output1Off == IntPtr.Zero)
+                id_output1Off = JNIEnv.GetMethodID (class_ref, "output1Off", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output1Off);
+        }
+
+        static Delegate? cb_output1On;
+#pragma warning disable 0169
+        static Delegate GetOutput1OnHandler ()
+        {
+            if (cb_output1On == null)
+                cb_output1On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output1On);
+            return cb_output1On;
+        }
+
+        static bool n_Output1On (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output1On ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output1On;
+        public unsafe bool Output1On ()
+        {
+            if (id_output1On == IntPtr.Zero)
+                id_output1On = JNIEnv.GetMethodID (class_ref, "output1On", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output1On);
+        }
+
+        static Delegate? cb_output2Off;
+#pragma warning disable 0169
+        static Delegate GetOutput2OffHandler ()
+        {
+            if (cb_output2Off == null)
+                cb_output2Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output2Off);
+            return cb_output2Off;
+        }
+
+        static bool n_Output2Off (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output2Off ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output2Off;
+        public unsafe bool Output2Off ()
+        {
+            if (id_output2Off == IntPtr.Zero)
+                id_output2Off = JNIEnv.GetMethodID (class_ref, "output2Off", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output2Off);
+        }
+
+        static Delegate? cb_output2On;
+#pragma warning disable 0169
+        static Delegate GetOutput2OnHandler ()
+        {
+            if (cb_output2On == null)
+                cb_output2On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output2On);
+            return cb_output2On;
+        }
+
+        static bool n_Output2On (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output2On ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output2On;
+        public unsafe bool Output2On ()
+        {
+            if (id_output2On == IntPtr.Zero)
+                id_output2On = JNIEnv.GetMethodID (class_ref, "output2On", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output2On);
+        }
+
+        static Delegate? cb_output3Off;
+#pragma warning disable 0169
+        static Delegate GetOutput3OffHandler ()
+        {
+            if (cb_output3Off == null)
+                cb_output3Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output3Off);
+            return cb_output3Off;
+        }
+
+        static bool n_Output3Off (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output3Off ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output3Off;
+        public unsafe bool Output3Off ()
+        {
+            if (id_output3Off == IntPtr.Zero)
+                id_output3Off = JNIEnv.GetMethodID (class_ref, "output3Off", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output3Off);
+        }
+
+        static Delegate? cb_output3On;
+#pragma warning disable 0169
+        static Delegate GetOutput3OnHandler ()
+        {
+            if (cb_output3On == null)
+                cb_output3On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output3On);
+            return cb_output3On;
+        }
+
+        static bool n_Output3On (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output3On ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output3On;
+        public unsafe bool Output3On ()
+        {
+            if (id_output3On == IntPtr.Zero)
+                id_output3On = JNIEnv.GetMethodID (class_ref, "output3On", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output3On);
+        }
+
+        static Delegate? cb_output4Off;
+#pragma warning disable 0169
+        static Delegate GetOutput4OffHandler ()
+        {
+            if (cb_output4Off == null)
+                cb_output4Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output4Off);
+            return cb_output4Off;
+        }
+
+        static bool n_Output4Off (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output4Off ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output4Off;
+        public unsafe bool Output4Off ()
+        {
+            if (id_output4Off == IntPtr.Zero)
+                id_output4Off = JNIEnv.GetMethodID (class_ref, "output4Off", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output4Off);
+        }
+
+        static Delegate? cb_output4On;
+#pragma warning disable 0169
+        static Delegate GetOutput4OnHandler ()
+        {
+            if (cb_output4On == null)
+                cb_output4On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output4On);
+            return cb_output4On;
+        }
+
+        static bool n_Output4On (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Output4On ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_output4On;
+        public unsafe bool Output4On ()
+        {
+            if (id_output4On == IntPtr.Zero)
+                id_output4On = JNIEnv.GetMethodID (class_ref, "output4On", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_output4On);
+        }
+
+        static Delegate? cb_outputWgData0Off;
+#pragma warning disable 0169
+        static Delegate GetOutputWgData0OffHandler ()
+        {
+            if (cb_outputWgData0Off == null)
+                cb_outputWgData0Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OutputWgData0Off);
+            return cb_outputWgData0Off;
+        }
+
+        static bool n_OutputWgData0Off (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.OutputWgData0Off ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_outputWgData0Off;
+        public unsafe bool OutputWgData0Off ()
+        {
+            if (id_outputWgData0Off == IntPtr.Zero)
+                id_outputWgData0Off = JNIEnv.GetMethodID (class_ref, "outputWgData0Off", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_outputWgData0Off);
+        }
+
+        static Delegate? cb_outputWgData0On;
+#pragma warning disable 0169
+        static Delegate GetOutputWgData0OnHandler ()
+        {
+            if (cb_outputWgData0On == null)
+                cb_outputWgData0On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OutputWgData0On);
+            return cb_outputWgData0On;
+        }
+
+        static bool n_OutputWgData0On (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.OutputWgData0On ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_outputWgData0On;
+        public unsafe bool OutputWgData0On ()
+        {
+            if (id_outputWgData0On == IntPtr.Zero)
+                id_outputWgData0On = JNIEnv.GetMethodID (class_ref, "outputWgData0On", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_outputWgData0On);
+        }
+
+        static Delegate? cb_outputWgData1Off;
+#pragma warning disable 0169
+        static Delegate GetOutputWgData1OffHandler ()
+        {
+            if (cb_outputWgData1Off == null)
+                cb_outputWgData1Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OutputWgData1Off);
+            return cb_outputWgData1Off;
+        }
+
+        static bool n_OutputWgData1Off (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.OutputWgData1Off ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_outputWgData1Off;
+        public unsafe bool OutputWgData1Off ()
+        {
+            if (id_outputWgData1Off == IntPtr.Zero)
+                id_outputWgData1Off = JNIEnv.GetMethodID (class_ref, "outputWgData1Off", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_outputWgData1Off);
+        }
+
+        static Delegate? cb_outputWgData1On;
+#pragma warning disable 0169
+        static Delegate GetOutputWgData1OnHandler ()
+        {
+            if (cb_outputWgData1On == null)
+                cb_outputWgData1On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OutputWgData1On);
+            return cb_outputWgData1On;
+        }
+
+        static bool n_OutputWgData1On (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.OutputWgData1On ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_outputWgData1On;
+        public unsafe bool OutputWgData1On ()
+        {
+            if (id_outputWgData1On == IntPtr.Zero)
+                id_outputWgData1On = JNIEnv.GetMethodID (class_ref, "outputWgData1On", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_outputWgData1On);
+        }
+
+        static Delegate? cb_getANT;
+#pragma warning disable 0169
+        static Delegate GetGetANTHandler ()
+        {
+            if (cb_getANT == null)
+                cb_getANT = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetANT);
+            return cb_getANT;
+        }
+
+        /// <summary>
+        /// The property getter result is converted to a new Java list local reference for the Java
+        /// caller.
+        /// </summary>
+        static IntPtr n_GetANT (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (__this.ANT);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getANT;
+        public unsafe global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.AntennaState> ANT {
+            get {
+                if (id_getANT == IntPtr.Zero)
+                    id_getANT = JNIEnv.GetMethodID (class_ref, "getANT", "()Ljava/util/List;");
+                // Each read of ANT calls into Java and wraps a fresh list. Nothing is cached on
+                // the managed side.
+                return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getANT), JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        static Delegate? cb_getAntennaPower;
+#pragma warning disable 0169
+        static Delegate GetGetAntennaPowerHandler ()
+        {
+            if (cb_getAntennaPower == null)
+                cb_getAntennaPower = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAntennaPower);
+            return cb_getAntennaPower;
+        }
+
+        static IntPtr n_GetAntennaPower (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.ToLocalJniHandle (__this.AntennaPower);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getAntennaPower;
+        public unsafe global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity> AntennaPower {
+            get {
+                if (id_getAntennaPower == IntPtr.Zero)
+                    id_getAntennaPower = JNIEnv.GetMethodID (class_ref, "getAntennaPower", "()Ljava/util/List;");
+                return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAntennaPower), JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        static Delegate? cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_;
+#pragma warning disable 0169
+        static Delegate GetGetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_Handler ()
+        {
+            if (cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ == null)
+                cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_GetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_);
+            return cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_;
+        }
+
+        static int n_GetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // The enum argument arrives as a Java object reference and is wrapped without taking
+            // ownership.
+            var p0 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Enums.AntennaEnum> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.GetAntennaPower (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_;
+        public unsafe int GetAntennaPower (Com.Dorvivex.Deviceapi.Enums.AntennaEnum? p0)
+        {
+            if (id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ == IntPtr.Zero)
+                id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ = JNIEnv.GetMethodID (class_ref, "getAntennaPower", "(Lcom/dorvivex/deviceapi/enums/AntennaEnum;)I");
+            JValue* __args = stackalloc JValue [1];
+            // The enum is passed as its Java object handle. A null enum passes a null reference.
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallIntMethod (Handle, id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_, __args);
+        }
+
+        static Delegate? cb_setANT_Ljava_util_List_;
+#pragma warning disable 0169
+        static Delegate GetSetANT_Ljava_util_List_Handler ()
+        {
+            if (cb_setANT_Ljava_util_List_ == null)
+                cb_setANT_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetANT_Ljava_util_List_);
+            return cb_setANT_Ljava_util_List_;
+        }
+
+        static bool n_SetANT_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.AntennaState>? p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetANT (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setANT_Ljava_util_List_;
+        public unsafe bool SetANT (global::System.Collections.Generic.IList<Com.Dorvivex.Deviceapi.Entity.AntennaState>? p0)
+        {
+            if (id_setANT_Ljava_util_List_ == IntPtr.Zero)
+                id_setANT_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setANT", "(Ljava/util/List;)Z");
+            IntPtr native_p0 = JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            // The result is stored first so that the list reference can be deleted before
+            // returning.
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_setANT_Ljava_util_List_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            return __rm;
+        }
+
+        static Delegate? cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I;
+#pragma warning disable 0169
+        static Delegate GetSetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_IHandler ()
+        {
+            if (cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I == null)
+                cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_Z) n_SetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I);
+            return cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I;
+        }
+
+        static bool n_SetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Enums.AntennaEnum> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetAntennaPower (p0, p1);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I;
+        public unsafe bool SetAntennaPower (Com.Dorvivex.Deviceapi.Enums.AntennaEnum? p0, int p1)
+        {
+            if (id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I == IntPtr.Zero)
+                id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I = JNIEnv.GetMethodID (class_ref, "setAntennaPower", "(Lcom/dorvivex/deviceapi/enums/AntennaEnum;I)Z");
+            JValue* __args = stackalloc JValue [2];
+            // The enum object handle and the int are passed in signature order (enum, int).
+            // Swapping them breaks the JNI call.
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (p1);
+            return JNIEnv.CallBooleanMethod (Handle, id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I, __args);
+        }
+
+        static Delegate? cb_getCW;
+#pragma warning disable 0169
+        static Delegate GetGetCWHandler ()
+        {
+            if (cb_getCW == null)
+                cb_getCW = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetCW);
+            return cb_getCW;
+        }
+
+        static int n_GetCW (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.CW;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getCW;
+        public unsafe int CW {
+            get {
+                if (id_getCW == IntPtr.Zero)
+                    id_getCW = JNIEnv.GetMethodID (class_ref, "getCW", "()I");
+                return JNIEnv.CallIntMethod (Handle, id_getCW);
+            }
+        }
+
+        static Delegate? cb_getConnectStatus;
+#pragma warning disable 0169
+        static Delegate GetGetConnectStatusHandler ()
+        {
+            if (cb_getConnectStatus == null)
+                cb_getConnectStatus = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetConnectStatus);
+            return cb_getConnectStatus;
+        }
+
+        static IntPtr n_GetConnectStatus (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // ToLocalJniHandle gives Java a new local reference to the status object as the return
+            // value.
+            return JNIEnv.ToLocalJniHandle (__this.ConnectStatus);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getConnectStatus;
+        public unsafe Com.Dorvivex.Deviceapi.Interfaces.ConnectionStatus ConnectStatus {
+            get {
+                if (id_getConnectStatus == IntPtr.Zero)
+                    id_getConnectStatus = JNIEnv.GetMethodID (class_ref, "getConnectStatus", "()Lcom/dorvivex/deviceapi/interfaces/ConnectionStatus;");
+                // Unlike the nullable properties below, the result is marked non-null with !. If
+                // Java returns null, the caller still receives null despite the type.
+                return Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.ConnectionStatus> (JNIEnv.CallObjectMethod (Handle, id_getConnectStatus), JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        static Delegate? cb_getEPCAndTIDUserMode;
+#pragma warning disable 0169
+        static Delegate GetGetEPCAndTIDUserModeHandler ()
+        {
+            if (cb_getEPCAndTIDUserMode == null)
+                cb_getEPCAndTIDUserMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetEPCAndTIDUserMode);
+            return cb_getEPCAndTIDUserMode;
+        }
+
+        static IntPtr n_GetEPCAndTIDUserMode (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle (__this.EPCAndTIDUserMode);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getEPCAndTIDUserMode;
+        public unsafe global::Com.Dorvivex.Deviceapi.Entity.InventoryModeEntity? EPCAndTIDUserMode {
+            get {
+                if (id_getEPCAndTIDUserMode == IntPtr.Zero)
+                    id_getEPCAndTIDUserMode = JNIEnv.GetMethodID (class_ref, "getEPCAndTIDUserMode", "()Lcom/dorvivex/deviceapi/entity/InventoryModeEntity;");
+                // The result may be null when Java returns null. The returned reference is
+                // transferred to the wrapper.
+                return Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.InventoryModeEntity> (JNIEnv.CallObjectMethod (Handle, id_getEPCAndTIDUserMode), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_getFrequencyMode;
+#pragma warning disable 0169
+        static Delegate GetGetFrequencyModeHandler ()
+        {
+            if (cb_getFrequencyMode == null)
+                cb_getFrequencyMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetFrequencyMode);
+            return cb_getFrequencyMode;
+        }
+
+        static int n_GetFrequencyMode (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.FrequencyMode;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getFrequencyMode;
+        public unsafe int FrequencyMode {
+            get {
+                if (id_getFrequencyMode == IntPtr.Zero)
+                    id_getFrequencyMode = JNIEnv.GetMethodID (class_ref, "getFrequencyMode", "()I");
+                return JNIEnv.CallIntMethod (Handle, id_getFrequencyMode);
+            }
+        }
+
+        static Delegate? cb_getGen2;
+#pragma warning disable 0169
+        static Delegate GetGetGen2Handler ()
+        {
+            if (cb_getGen2 == null)
+                cb_getGen2 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetGen2);
+            return cb_getGen2;
+        }
+
+        static IntPtr n_GetGen2 (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle (__this.Gen2);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getGen2;
+        public unsafe global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? Gen2 {
+            get {
+                if (id_getGen2 == IntPtr.Zero)
+                    id_getGen2 = JNIEnv.GetMethodID (class_ref, "getGen2", "()Lcom/dorvivex/deviceapi/entity/Gen2Entity;");
+                return Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity> (JNIEnv.CallObjectMethod (Handle, id_getGen2), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_isInventorying;
+#pragma warning disable 0169
+        static Delegate GetIsInventoryingHandler ()
+        {
+            if (cb_isInventorying == null)
+                cb_isInventorying = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsInventorying);
+            return cb_isInventorying;
+        }
+
+        static bool n_IsInventorying (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.IsInventorying;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_isInventorying;
+        public unsafe bool IsInventorying {
+            get {
+                if (id_isInventorying == IntPtr.Zero)
+                    id_isInventorying = JNIEnv.GetMethodID (class_ref, "isInventorying", "()Z");
+                return JNIEnv.CallBooleanMethod (Handle, id_isInventorying);
+            }
+        }
+
+        static Delegate? cb_getProtocol;
+#pragma warning disable 0169
+        static Delegate GetGetProtocolHandler ()
+        {
+            if (cb_getProtocol == null)
+                cb_getProtocol = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetProtocol);
+            return cb_getProtocol;
+        }
+
+        static int n_GetProtocol (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Protocol;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getProtocol;
+        public unsafe int Protocol {
+            get {
+                if (id_getProtocol == IntPtr.Zero)
+                    id_getProtocol = JNIEnv.GetMethodID (class_ref, "getProtocol", "()I");
+                return JNIEnv.CallIntMethod (Handle, id_getProtocol);
+            }
+        }
+
+        static Delegate? cb_getRFLink;
+#pragma warning disable 0169
+        static Delegate GetGetRFLinkHandler ()
+        {
+            if (cb_getRFLink == null)
+                cb_getRFLink = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetRFLink);
+            return cb_getRFLink;
+        }
+
+        static int n_GetRFLink (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.RFLink;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getRFLink;
+        public unsafe int RFLink {
+            get {
+                if (id_getRFLink == IntPtr.Zero)
+                    id_getRFLink = JNIEnv.GetMethodID (class_ref, "getRFLink", "()I");
+                return JNIEnv.CallIntMethod (Handle, id_getRFLink);
+            }
+        }
+
+        static Delegate? cb_getTemperature;
+#pragma warning disable 0169
+        static Delegate GetGetTemperatureHandler ()
+        {
+            if (cb_getTemperature == null)
+                cb_getTemperature = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetTemperature);
+            return cb_getTemperature;
+        }
+
+        static int n_GetTemperature (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Temperature;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getTemperature;
+        public unsafe int Temperature {
+            get {
+                if (id_getTemperature == IntPtr.Zero)
+                    id_getTemperature = JNIEnv.GetMethodID (class_ref, "getTemperature", "()I");
+                return JNIEnv.CallIntMethod (Handle, id_getTemperature);
+            }
+        }
+
+        static Delegate? cb_getVersion;
+#pragma warning disable 0169
+        static Delegate GetGetVersionHandler ()
+        {
+            if (cb_getVersion == null)
+                cb_getVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetVersion);
+            return cb_getVersion;
+        }
+
+        static IntPtr n_GetVersion (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // A managed string is converted to a new Java string for the Java caller. A null
+            // string returns a null reference.
+            return JNIEnv.NewString (__this.Version);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getVersion;
+        public unsafe string? Version {
+            get {
+                if (id_getVersion == IntPtr.Zero)
+                    id_getVersion = JNIEnv.GetMethodID (class_ref, "getVersion", "()Ljava/lang/String;");
+                // TransferLocalRef frees the returned Java string after its characters are copied
+                // into a managed string.
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getVersion), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetBlockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_Handler ()
+        {
+            if (cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == null)
+                cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIIIL_Z) n_BlockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_);
+            return cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+        }
+
+        /// <summary>
+        /// Three string arguments sit at positions 0, 4 and 8, with the ints between them. The
+        /// callback decodes each string separately.
+        /// </summary>
+        static bool n_BlockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7, IntPtr native_p8)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            string? p8 = JNIEnv.GetString (native_p8, JniHandleOwnership.DoNotTransfer);
+            return __this.BlockWriteData (p0!, p1, p2, p3, p4!, p5, p6, p7, p8!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+        public unsafe bool BlockWriteData (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, string? p8)
+        {
+            if (id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+                id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "blockWriteData", "(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)Z");
+            // Each string gets its own local reference. All three are released after the call, in
+            // the same order as created.
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            IntPtr native_p8 = JNIEnv.NewString (p8);
+            // Nine slots, matching (String, int, int, int, String, int, int, int, String) in the
+            // signature.
+            JValue* __args = stackalloc JValue [9];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (p5);
+            __args [6] = new JValue (p6);
+            __args [7] = new JValue (p7);
+            __args [8] = new JValue (native_p8);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            JNIEnv.DeleteLocalRef (native_p8);
+            return __rm;
+        }
+
+        static Delegate? cb_eraseData_Ljava_lang_String_III;
+#pragma warning disable 0169
+        static Delegate GetEraseData_Ljava_lang_String_IIIHandler ()
+        {
+            if (cb_eraseData_Ljava_lang_String_III == null)
+                cb_eraseData_Ljava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIII_Z) n_EraseData_Ljava_lang_String_III);
+            return cb_eraseData_Ljava_lang_String_III;
+        }
+
+        /// <summary>
+        /// Overloads are told apart only by JNI signature. Each one has its own cached delegate and
+        /// method ID.
+        /// </summary>
+        static bool n_EraseData_Ljava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            return __this.EraseData (p0!, p1, p2, p3);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_eraseData_Ljava_lang_String_III;
+        public unsafe bool EraseData (string? p0, int p1, int p2, int p3)
+        {
+            if (id_eraseData_Ljava_lang_String_III == IntPtr.Zero)
+                id_eraseData_Ljava_lang_String_III = JNIEnv.GetMethodID (class_ref, "eraseData", "(Ljava/lang/String;III)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            JValue* __args = stackalloc JValue [4];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_eraseData_Ljava_lang_String_III, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            return __rm;
+        }
+
+        static Delegate? cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III;
+#pragma warning disable 0169
+        static Delegate GetEraseData_Ljava_lang_String_IIILjava_lang_String_IIIHandler ()
+        {
+            if (cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III == null)
+                cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIII_Z) n_EraseData_Ljava_lang_String_IIILjava_lang_String_III);
+            return cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III;
+        }
+
+        static bool n_EraseData_Ljava_lang_String_IIILjava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            return __this.EraseData (p0!, p1, p2, p3, p4!, p5, p6, p7);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_eraseData_Ljava_lang_String_IIILjava_lang_String_III;
+        /// <summary>
+        /// An eight-argument overload of EraseData with a second string at index 4, resolved
+        /// through its own signature.
+        /// </summary>
+        public unsafe bool EraseData (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7)
+        {
+            if (id_eraseData_Ljava_lang_String_IIILjava_lang_String_III == IntPtr.Zero)
+                id_eraseData_Ljava_lang_String_IIILjava_lang_String_III = JNIEnv.GetMethodID (class_ref, "eraseData", "(Ljava/lang/String;IIILjava/lang/String;III)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            JValue* __args = stackalloc JValue [8];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (p5);
+            __args [6] = new JValue (p6);
+            __args [7] = new JValue (p7);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_eraseData_Ljava_lang_String_IIILjava_lang_String_III, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            return __rm;
+        }
+
+        static Delegate? cb_free;
+#pragma warning disable 0169
+        static Delegate GetFreeHandler ()
+        {
+            if (cb_free == null)
+                cb_free = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Free);
+            return cb_free;
+        }
+
+        static bool n_Free (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Free ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_free;
+        public unsafe bool Free ()
+        {
+            if (id_free == IntPtr.Zero)
+                id_free = JNIEnv.GetMethodID (class_ref, "free", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_free);
+        }
+
+        static Delegate? cb_generateLockCode_Ljava_util_ArrayList_I;
+#pragma warning disable 0169
+        static Delegate GetGenerateLockCode_Ljava_util_ArrayList_IHandler ()
+        {
+            if (cb_generateLockCode_Ljava_util_ArrayList_I == null)
+                cb_generateLockCode_Ljava_util_ArrayList_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_L) n_GenerateLockCode_Ljava_util_ArrayList_I);
+            return cb_generateLockCode_Ljava_util_ArrayList_I;
+        }
+
+        /// <summary>
+        /// The list arrives as a Java ArrayList of Integer objects, wrapped without ownership. The
+        /// string result is returned as a new Java string.
+        /// </summary>
+        static IntPtr n_GenerateLockCode_Ljava_util_ArrayList_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::System.Collections.Generic.IList<Java.Lang.Integer>? p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.NewString (__this.GenerateLockCode (p0, p1));
+        }
+#pragma warning restore 0169
+
+        IntPtr id_generateLockCode_Ljava_util_ArrayList_I;
+        public unsafe string? GenerateLockCode (global::System.Collections.Generic.IList<Java.Lang.Integer>? p0, int p1)
+        {
+            if (id_generateLockCode_Ljava_util_ArrayList_I == IntPtr.Zero)
+                id_generateLockCode_Ljava_util_ArrayList_I = JNIEnv.GetMethodID (class_ref, "generateLockCode", "(Ljava/util/ArrayList;I)Ljava/lang/String;");
+            IntPtr native_p0 = JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            // The string result is copied out before the argument list is deleted. Its local
+            // reference is transferred and freed by GetString.
+            var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_generateLockCode_Ljava_util_ArrayList_I, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_p0);
+            return __rm;
+        }
+
+        static Delegate? cb_init_Landroid_content_Context_;
+#pragma warning disable 0169
+        static Delegate GetInit_Landroid_content_Context_Handler ()
+        {
+            if (cb_init_Landroid_content_Context_ == null)
+                cb_init_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_Init_Landroid_content_Context_);
+            return cb_init_Landroid_content_Context_;
+        }
+
+        static bool n_Init_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // The Context arrives as a Java reference and is wrapped without taking ownership.
+            var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Init (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_init_Landroid_content_Context_;
+        public unsafe bool Init (global::Android.Content.Context? p0)
+        {
+            if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+                id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)Z");
+            JValue* __args = stackalloc JValue [1];
+            // The Context is passed as its Java handle. A null Context passes a null reference.
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_init_Landroid_content_Context_, __args);
+        }
+
+        static Delegate? cb_inventorySingleTag;
+#pragma warning disable 0169
+        static Delegate GetInventorySingleTagHandler ()
+        {
+            if (cb_inventorySingleTag == null)
+                cb_inventorySingleTag = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_InventorySingleTag);
+            return cb_inventorySingleTag;
+        }
+
+        static IntPtr n_InventorySingleTag (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle (__this.InventorySingleTag ());
+        }
+#pragma warning restore 0169
+
+        IntPtr id_inventorySingleTag;
+        public unsafe global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo? InventorySingleTag ()
+        {
+            if (id_inventorySingleTag == IntPtr.Zero)
+                id_inventorySingleTag = JNIEnv.GetMethodID (class_ref, "inventorySingleTag", "()Lcom/dorvivex/deviceapi/entity/UHFTAGInfo;");
+            // Returns null when Java returns null, so callers must check before using the tag.
+            return Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo> (JNIEnv.CallObjectMethod (Handle, id_inventorySingleTag), JniHandleOwnership.TransferLocalRef);
+        }
+
+        static Delegate? cb_killTag_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetKillTag_Ljava_lang_String_Handler ()
+        {
+            if (cb_killTag_Ljava_lang_String_ == null)
+                cb_killTag_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_KillTag_Ljava_lang_String_);
+            return cb_killTag_Ljava_lang_String_;
+        }
+
+        static bool n_KillTag_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            return __this.KillTag (p0!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_killTag_Ljava_lang_String_;
+        public unsafe bool KillTag (string? p0)
+        {
+            if (id_killTag_Ljava_lang_String_ == IntPtr.Zero)
+                id_killTag_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "killTag", "(Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_killTag_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            return __rm;
+        }
+
+        static Delegate? cb_killTag_Ljava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetKillTag_Ljava_lang_String_IIILjava_lang_String_Handler ()
+        {
+            if (cb_killTag_Ljava_lang_String_IIILjava_lang_String_ == null)
+                cb_killTag_Ljava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_Z) n_KillTag_Ljava_lang_String_IIILjava_lang_String_);
+            return cb_killTag_Ljava_lang_String_IIILjava_lang_String_;
+        }
+
+        static bool n_KillTag_Ljava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            return __this.KillTag (p0!, p1, p2, p3, p4!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_killTag_Ljava_lang_String_IIILjava_lang_String_;
+        /// <summary>
+        /// A five-argument overload of KillTag, separate from the single-string overload above,
+        /// with its own method ID.
+        /// </summary>
+        public unsafe bool KillTag (string? p0, int p1, int p2, int p3, string? p4)
+        {
+            if (id_killTag_Ljava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+                id_killTag_Ljava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "killTag", "(Ljava/lang/String;IIILjava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            JValue* __args = stackalloc JValue [5];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_killTag_Ljava_lang_String_IIILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            return __rm;
+        }
+
+        static Delegate? cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetLockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_Handler ()
+        {
+            if (cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == null)
+                cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILL_Z) n_LockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_);
+            return cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+        }
+
+        static bool n_LockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, IntPtr native_p5)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
+            return __this.LockMem (p0!, p1, p2, p3, p4!, p5!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+        /// <summary>
+        /// Strings at positions 0, 4 and 5. All three local references are released after the call.
+        /// </summary>
+        public unsafe bool LockMem (string? p0, int p1, int p2, int p3, string? p4, string? p5)
+        {
+            if (id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "lockMem", "(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            IntPtr native_p5 = JNIEnv.NewString (p5);
+            JValue* __args = stackalloc JValue [6];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (native_p5);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            JNIEnv.DeleteLocalRef (native_p5);
+            return __rm;
+        }
+
+        static Delegate? cb_lockMem_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetLockMem_Ljava_lang_String_Ljava_lang_String_Handler ()
+        {
+            if (cb_lockMem_Ljava_lang_String_Ljava_lang_String_ == null)
+                cb_lockMem_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_LockMem_Ljava_lang_String_Ljava_lang_String_);
+            return cb_lockMem_Ljava_lang_String_Ljava_lang_String_;
+        }
+
+        static bool n_LockMem_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            return __this.LockMem (p0!, p1!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_lockMem_Ljava_lang_String_Ljava_lang_String_;
+        public unsafe bool LockMem (string? p0, string? p1)
+        {
+            if (id_lockMem_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_lockMem_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "lockMem", "(Ljava/lang/String;Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (native_p1);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_lockMem_Ljava_lang_String_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p1);
+            return __rm;
+        }
+
+        static Delegate? cb_readData_Ljava_lang_String_III;
+#pragma warning disable 0169
+        static Delegate GetReadData_Ljava_lang_String_IIIHandler ()
+        {
+            if (cb_readData_Ljava_lang_String_III == null)
+                cb_readData_Ljava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIII_L) n_ReadData_Ljava_lang_String_III);
+            return cb_readData_Ljava_lang_String_III;
+        }
+
+        static IntPtr n_ReadData_Ljava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString (__this.ReadData (p0!, p1, p2, p3));
+        }
+#pragma warning restore 0169
+
+        IntPtr id_readData_Ljava_lang_String_III;
+        public unsafe string? ReadData (string? p0, int p1, int p2, int p3)
+        {
+            if (id_readData_Ljava_lang_String_III == IntPtr.Zero)
+                id_readData_Ljava_lang_String_III = JNIEnv.GetMethodID (class_ref, "readData", "(Ljava/lang/String;III)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            JValue* __args = stackalloc JValue [4];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            // The returned Java string is converted and freed before the argument string is
+            // deleted. A null result gives null.
+            var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_readData_Ljava_lang_String_III, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_p0);
+            return __rm;
+        }
+
+        static Delegate? cb_readData_Ljava_lang_String_IIILjava_lang_String_III;
+#pragma warning disable 0169
+        static Delegate GetReadData_Ljava_lang_String_IIILjava_lang_String_IIIHandler ()
+        {
+            if (cb_readData_Ljava_lang_String_IIILjava_lang_String_III == null)
+                cb_readData_Ljava_lang_String_IIILjava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIII_L) n_ReadData_Ljava_lang_String_IIILjava_lang_String_III);
+            return cb_readData_Ljava_lang_String_IIILjava_lang_String_III;
+        }
+
+        static IntPtr n_ReadData_Ljava_lang_String_IIILjava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString (__this.ReadData (p0!, p1, p2, p3, p4!, p5, p6, p7));
+        }
+#pragma warning restore 0169
+
+        IntPtr id_readData_Ljava_lang_String_IIILjava_lang_String_III;
+        public unsafe string? ReadData (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7)
+        {
+            if (id_readData_Ljava_lang_String_IIILjava_lang_String_III == IntPtr.Zero)
+                id_readData_Ljava_lang_String_IIILjava_lang_String_III = JNIEnv.GetMethodID (class_ref, "readData", "(Ljava/lang/String;IIILjava/lang/String;III)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            JValue* __args = stackalloc JValue [8];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (p5);
+            __args [6] = new JValue (p6);
+            __args [7] = new JValue (p7);
+            var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_readData_Ljava_lang_String_IIILjava_lang_String_III, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            return __rm;
+        }
+
+        static Delegate? cb_readTagFromBuffer;
+#pragma warning disable 0169
+        static Delegate GetReadTagFromBufferHandler ()
+        {
+            if (cb_readTagFromBuffer == null)
+                cb_readTagFromBuffer = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ReadTagFromBuffer);
+            return cb_readTagFromBuffer;
+        }
+
+        static IntPtr n_ReadTagFromBuffer (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle (__this.ReadTagFromBuffer ());
+        }
+#pragma warning restore 0169
+
+        IntPtr id_readTagFromBuffer;
+        public unsafe global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo? ReadTagFromBuffer ()
+        {
+            if (id_readTagFromBuffer == IntPtr.Zero)
+                id_readTagFromBuffer = JNIEnv.GetMethodID (class_ref, "readTagFromBuffer", "()Lcom/dorvivex/deviceapi/entity/UHFTAGInfo;");
+            // Same as InventorySingleTag: the result is nullable and the returned reference is
+            // transferred to the wrapper.
+            return Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo> (JNIEnv.CallObjectMethod (Handle, id_readTagFromBuffer), JniHandleOwnership.TransferLocalRef);
+        }
+
+        static Delegate? cb_setCW_I;
+#pragma warning disable 0169
+        static Delegate GetSetCW_IHandler ()
+        {
+            if (cb_setCW_I == null)
+                cb_setCW_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetCW_I);
+            return cb_setCW_I;
+        }
+
+        static bool n_SetCW_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetCW (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setCW_I;
+        public unsafe bool SetCW (int p0)
+        {
+            if (id_setCW_I == IntPtr.Zero)
+                id_setCW_I = JNIEnv.GetMethodID (class_ref, "setCW", "(I)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setCW_I, __args);
+        }
+
+        static Delegate? cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_;
+#pragma warning disable 0169
+        static Delegate GetSetConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_Handler ()
+        {
+            if (cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ == null)
+                cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_);
+            return cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_;
+        }
+
+        static void n_SetConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // The callback object is wrapped without ownership. Java keeps its own reference to
+            // it.
+            var p0 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IConnectionStatusCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetConnectionStatusCallback (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_;
+        public unsafe void SetConnectionStatusCallback (Com.Dorvivex.Deviceapi.Interfaces.IConnectionStatusCallback? p0)
+        {
+            if (id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ == IntPtr.Zero)
+                id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ = JNIEnv.GetMethodID (class_ref, "setConnectionStatusCallback", "(Lcom/dorvivex/deviceapi/interfaces/ConnectionStatusCallback;)V");
+            JValue* __args = stackalloc JValue [1];
+            // The callback is passed as its Java handle. Whatever Java does with it after the call
+            // is up to Java.
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_, __args);
+        }
+
+        static Delegate? cb_setEPCAndTIDMode;
+#pragma warning disable 0169
+        static Delegate GetSetEPCAndTIDModeHandler ()
+        {
+            if (cb_setEPCAndTIDMode == null)
+                cb_setEPCAndTIDMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SetEPCAndTIDMode);
+            return cb_setEPCAndTIDMode;
+        }
+
+        static bool n_SetEPCAndTIDMode (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetEPCAndTIDMode ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setEPCAndTIDMode;
+        public unsafe bool SetEPCAndTIDMode ()
+        {
+            if (id_setEPCAndTIDMode == IntPtr.Zero)
+                id_setEPCAndTIDMode = JNIEnv.GetMethodID (class_ref, "setEPCAndTIDMode", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_setEPCAndTIDMode);
+        }
+
+        static Delegate? cb_setEPCAndTIDUserMode_II;
+#pragma warning disable 0169
+        static Delegate GetSetEPCAndTIDUserMode_IIHandler ()
+        {
+            if (cb_setEPCAndTIDUserMode_II == null)
+                cb_setEPCAndTIDUserMode_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_Z) n_SetEPCAndTIDUserMode_II);
+            return cb_setEPCAndTIDUserMode_II;
+        }
+
+        static bool n_SetEPCAndTIDUserMode_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetEPCAndTIDUserMode (p0, p1);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setEPCAndTIDUserMode_II;
+        public unsafe bool SetEPCAndTIDUserMode (int p0, int p1)
+        {
+            if (id_setEPCAndTIDUserMode_II == IntPtr.Zero)
+                id_setEPCAndTIDUserMode_II = JNIEnv.GetMethodID (class_ref, "setEPCAndTIDUserMode", "(II)Z");
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (p1);
+            return JNIEnv.CallBooleanMethod (Handle, id_setEPCAndTIDUserMode_II, __args);
+        }
+
+        static Delegate? cb_setEPCMode;
+#pragma warning disable 0169
+        static Delegate GetSetEPCModeHandler ()
+        {
+            if (cb_setEPCMode == null)
+                cb_setEPCMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SetEPCMode);
+            return cb_setEPCMode;
+        }
+
+        static bool n_SetEPCMode (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetEPCMode ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setEPCMode;
+        public unsafe bool SetEPCMode ()
+        {
+            if (id_setEPCMode == IntPtr.Zero)
+                id_setEPCMode = JNIEnv.GetMethodID (class_ref, "setEPCMode", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_setEPCMode);
+        }
+
+        static Delegate? cb_setFastID_Z;
+#pragma warning disable 0169
+        static Delegate GetSetFastID_ZHandler ()
+        {
+            if (cb_setFastID_Z == null)
+                cb_setFastID_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_Z) n_SetFastID_Z);
+            return cb_setFastID_Z;
+        }
+
+        /// <summary>
+        /// A Java boolean arrives as a managed bool and is forwarded unchanged.
+        /// </summary>
+        static bool n_SetFastID_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetFastID (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setFastID_Z;
+        public unsafe bool SetFastID (bool p0)
+        {
+            if (id_setFastID_Z == IntPtr.Zero)
+                id_setFastID_Z = JNIEnv.GetMethodID (class_ref, "setFastID", "(Z)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setFastID_Z, __args);
+        }
+
+        static Delegate? cb_setFilter_IIILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetSetFilter_IIILjava_lang_String_Handler ()
+        {
+            if (cb_setFilter_IIILjava_lang_String_ == null)
+                cb_setFilter_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIIIL_Z) n_SetFilter_IIILjava_lang_String_);
+            return cb_setFilter_IIILjava_lang_String_;
+        }
+
+        static bool n_SetFilter_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, IntPtr native_p3)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
+            return __this.SetFilter (p0, p1, p2, p3!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setFilter_IIILjava_lang_String_;
+        public unsafe bool SetFilter (int p0, int p1, int p2, string? p3)
+        {
+            if (id_setFilter_IIILjava_lang_String_ == IntPtr.Zero)
+                id_setFilter_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFilter", "(IIILjava/lang/String;)Z");
+            IntPtr native_p3 = JNIEnv.NewString (p3);
+            JValue* __args = stackalloc JValue [4];
+            // The three ints come first and the string last, matching (IIILjava/lang/String;).
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (native_p3);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_setFilter_IIILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p3);
+            return __rm;
+        }
+
+        static Delegate? cb_setFreHop_F;
+#pragma warning disable 0169
+        static Delegate GetSetFreHop_FHandler ()
+        {
+            if (cb_setFreHop_F == null)
+                cb_setFreHop_F = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPF_Z) n_SetFreHop_F);
+            return cb_setFreHop_F;
+        }
+
+        /// <summary>
+        /// A Java float is forwarded as a managed float with no conversion.
+        /// </summary>
+        static bool n_SetFreHop_F (IntPtr jnienv, IntPtr native__this, float p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetFreHop (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setFreHop_F;
+        public unsafe bool SetFreHop (float p0)
+        {
+            if (id_setFreHop_F == IntPtr.Zero)
+                id_setFreHop_F = JNIEnv.GetMethodID (class_ref, "setFreHop", "(F)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setFreHop_F, __args);
+        }
+
+        static Delegate? cb_setFrequencyMode_I;
+#pragma warning disable 0169
+        static Delegate GetSetFrequencyMode_IHandler ()
+        {
+            if (cb_setFrequencyMode_I == null)
+                cb_setFrequencyMode_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetFrequencyMode_I);
+            return cb_setFrequencyMode_I;
+        }
+
+        static bool n_SetFrequencyMode_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetFrequencyMode (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setFrequencyMode_I;
+        public unsafe bool SetFrequencyMode (int p0)
+        {
+            if (id_setFrequencyMode_I == IntPtr.Zero)
+                id_setFrequencyMode_I = JNIEnv.GetMethodID (class_ref, "setFrequencyMode", "(I)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setFrequencyMode_I, __args);
+        }
+
+        static Delegate? cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
+#pragma warning disable 0169
+        static Delegate GetSetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_Handler ()
+        {
+            if (cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ == null)
+                cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_);
+            return cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
+        }
+
+        static bool n_SetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetGen2 (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
+        public unsafe bool SetGen2 (global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? p0)
+        {
+            if (id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ == IntPtr.Zero)
+                id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ = JNIEnv.GetMethodID (class_ref, "setGen2", "(Lcom/dorvivex/deviceapi/entity/Gen2Entity;)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_, __args);
+        }
+
+        static Delegate? cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_;
+#pragma warning disable 0169
+        static Delegate GetSetInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_Handler ()
+        {
+            if (cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ == null)
+                cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_);
+            return cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_;
+        }
+
+        static void n_SetInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IUHFInventoryCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetInventoryCallback (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_;
+        public unsafe void SetInventoryCallback (Com.Dorvivex.Deviceapi.Interfaces.IUHFInventoryCallback? p0)
+        {
+            if (id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ == IntPtr.Zero)
+                id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ = JNIEnv.GetMethodID (class_ref, "setInventoryCallback", "(Lcom/dorvivex/deviceapi/interfaces/IUHFInventoryCallback;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_, __args);
+        }
+
+        static Delegate? cb_setProtocol_I;
+#pragma warning disable 0169
+        static Delegate GetSetProtocol_IHandler ()
+        {
+            if (cb_setProtocol_I == null)
+                cb_setProtocol_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetProtocol_I);
+            return cb_setProtocol_I;
+        }
+
+        static bool n_SetProtocol_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetProtocol (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setProtocol_I;
+        public unsafe bool SetProtocol (int p0)
+        {
+            if (id_setProtocol_I == IntPtr.Zero)
+                id_setProtocol_I = JNIEnv.GetMethodID (class_ref, "setProtocol", "(I)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setProtocol_I, __args);
+        }
+
+        static Delegate? cb_setRFLink_I;
+#pragma warning disable 0169
+        static Delegate GetSetRFLink_IHandler ()
+        {
+            if (cb_setRFLink_I == null)
+                cb_setRFLink_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetRFLink_I);
+            return cb_setRFLink_I;
+        }
+
+        static bool n_SetRFLink_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetRFLink (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setRFLink_I;
+        public unsafe bool SetRFLink (int p0)
+        {
+            if (id_setRFLink_I == IntPtr.Zero)
+                id_setRFLink_I = JNIEnv.GetMethodID (class_ref, "setRFLink", "(I)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setRFLink_I, __args);
+        }
+
+        static Delegate? cb_setTagFocus_Z;
+#pragma warning disable 0169
+        static Delegate GetSetTagFocus_ZHandler ()
+        {
+            if (cb_setTagFocus_Z == null)
+                cb_setTagFocus_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_Z) n_SetTagFocus_Z);
+            return cb_setTagFocus_Z;
+        }
+
+        static bool n_SetTagFocus_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetTagFocus (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setTagFocus_Z;
+        public unsafe bool SetTagFocus (bool p0)
+        {
+            if (id_setTagFocus_Z == IntPtr.Zero)
+                id_setTagFocus_Z = JNIEnv.GetMethodID (class_ref, "setTagFocus", "(Z)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setTagFocus_Z, __args);
+        }
+
+        static Delegate? cb_startInventoryTag;
+#pragma warning disable 0169
+        static Delegate GetStartInventoryTagHandler ()
+        {
+            if (cb_startInventoryTag == null)
+                cb_startInventoryTag = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_StartInventoryTag);
+            return cb_startInventoryTag;
+        }
+
+        static bool n_StartInventoryTag (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.StartInventoryTag ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_startInventoryTag;
+        public unsafe bool StartInventoryTag ()
+        {
+            if (id_startInventoryTag == IntPtr.Zero)
+                id_startInventoryTag = JNIEnv.GetMethodID (class_ref, "startInventoryTag", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_startInventoryTag);
+        }
+
+        static Delegate? cb_stopInventory;
+#pragma warning disable 0169
+        static Delegate GetStopInventoryHandler ()
+        {
+            if (cb_stopInventory == null)
+                cb_stopInventory = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_StopInventory);
+            return cb_stopInventory;
+        }
+
+        static bool n_StopInventory (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.StopInventory ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_stopInventory;
+        public unsafe bool StopInventory ()
+        {
+            if (id_stopInventory == IntPtr.Zero)
+                id_stopInventory = JNIEnv.GetMethodID (class_ref, "stopInventory", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_stopInventory);
+        }
+
+        static Delegate? cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB;
+#pragma warning disable 0169
+        static Delegate GetUhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayBHandler ()
+        {
+            if (cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB == null)
+                cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIIIIL_Z) n_UhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB);
+            return cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB;
+        }
+
+        /// <summary>
+        /// The byte array is copied into a new managed array. After the managed call, the managed
+        /// contents are copied back so that Java sees any changes made to it.
+        /// </summary>
+        static bool n_UhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7, int p8, IntPtr native_p9)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            // A null Java array gives a null managed array. The copy-back below is skipped in that
+            // case.
+            byte[]? p9 = (byte[]?) JNIEnv.GetArray (native_p9, JniHandleOwnership.DoNotTransfer, typeof (byte));
+            bool __result = __this.UhfBlockPermalock (p0!, p1, p2, p3, p4!, p5, p6, p7, p8, p9!);
+            // Without this copy, changes made on the managed side would be lost, because the
+            // managed array is a separate copy.
+            if (p9 != null)
+                JNIEnv.CopyArray (p9, native_p9);
+            return __result;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2046:'RequiresUnreferencedCodeAttribute' annotations must match across all interface implementations or overrides.", Justification = "<Pending>")]
+        public unsafe bool UhfBlockPermalock (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, int p8, byte[]? p9)
+        {
+            if (id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB == IntPtr.Zero)
+                id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB = JNIEnv.GetMethodID (class_ref, "uhfBlockPermalock", "(Ljava/lang/String;IIILjava/lang/String;IIII[B)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            // The managed bytes are copied into a new Java array local reference for the call.
+            IntPtr native_p9 = JNIEnv.NewArray (p9);
+            // Ten slots, matching (String, int, int, int, String, int, int, int, int, byte[]) in
+            // the signature.
+            JValue* __args = stackalloc JValue [10];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (p5);
+            __args [6] = new JValue (p6);
+            __args [7] = new JValue (p7);
+            __args [8] = new JValue (p8);
+            __args [9] = new JValue (native_p9);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            // Java may modify the array, so its contents are copied back into the caller's array.
+            // The Java array is deleted only on this non-null path.
+            if (p9 != null) {
+                JNIEnv.CopyArray (native_p9, p9);
+                JNIEnv.DeleteLocalRef (native_p9);
+            }
+            return __rm;
+        }
+
+        static Delegate? cb_uhfJump2Boot;
+#pragma warning disable 0169
+        static Delegate GetUhfJump2BootHandler ()
+        {
+            if (cb_uhfJump2Boot == null)
+                cb_uhfJump2Boot = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_UhfJump2Boot);
+            return cb_uhfJump2Boot;
+        }
+
+        static bool n_UhfJump2Boot (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.UhfJump2Boot ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_uhfJump2Boot;
+        public unsafe bool UhfJump2Boot ()
+        {
+            if (id_uhfJump2Boot == IntPtr.Zero)
+                id_uhfJump2Boot = JNIEnv.GetMethodID (class_ref, "uhfJump2Boot", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_uhfJump2Boot);
+        }
+
+        static Delegate? cb_uhfJump2Boot_I;
+#pragma warning disable 0169
+        static Delegate GetUhfJump2Boot_IHandler ()
+        {
+            if (cb_uhfJump2Boot_I == null)
+                cb_uhfJump2Boot_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_UhfJump2Boot_I);
+            return cb_uhfJump2Boot_I;
+        }
+
+        static bool n_UhfJump2Boot_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.UhfJump2Boot (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_uhfJump2Boot_I;
+        /// <summary>
+        /// An overload of UhfJump2Boot taking an int, resolved by the (I)Z signature.
+        /// </summary>
+        public unsafe bool UhfJump2Boot (int p0)
+        {
+            if (id_uhfJump2Boot_I == IntPtr.Zero)
+                id_uhfJump2Boot_I = JNIEnv.GetMethodID (class_ref, "uhfJump2Boot", "(I)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_uhfJump2Boot_I, __args);
+        }
+
+        static Delegate? cb_uhfStartUpdate;
+#pragma warning disable 0169
+        static Delegate GetUhfStartUpdateHandler ()
+        {
+            if (cb_uhfStartUpdate == null)
+                cb_uhfStartUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_UhfStartUpdate);
+            return cb_uhfStartUpdate;
+        }
+
+        static bool n_UhfStartUpdate (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.UhfStartUpdate ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_uhfStartUpdate;
+        public unsafe bool UhfStartUpdate ()
+        {
+            if (id_uhfStartUpdate == IntPtr.Zero)
+                id_uhfStartUpdate = JNIEnv.GetMethodID (class_ref, "uhfStartUpdate", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_uhfStartUpdate);
+        }
+
+        static Delegate? cb_uhfStopUpdate;
+#pragma warning disable 0169
+        static Delegate GetUhfStopUpdateHandler ()
+        {
+            if (cb_uhfStopUpdate == null)
+                cb_uhfStopUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_UhfStopUpdate);
+            return cb_uhfStopUpdate;
+        }
+
+        static bool n_UhfStopUpdate (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.UhfStopUpdate ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_uhfStopUpdate;
+        public unsafe bool UhfStopUpdate ()
+        {
+            if (id_uhfStopUpdate == IntPtr.Zero)
+                id_uhfStopUpdate = JNIEnv.GetMethodID (class_ref, "uhfStopUpdate", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_uhfStopUpdate);
+        }
+
+        static Delegate? cb_uhfUpdating_arrayB;
+#pragma warning disable 0169
+        static Delegate GetUhfUpdating_arrayBHandler ()
+        {
+            if (cb_uhfUpdating_arrayB == null)
+                cb_uhfUpdating_arrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_UhfUpdating_arrayB);
+            return cb_uhfUpdating_arrayB;
+        }
+
+        /// <summary>
+        /// The same copy-in, copy-back pattern for a byte array arriving from Java.
+        /// </summary>
+        static bool n_UhfUpdating_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            byte[]? p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
+            bool __result = __this.UhfUpdating (p0!);
+            if (p0 != null)
+                JNIEnv.CopyArray (p0, native_p0);
+            return __result;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_uhfUpdating_arrayB;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2046:'RequiresUnreferencedCodeAttribute' annotations must match across all interface implementations or overrides.", Justification = "<Pending>")]
+        public unsafe bool UhfUpdating (byte[]? p0)
+        {
+            if (id_uhfUpdating_arrayB == IntPtr.Zero)
+                id_uhfUpdating_arrayB = JNIEnv.GetMethodID (class_ref, "uhfUpdating", "([B)Z");
+            // The caller's bytes are copied into a new Java array for the call.
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_uhfUpdating_arrayB, __args);
+            // After the call the Java array is copied back, so the caller's array reflects any
+            // changes Java made to the buffer.
+            if (p0 != null) {
+                JNIEnv.CopyArray (native_p0, p0);
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __rm;
+        }
+
+        static Delegate? cb_writeData_Ljava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetWriteData_Ljava_lang_String_IIILjava_lang_String_Handler ()
+        {
+            if (cb_writeData_Ljava_lang_String_IIILjava_lang_String_ == null)
+                cb_writeData_Ljava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_Z) n_WriteData_Ljava_lang_String_IIILjava_lang_String_);
+            return cb_writeData_Ljava_lang_String_IIILjava_lang_String_;
+        }
+
+        static bool n_WriteData_Ljava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            return __this.WriteData (p0!, p1, p2, p3, p4!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_writeData_Ljava_lang_String_IIILjava_lang_String_;
+        public unsafe bool WriteData (string? p0, int p1, int p2, int p3, string? p4)
+        {
+            if (id_writeData_Ljava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+                id_writeData_Ljava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeData", "(Ljava/lang/String;IIILjava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            JValue* __args = stackalloc JValue [5];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_writeData_Ljava_lang_String_IIILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            return __rm;
+        }
+
+        static Delegate? cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_Handler ()
+        {
+            if (cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == null)
+                cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIIIL_Z) n_WriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_);
+            return cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+        }
+
+        static bool n_WriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7, IntPtr native_p8)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            string? p8 = JNIEnv.GetString (native_p8, JniHandleOwnership.DoNotTransfer);
+            return __this.WriteData (p0!, p1, p2, p3, p4!, p5, p6, p7, p8!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+        public unsafe bool WriteData (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, string? p8)
+        {
+            if (id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+                id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeData", "(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            IntPtr native_p8 = JNIEnv.NewString (p8);
+            JValue* __args = stackalloc JValue [9];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (p5);
+            __args [6] = new JValue (p6);
+            __args [7] = new JValue (p7);
+            __args [8] = new JValue (native_p8);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            JNIEnv.DeleteLocalRef (native_p8);
+            return __rm;
+        }
+
+        static Delegate? cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetWriteDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_Handler ()
+        {
+            if (cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == null)
+                cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILL_Z) n_WriteDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_);
+            return cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+        }
+
+        static bool n_WriteDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, IntPtr native_p5)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
+            string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
+            return __this.WriteDataToEpc (p0!, p1, p2, p3, p4!, p5!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+        public unsafe bool WriteDataToEpc (string? p0, int p1, int p2, int p3, string? p4, string? p5)
+        {
+            if (id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeDataToEpc", "(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            IntPtr native_p5 = JNIEnv.NewString (p5);
+            JValue* __args = stackalloc JValue [6];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (native_p4);
+            __args [5] = new JValue (native_p5);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p4);
+            JNIEnv.DeleteLocalRef (native_p5);
+            return __rm;
+        }
+
+        static Delegate? cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetWriteDataToEpc_Ljava_lang_String_Ljava_lang_String_Handler ()
+        {
+            if (cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ == null)
+                cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_WriteDataToEpc_Ljava_lang_String_Ljava_lang_String_);
+            return cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_;
+        }
+
+        static bool n_WriteDataToEpc_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            return __this.WriteDataToEpc (p0!, p1!);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_;
+        public unsafe bool WriteDataToEpc (string? p0, string? p1)
+        {
+            if (id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeDataToEpc", "(Ljava/lang/String;Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (native_p0);
+            __args [1] = new JValue (native_p1);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+            JNIEnv.DeleteLocalRef (native_p1);
+            return __rm;
+        }
+
+        static Delegate? cb_getAndroidDeviceHardwareVersion;
+#pragma warning disable 0169
+        static Delegate GetGetAndroidDeviceHardwareVersionHandler ()
+        {
+            if (cb_getAndroidDeviceHardwareVersion == null)
+                cb_getAndroidDeviceHardwareVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAndroidDeviceHardwareVersion);
+            return cb_getAndroidDeviceHardwareVersion;
+        }
+
+        static IntPtr n_GetAndroidDeviceHardwareVersion (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.NewString (__this.AndroidDeviceHardwareVersion);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getAndroidDeviceHardwareVersion;
+        public unsafe string? AndroidDeviceHardwareVersion {
+            get {
+                if (id_getAndroidDeviceHardwareVersion == IntPtr.Zero)
+                    id_getAndroidDeviceHardwareVersion = JNIEnv.GetMethodID (class_ref, "getAndroidDeviceHardwareVersion", "()Ljava/lang/String;");
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getAndroidDeviceHardwareVersion), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_getEthernetIpConfig;
+#pragma warning disable 0169
+        static Delegate GetGetEthernetIpConfigHandler ()
+        {
+            if (cb_getEthernetIpConfig == null)
+                cb_getEthernetIpConfig = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetEthernetIpConfig);
+            return cb_getEthernetIpConfig;
+        }
+
+        static IntPtr n_GetEthernetIpConfig (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.NewString (__this.EthernetIpConfig);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getEthernetIpConfig;
+        public unsafe string? EthernetIpConfig {
+            get {
+                if (id_getEthernetIpConfig == IntPtr.Zero)
+                    id_getEthernetIpConfig = JNIEnv.GetMethodID (class_ref, "getEthernetIpConfig", "()Ljava/lang/String;");
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getEthernetIpConfig), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_isEnableBeep;
+#pragma warning disable 0169
+        static Delegate GetIsEnableBeepHandler ()
+        {
+            if (cb_isEnableBeep == null)
+                cb_isEnableBeep = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsEnableBeep);
+            return cb_isEnableBeep;
+        }
+
+        static bool n_IsEnableBeep (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.IsEnableBeep;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_isEnableBeep;
+        public unsafe bool IsEnableBeep {
+            get {
+                if (id_isEnableBeep == IntPtr.Zero)
+                    id_isEnableBeep = JNIEnv.GetMethodID (class_ref, "isEnableBeep", "()Z");
+                return JNIEnv.CallBooleanMethod (Handle, id_isEnableBeep);
+            }
+        }
+
+        static Delegate? cb_getReaderCurrentIp;
+#pragma warning disable 0169
+        static Delegate GetGetReaderCurrentIpHandler ()
+        {
+            if (cb_getReaderCurrentIp == null)
+                cb_getReaderCurrentIp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetReaderCurrentIp);
+            return cb_getReaderCurrentIp;
+        }
+
+        static IntPtr n_GetReaderCurrentIp (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle (__this.ReaderCurrentIp);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getReaderCurrentIp;
+        /// <summary>
+        /// Nullable. When Java returns null, null is returned.
+        /// </summary>
+        public unsafe global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity? ReaderCurrentIp {
+            get {
+                if (id_getReaderCurrentIp == IntPtr.Zero)
+                    id_getReaderCurrentIp = JNIEnv.GetMethodID (class_ref, "getReaderCurrentIp", "()Lcom/dorvivex/deviceapi/entity/ReaderIPEntity;");
+                return Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity> (JNIEnv.CallObjectMethod (Handle, id_getReaderCurrentIp), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_getTcpServiceVersion;
+#pragma warning disable 0169
+        static Delegate GetGetTcpServiceVersionHandler ()
+        {
+            if (cb_getTcpServiceVersion == null)
+                cb_getTcpServiceVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTcpServiceVersion);
+            return cb_getTcpServiceVersion;
+        }
+
+        static IntPtr n_GetTcpServiceVersion (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.NewString (__this.TcpServiceVersion);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getTcpServiceVersion;
+        public unsafe string? TcpServiceVersion {
+            get {
+                if (id_getTcpServiceVersion == IntPtr.Zero)
+                    id_getTcpServiceVersion = JNIEnv.GetMethodID (class_ref, "getTcpServiceVersion", "()Ljava/lang/String;");
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTcpServiceVersion), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_getWifiInfo;
+#pragma warning disable 0169
+        static Delegate GetGetWifiInfoHandler ()
+        {
+            if (cb_getWifiInfo == null)
+                cb_getWifiInfo = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWifiInfo);
+            return cb_getWifiInfo;
+        }
+
+        static IntPtr n_GetWifiInfo (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.NewString (__this.WifiInfo);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getWifiInfo;
+        public unsafe string? WifiInfo {
+            get {
+                if (id_getWifiInfo == IntPtr.Zero)
+                    id_getWifiInfo = JNIEnv.GetMethodID (class_ref, "getWifiInfo", "()Ljava/lang/String;");
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getWifiInfo), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_getWifiIpConfig;
+#pragma warning disable 0169
+        static Delegate GetGetWifiIpConfigHandler ()
+        {
+            if (cb_getWifiIpConfig == null)
+                cb_getWifiIpConfig = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWifiIpConfig);
+            return cb_getWifiIpConfig;
+        }
+
+        static IntPtr n_GetWifiIpConfig (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.NewString (__this.WifiIpConfig);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getWifiIpConfig;
+        public unsafe string? WifiIpConfig {
+            get {
+                if (id_getWifiIpConfig == IntPtr.Zero)
+                    id_getWifiIpConfig = JNIEnv.GetMethodID (class_ref, "getWifiIpConfig", "()Ljava/lang/String;");
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getWifiIpConfig), JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static Delegate? cb_closeWifi;
+#pragma warning disable 0169
+        static Delegate GetCloseWifiHandler ()
+        {
+            if (cb_closeWifi == null)
+                cb_closeWifi = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CloseWifi);
+            return cb_closeWifi;
+        }
+
+        static bool n_CloseWifi (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.CloseWifi ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_closeWifi;
+        public unsafe bool CloseWifi ()
+        {
+            if (id_closeWifi == IntPtr.Zero)
+                id_closeWifi = JNIEnv.GetMethodID (class_ref, "closeWifi", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_closeWifi);
+        }
+
+        static Delegate? cb_disableBeep;
+#pragma warning disable 0169
+        static Delegate GetDisableBeepHandler ()
+        {
+            if (cb_disableBeep == null)
+                cb_disableBeep = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_DisableBeep);
+            return cb_disableBeep;
+        }
+
+        static bool n_DisableBeep (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.DisableBeep ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_disableBeep;
+        public unsafe bool DisableBeep ()
+        {
+            if (id_disableBeep == IntPtr.Zero)
+                id_disableBeep = JNIEnv.GetMethodID (class_ref, "disableBeep", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_disableBeep);
+        }
+
+        static Delegate? cb_enableBeep;
+#pragma warning disable 0169
+        static Delegate GetEnableBeepHandler ()
+        {
+            if (cb_enableBeep == null)
+                cb_enableBeep = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_EnableBeep);
+            return cb_enableBeep;
+        }
+
+        static bool n_EnableBeep (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.EnableBeep ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_enableBeep;
+        public unsafe bool EnableBeep ()
+        {
+            if (id_enableBeep == IntPtr.Zero)
+                id_enableBeep = JNIEnv.GetMethodID (class_ref, "enableBeep", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_enableBeep);
+        }
+
+        static Delegate? cb_openWifi;
+#pragma warning disable 0169
+        static Delegate GetOpenWifiHandler ()
+        {
+            if (cb_openWifi == null)
+                cb_openWifi = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OpenWifi);
+            return cb_openWifi;
+        }
+
+        static bool n_OpenWifi (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.OpenWifi ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_openWifi;
+        public unsafe bool OpenWifi ()
+        {
+            if (id_openWifi == IntPtr.Zero)
+                id_openWifi = JNIEnv.GetMethodID (class_ref, "openWifi", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_openWifi);
+        }
+
+        static Delegate? cb_readyUpgradeTcpService;
+#pragma warning disable 0169
+        static Delegate GetReadyUpgradeTcpServiceHandler ()
+        {
+            if (cb_readyUpgradeTcpService == null)
+                cb_readyUpgradeTcpService = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ReadyUpgradeTcpService);
+            return cb_readyUpgradeTcpService;
+        }
+
+        static void n_ReadyUpgradeTcpService (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.ReadyUpgradeTcpService ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_readyUpgradeTcpService;
+        /// <summary>
+        /// A void call. Any outcome can only be observed through other members or through
+        /// callbacks.
+        /// </summary>
+        public unsafe void ReadyUpgradeTcpService ()
+        {
+            if (id_readyUpgradeTcpService == IntPtr.Zero)
+                id_readyUpgradeTcpService = JNIEnv.GetMethodID (class_ref, "readyUpgradeTcpService", "()V");
+            JNIEnv.CallVoidMethod (Handle, id_readyUpgradeTcpService);
+        }
+
+        static Delegate? cb_rebootDevice;
+#pragma warning disable 0169
+        static Delegate GetRebootDeviceHandler ()
+        {
+            if (cb_rebootDevice == null)
+                cb_rebootDevice = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_RebootDevice);
+            return cb_rebootDevice;
+        }
+
+        static bool n_RebootDevice (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.RebootDevice ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_rebootDevice;
+        public unsafe bool RebootDevice ()
+        {
+            if (id_rebootDevice == IntPtr.Zero)
+                id_rebootDevice = JNIEnv.GetMethodID (class_ref, "rebootDevice", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_rebootDevice);
+        }
+
+        static Delegate? cb_setBuzzerOff;
+#pragma warning disable 0169
+        static Delegate GetSetBuzzerOffHandler ()
+        {
+            if (cb_setBuzzerOff == null)
+                cb_setBuzzerOff = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SetBuzzerOff);
+            return cb_setBuzzerOff;
+        }
+
+        /// <summary>
+        /// A void entry point from Java that forwards with no arguments.
+        /// </summary>
+        static void n_SetBuzzerOff (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetBuzzerOff ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setBuzzerOff;
+        public unsafe void SetBuzzerOff ()
+        {
+            if (id_setBuzzerOff == IntPtr.Zero)
+                id_setBuzzerOff = JNIEnv.GetMethodID (class_ref, "setBuzzerOff", "()V");
+            JNIEnv.CallVoidMethod (Handle, id_setBuzzerOff);
+        }
+
+        static Delegate? cb_setBuzzerOn_I;
+#pragma warning disable 0169
+        static Delegate GetSetBuzzerOn_IHandler ()
+        {
+            if (cb_setBuzzerOn_I == null)
+                cb_setBuzzerOn_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetBuzzerOn_I);
+            return cb_setBuzzerOn_I;
+        }
+
+        static void n_SetBuzzerOn_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetBuzzerOn (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setBuzzerOn_I;
+        /// <summary>
+        /// The int is forwarded to Java unchanged. It is not range-checked here.
+        /// </summary>
+        public unsafe void SetBuzzerOn (int p0)
+        {
+            if (id_setBuzzerOn_I == IntPtr.Zero)
+                id_setBuzzerOn_I = JNIEnv.GetMethodID (class_ref, "setBuzzerOn", "(I)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_setBuzzerOn_I, __args);
+        }
+
+        static Delegate? cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_;
+#pragma warning disable 0169
+        static Delegate GetSetEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_Handler ()
+        {
+            if (cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ == null)
+                cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_);
+            return cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_;
+        }
+
+        static bool n_SetEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetEthernetConfigInfo (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_;
+        public unsafe bool SetEthernetConfigInfo (global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity? p0)
+        {
+            if (id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ == IntPtr.Zero)
+                id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ = JNIEnv.GetMethodID (class_ref, "setEthernetConfigInfo", "(Lcom/dorvivex/deviceapi/entity/ReaderIPEntity;)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_, __args);
+        }
+
+        static Delegate? cb_setEthernetIpDynamicAssign;
+#pragma warning disable 0169
+        static Delegate GetSetEthernetIpDynamicAssignHandler ()
+        {
+            if (cb_setEthernetIpDynamicAssign == null)
+                cb_setEthernetIpDynamicAssign = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SetEthernetIpDynamicAssign);
+            return cb_setEthernetIpDynamicAssign;
+        }
+
+        static bool n_SetEthernetIpDynamicAssign (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetEthernetIpDynamicAssign ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setEthernetIpDynamicAssign;
+        public unsafe bool SetEthernetIpDynamicAssign ()
+        {
+            if (id_setEthernetIpDynamicAssign == IntPtr.Zero)
+                id_setEthernetIpDynamicAssign = JNIEnv.GetMethodID (class_ref, "setEthernetIpDynamicAssign", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_setEthernetIpDynamicAssign);
+        }
+
+        static Delegate? cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_;
+#pragma warning disable 0169
+        static Delegate GetSetGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_Handler ()
+        {
+            if (cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ == null)
+                cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_);
+            return cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_;
+        }
+
+        static void n_SetGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IGPIStateCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetGPIStateCallback (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_;
+        /// <summary>
+        /// The callback object is passed as its Java handle. A null callback passes a null
+        /// reference.
+        /// </summary>
+        public unsafe void SetGPIStateCallback (Com.Dorvivex.Deviceapi.Interfaces.IGPIStateCallback? p0)
+        {
+            if (id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ == IntPtr.Zero)
+                id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ = JNIEnv.GetMethodID (class_ref, "setGPIStateCallback", "(Lcom/dorvivex/deviceapi/interfaces/IGPIStateCallback;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_, __args);
+        }
+
+        static Delegate? cb_setGPIStateReverse_Z;
+#pragma warning disable 0169
+        static Delegate GetSetGPIStateReverse_ZHandler ()
+        {
+            if (cb_setGPIStateReverse_Z == null)
+                cb_setGPIStateReverse_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetGPIStateReverse_Z);
+            return cb_setGPIStateReverse_Z;
+        }
+
+        static void n_SetGPIStateReverse_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetGPIStateReverse (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setGPIStateReverse_Z;
+        public unsafe void SetGPIStateReverse (bool p0)
+        {
+            if (id_setGPIStateReverse_Z == IntPtr.Zero)
+                id_setGPIStateReverse_Z = JNIEnv.GetMethodID (class_ref, "setGPIStateReverse", "(Z)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_setGPIStateReverse_Z, __args);
+        }
+
+        static Delegate? cb_setTcpServicePort_I;
+#pragma warning disable 0169
+        static Delegate GetSetTcpServicePort_IHandler ()
+        {
+            if (cb_setTcpServicePort_I == null)
+                cb_setTcpServicePort_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetTcpServicePort_I);
+            return cb_setTcpServicePort_I;
+        }
+
+        static bool n_SetTcpServicePort_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetTcpServicePort (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setTcpServicePort_I;
+        public unsafe bool SetTcpServicePort (int p0)
+        {
+            if (id_setTcpServicePort_I == IntPtr.Zero)
+                id_setTcpServicePort_I = JNIEnv.GetMethodID (class_ref, "setTcpServicePort", "(I)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setTcpServicePort_I, __args);
+        }
+
+        static Delegate? cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_;
+#pragma warning disable 0169
+        static Delegate GetSetUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_Handler ()
+        {
+            if (cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ == null)
+                cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_);
+            return cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_;
+        }
+
+        static void n_SetUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IUpgradeProgress> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetUpgradeProgress (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_;
+        public unsafe void SetUpgradeProgress (Com.Dorvivex.Deviceapi.Interfaces.IUpgradeProgress? p0)
+        {
+            if (id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ == IntPtr.Zero)
+                id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ = JNIEnv.GetMethodID (class_ref, "setUpgradeProgress", "(Lcom/dorvivex/deviceapi/interfaces/IUpgradeProgress;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_, __args);
+        }
+
+        static Delegate? cb_setUpgradeTcpServiceData_arrayB;
+#pragma warning disable 0169
+        static Delegate GetSetUpgradeTcpServiceData_arrayBHandler ()
+        {
+            if (cb_setUpgradeTcpServiceData_arrayB == null)
+                cb_setUpgradeTcpServiceData_arrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetUpgradeTcpServiceData_arrayB);
+            return cb_setUpgradeTcpServiceData_arrayB;
+        }
+
+        /// <summary>
+        /// Firmware data arriving from Java is copied into a managed array and copied back after
+        /// the call.
+        /// </summary>
+        static bool n_SetUpgradeTcpServiceData_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            byte[]? p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
+            bool __result = __this.SetUpgradeTcpServiceData (p0!);
+            if (p0 != null)
+                JNIEnv.CopyArray (p0, native_p0);
+            return __result;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setUpgradeTcpServiceData_arrayB;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2046:'RequiresUnreferencedCodeAttribute' annotations must match across all interface implementations or overrides.", Justification = "<Pending>")]
+        public unsafe bool SetUpgradeTcpServiceData (byte[]? p0)
+        {
+            if (id_setUpgradeTcpServiceData_arrayB == IntPtr.Zero)
+                id_setUpgradeTcpServiceData_arrayB = JNIEnv.GetMethodID (class_ref, "setUpgradeTcpServiceData", "([B)Z");
+            // The managed firmware bytes are copied into a new Java array for the call.
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            var __rm = JNIEnv.CallBooleanMethod (Handle, id_setUpgradeTcpServiceData_arrayB, __args);
+            // Copy-back and release happen only when the caller passed a non-null array.
+            if (p0 != null) {
+                JNIEnv.CopyArray (native_p0, p0);
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __rm;
+        }
+
+        static Delegate? cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_;
+#pragma warning disable 0169
+        static Delegate GetSetWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_Handler ()
+        {
+            if (cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ == null)
+                cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_);
+            return cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_;
+        }
+
+        static bool n_SetWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.WifiConfig> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            return __this.SetWifiConfigInfo (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_;
+        /// <summary>
+        /// The configuration entity is passed as its Java object handle. A null config passes a
+        /// null reference.
+        /// </summary>
+        public unsafe bool SetWifiConfigInfo (global::Com.Dorvivex.Deviceapi.Entity.WifiConfig? p0)
+        {
+            if (id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ == IntPtr.Zero)
+                id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ = JNIEnv.GetMethodID (class_ref, "setWifiConfigInfo", "(Lcom/dorvivex/deviceapi/entity/WifiConfig;)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            return JNIEnv.CallBooleanMethod (Handle, id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_, __args);
+        }
+
+        static Delegate? cb_startUpgradeTcpService;
+#pragma warning disable 0169
+        static Delegate GetStartUpgradeTcpServiceHandler ()
+        {
+            if (cb_startUpgradeTcpService == null)
+                cb_startUpgradeTcpService = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_StartUpgradeTcpService);
+            return cb_startUpgradeTcpService;
+        }
+
+        static bool n_StartUpgradeTcpService (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA4NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.StartUpgradeTcpService ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_startUpgradeTcpService;
+        public unsafe bool StartUpgradeTcpService ()
+        {
+            if (id_startUpgradeTcpService == IntPtr.Zero)
+                id_startUpgradeTcpService = JNIEnv.GetMethodID (class_ref, "startUpgradeTcpService", "()Z");
+            return JNIEnv.CallBooleanMethod (Handle, id_startUpgradeTcpService);
+        }
+
+    }
+}

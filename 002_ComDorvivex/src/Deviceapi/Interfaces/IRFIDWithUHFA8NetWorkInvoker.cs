@@ -1,0 +1,2768 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using Android.Runtime;
+using IOException = System.IO.IOException;
+using Java.Interop;
+using Java.Lang;
+
+namespace Com.Dorvivex.Deviceapi.Interfaces {
+[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFA8NetWork", DoNotGenerateAcw=true)]
+internal class IRFIDWithUHFA8NetWorkInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork {
+	/// <summary>
+	/// Peer members are keyed by the Java interface name. If the JNI type string and the managed
+	/// type stop matching, lookups through JniPeerMembers fail.
+	/// </summary>
+	static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFA8NetWork", typeof (IRFIDWithUHFA8NetWorkInvoker));
+
+	/// <summary>
+	/// Returns the interface's class handle, which Validate uses for its instance check. Method IDs
+	/// are not looked up here; they are resolved against class_ref, the runtime class of the
+	/// wrapped object.
+	/// </summary>
+	static IntPtr java_class_ref {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	/// <summary>
+	/// The base class reads ThresholdClass and ThresholdType. Here ThresholdClass is the concrete
+	/// runtime class, so it is zero before the constructor body runs and again after Dispose.
+	/// </summary>
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	/// <summary>
+	/// Global reference to the runtime class of the wrapped instance. It must stay a global
+	/// reference because the cached method IDs below are resolved against it across many calls.
+	/// This instance creates it and Dispose releases it.
+	/// </summary>
+	IntPtr class_ref;
+
+	/// <summary>
+	/// Returns the managed peer for a raw handle. transfer decides whether the caller's reference
+	/// is adopted or left alone.
+	/// </summary>
+	public static new IRFIDWithUHFA8NetWork GetObject (IntPtr handle, JniHandleOwnership transfer)
+	{
+		return global::Java.Lang.Object.GetObject<IRFIDWithUHFA8NetWork> (handle, transfer);
+	}
+
+	/// <summary>
+	/// Runs before the base constructor takes the handle. A handle whose object does not implement
+	/// the interface is rejected with InvalidCastException before any ownership transfer happens.
+	/// </summary>
+	static IntPtr Validate (IntPtr handle)
+	{
+		// IsInstanceOf is false for an object that does not implement the interface, and every
+		// method ID lookup below would then fail.
+		if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+			throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+					JNIEnv.GetClassNameFromInstance (handle), "com.dorvivex.deviceapi.interfaces.IRFIDWithUHFA8NetWork"));
+		return handle;
+	}
+
+	protected override void Dispose (bool disposing)
+	{
+		// The class reference is deleted only while it is still set, and it is then cleared. A
+		// second Dispose therefore does not delete the same global reference twice.
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		// The base dispose runs last, after the class reference this type owns has been released.
+		base.Dispose (disposing);
+	}
+
+	/// <summary>
+	/// Validate runs inside the base call, so an incompatible handle throws before this object
+	/// takes ownership of it.
+	/// </summary>
+	public IRFIDWithUHFA8NetWorkInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+	{
+		// GetObjectClass returns a local reference, which is valid only until the current native
+		// frame returns.
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+		// The local class reference is promoted to a global one so it can serve as class_ref for
+		// the lifetime of this proxy.
+		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+		// The local reference is released at once, since the global one now keeps the class
+		// reachable. Local reference slots are limited per frame.
+		JNIEnv.DeleteLocalRef (local_ref);
+	}
+
+	/// <summary>
+	/// Cached delegate for the Java-to-managed path, created on first request and then reused. From
+	/// here on, every Java method has the same shape: a cached cb_ delegate, a Get...Handler that
+	/// creates it, a static n_ handler, and a cached method ID with its managed wrapper.
+	/// </summary>
+	static Delegate cb_setIPAndPort_Ljava_lang_String_I;
+#pragma warning disable 0169
+	/// <summary>
+	/// The lazy check is not locked. Two threads can each build a delegate, and whichever is stored
+	/// last is kept; both wrap the same handler.
+	/// </summary>
+	static Delegate GetSetIPAndPort_Ljava_lang_String_IHandler ()
+	{
+		if (cb_setIPAndPort_Ljava_lang_String_I == null)
+			cb_setIPAndPort_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_SetIPAndPort_Ljava_lang_String_I);
+		return cb_setIPAndPort_Ljava_lang_String_I;
+	}
+
+	/// <summary>
+	/// Entry point when Java invokes setIPAndPort on a managed implementation. The Java caller owns
+	/// every handle it passes in, so none of them are taken over or deleted here.
+	/// </summary>
+	static void n_SetIPAndPort_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+	{
+		// The receiver is resolved with DoNotTransfer: Java still owns native__this, and this
+		// handler must not free it.
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// A null Java string becomes a null managed string. The trailing ! only silences the
+		// nullability warning; it does not check the value.
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetIPAndPort (p0, p1);
+	}
+#pragma warning restore 0169
+
+	/// <summary>
+	/// The method ID is resolved once per proxy and then reused. A zero value means it has not been
+	/// looked up yet.
+	/// </summary>
+	IntPtr id_setIPAndPort_Ljava_lang_String_I;
+	/// <summary>
+	/// Forwards to Java setIPAndPort. The string is converted to a new local Java string, and that
+	/// string is freed after the call.
+	/// </summary>
+	public unsafe void SetIPAndPort (string p0, int p1)
+	{
+		if (id_setIPAndPort_Ljava_lang_String_I == IntPtr.Zero)
+			id_setIPAndPort_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setIPAndPort", "(Ljava/lang/String;I)V");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		// The argument buffer is placed on the stack, and its slot order must follow the JNI
+		// descriptor: string first, then the int.
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		JNIEnv.CallVoidMethod (Handle, id_setIPAndPort_Ljava_lang_String_I, __args);
+		// The temporary Java string is deleted only after the call returns, because Java reads it
+		// during the call.
+		JNIEnv.DeleteLocalRef (native_p0);
+	}
+
+	static Delegate cb_inputStatus;
+#pragma warning disable 0169
+	static Delegate GetInputStatusHandler ()
+	{
+		if (cb_inputStatus == null)
+			cb_inputStatus = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_InputStatus);
+		return cb_inputStatus;
+	}
+
+	/// <summary>
+	/// Converts the managed list into a new local Java list reference. JNI hands that reference
+	/// back to the Java caller as the return value.
+	/// </summary>
+	static IntPtr n_InputStatus (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.ToLocalJniHandle (__this.InputStatus ());
+	}
+#pragma warning restore 0169
+
+	IntPtr id_inputStatus;
+	/// <summary>
+	/// Reads the input states as a list. The call's local reference is adopted through
+	/// TransferLocalRef, so no separate delete is needed.
+	/// </summary>
+	public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity> InputStatus ()
+	{
+		if (id_inputStatus == IntPtr.Zero)
+			id_inputStatus = JNIEnv.GetMethodID (class_ref, "inputStatus", "()Ljava/util/List;");
+		// A null Java result gives a null list, even though the return type is not marked
+		// nullable.
+		return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_inputStatus), JniHandleOwnership.TransferLocalRef);
+	}
+
+	static Delegate cb_output3Off;
+#pragma warning disable 0169
+	static Delegate GetOutput3OffHandler ()
+	{
+		if (cb_output3Off == null)
+			cb_output3Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output3Off);
+		return cb_output3Off;
+	}
+
+	static bool n_Output3Off (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Output3Off ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_output3Off;
+	/// <summary>
+	/// Forwards to Java output3Off and returns its boolean result unchanged. The Output3/Output4 On
+	/// and Off wrappers below all share this shape.
+	/// </summary>
+	public unsafe bool Output3Off ()
+	{
+		if (id_output3Off == IntPtr.Zero)
+			id_output3Off = JNIEnv.GetMethodID (class_ref, "output3Off", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_output3Off);
+	}
+
+	static Delegate cb_output3On;
+#pragma warning disable 0169
+	static Delegate GetOutput3OnHandler ()
+	{
+		if (cb_output3On == null)
+			cb_output3On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output3On);
+		return cb_output3On;
+	}
+
+	static bool n_Output3On (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Output3On ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_output3On;
+	public unsafe bool Output3On ()
+	{
+		if (id_output3On == IntPtr.Zero)
+			id_output3On = JNIEnv.GetMethodID (class_ref, "output3On", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_output3On);
+	}
+
+	static Delegate cb_output4Off;
+#pragma warning disable 0169
+	static Delegate GetOutput4OffHandler ()
+	{
+		if (cb_output4Off == null)
+			cb_output4Off = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output4Off);
+		return cb_output4Off;
+	}
+
+	static bool n_Output4Off (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Output4Off ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_output4Off;
+	public unsafe bool Output4Off ()
+	{
+		if (id_output4Off == IntPtr.Zero)
+			id_output4Off = JNIEnv.GetMethodID (class_ref, "output4Off", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_output4Off);
+	}
+
+	static Delegate cb_output4On;
+#pragma warning disable 0169
+	static Delegate GetOutput4OnHandler ()
+	{
+		if (cb_output4On == null)
+			cb_output4On = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Output4On);
+		return cb_output4On;
+	}
+
+	static bool n_Output4On (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Output4On ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_output4On;
+	public unsafe bool Output4On ()
+	{
+		if (id_output4On == IntPtr.Zero)
+			id_output4On = JNIEnv.GetMethodID (class_ref, "output4On", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_output4On);
+	}
+
+	static Delegate cb_getANT;
+#pragma warning disable 0169
+	static Delegate GetGetANTHandler ()
+	{
+		if (cb_getANT == null)
+			cb_getANT = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetANT);
+		return cb_getANT;
+	}
+
+	static IntPtr n_GetANT (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (__this.ANT);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getANT;
+	/// <summary>
+	/// The antenna list is rebuilt as a managed wrapper over the Java list returned by each read.
+	/// Nothing is cached between reads.
+	/// </summary>
+	public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>? ANT {
+		get {
+			if (id_getANT == IntPtr.Zero)
+				id_getANT = JNIEnv.GetMethodID (class_ref, "getANT", "()Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getANT), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getAntennaPower;
+#pragma warning disable 0169
+	static Delegate GetGetAntennaPowerHandler ()
+	{
+		if (cb_getAntennaPower == null)
+			cb_getAntennaPower = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAntennaPower);
+		return cb_getAntennaPower;
+	}
+
+	static IntPtr n_GetAntennaPower (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.ToLocalJniHandle (__this.AntennaPower);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getAntennaPower;
+	public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>? AntennaPower {
+		get {
+			if (id_getAntennaPower == IntPtr.Zero)
+				id_getAntennaPower = JNIEnv.GetMethodID (class_ref, "getAntennaPower", "()Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAntennaPower), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_;
+#pragma warning disable 0169
+	static Delegate GetGetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_Handler ()
+	{
+		if (cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ == null)
+			cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_GetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_);
+		return cb_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_;
+	}
+
+	static int n_GetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// Enum values arrive as Java objects and are wrapped rather than converted to a managed
+		// enum. A null Java argument becomes null despite the !.
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Enums.AntennaEnum> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.GetAntennaPower (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_;
+	/// <summary>
+	/// A null antenna argument is passed to Java as a null reference, not rejected here. What
+	/// happens next depends on the Java side.
+	/// </summary>
+	public unsafe int GetAntennaPower (global::Com.Dorvivex.Deviceapi.Enums.AntennaEnum p0)
+	{
+		if (id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ == IntPtr.Zero)
+			id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_ = JNIEnv.GetMethodID (class_ref, "getAntennaPower", "(Lcom/dorvivex/deviceapi/enums/AntennaEnum;)I");
+		JValue* __args = stackalloc JValue [1];
+		// The cast to Java.Lang.Object is needed to reach Handle, because the enum is typed
+		// through its binding interface.
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		return JNIEnv.CallIntMethod  (Handle, id_getAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_, __args);
+	}
+
+	static Delegate cb_setANT_Ljava_util_List_;
+#pragma warning disable 0169
+	static Delegate GetSetANT_Ljava_util_List_Handler ()
+	{
+		if (cb_setANT_Ljava_util_List_ == null)
+			cb_setANT_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetANT_Ljava_util_List_);
+		return cb_setANT_Ljava_util_List_;
+	}
+
+	/// <summary>
+	/// The list is wrapped with DoNotTransfer, so the Java caller keeps ownership of its list.
+	/// </summary>
+	static bool n_SetANT_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>? p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetANT (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setANT_Ljava_util_List_;
+	/// <summary>
+	/// The managed list is marshalled into a new local Java list and deleted after the call. Any
+	/// changes Java makes to that list are not copied back into p0.
+	/// </summary>
+	public unsafe bool SetANT (global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>? p0)
+	{
+		if (id_setANT_Ljava_util_List_ == IntPtr.Zero)
+			id_setANT_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setANT", "(Ljava/util/List;)Z");
+		// ToLocalJniHandle creates the Java list before the call, so the call sees a snapshot of
+		// p0's contents at that moment.
+		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (p0);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_p0);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_setANT_Ljava_util_List_, __args);
+		// The temporary list reference is released after the call, whatever result comes back.
+		JNIEnv.DeleteLocalRef (native_p0);
+		return __ret;
+	}
+
+	static Delegate cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I;
+#pragma warning disable 0169
+	static Delegate GetSetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_IHandler ()
+	{
+		if (cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I == null)
+			cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_Z) n_SetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I);
+		return cb_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I;
+	}
+
+	static bool n_SetAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Enums.AntennaEnum> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetAntennaPower (p0, p1);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I;
+	/// <summary>
+	/// p0 may be null; only its handle is passed, and no local reference is created, so there is
+	/// nothing to delete afterwards.
+	/// </summary>
+	public unsafe bool SetAntennaPower (global::Com.Dorvivex.Deviceapi.Enums.AntennaEnum? p0, int p1)
+	{
+		if (id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I == IntPtr.Zero)
+			id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I = JNIEnv.GetMethodID (class_ref, "setAntennaPower", "(Lcom/dorvivex/deviceapi/enums/AntennaEnum;I)Z");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		__args [1] = new JValue (p1);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setAntennaPower_Lcom_dorvivex_deviceapi_enums_AntennaEnum_I, __args);
+	}
+
+	static Delegate cb_getCW;
+#pragma warning disable 0169
+	static Delegate GetGetCWHandler ()
+	{
+		if (cb_getCW == null)
+			cb_getCW = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetCW);
+		return cb_getCW;
+	}
+
+	static int n_GetCW (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.CW;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getCW;
+	/// <summary>
+	/// Plain int read from Java getCW, returned as-is. FrequencyMode, Protocol, RFLink and
+	/// Temperature below follow the same pattern.
+	/// </summary>
+	public unsafe int CW {
+		get {
+			if (id_getCW == IntPtr.Zero)
+				id_getCW = JNIEnv.GetMethodID (class_ref, "getCW", "()I");
+			return JNIEnv.CallIntMethod  (Handle, id_getCW);
+		}
+	}
+
+	static Delegate cb_getConnectStatus;
+#pragma warning disable 0169
+	static Delegate GetGetConnectStatusHandler ()
+	{
+		if (cb_getConnectStatus == null)
+			cb_getConnectStatus = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetConnectStatus);
+		return cb_getConnectStatus;
+	}
+
+	static IntPtr n_GetConnectStatus (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// ToLocalJniHandle gives Java a new local reference to the status object, or a null
+		// reference when the managed value is null.
+		return JNIEnv.ToLocalJniHandle (__this.ConnectStatus);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getConnectStatus;
+	/// <summary>
+	/// The result is forced non-null with !, but a null Java result still comes through as null.
+	/// </summary>
+	public unsafe global::Com.Dorvivex.Deviceapi.Interfaces.ConnectionStatus ConnectStatus {
+		get {
+			if (id_getConnectStatus == IntPtr.Zero)
+				id_getConnectStatus = JNIEnv.GetMethodID (class_ref, "getConnectStatus", "()Lcom/dorvivex/deviceapi/interfaces/ConnectionStatus;");
+			// TransferLocalRef lets the wrapper take over the call's local reference. Deleting it
+			// here as well would free it twice.
+			return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.ConnectionStatus> (JNIEnv.CallObjectMethod  (Handle, id_getConnectStatus), JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
+	static Delegate cb_getEPCAndTIDUserMode;
+#pragma warning disable 0169
+	static Delegate GetGetEPCAndTIDUserModeHandler ()
+	{
+		if (cb_getEPCAndTIDUserMode == null)
+			cb_getEPCAndTIDUserMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetEPCAndTIDUserMode);
+		return cb_getEPCAndTIDUserMode;
+	}
+
+	static IntPtr n_GetEPCAndTIDUserMode (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.EPCAndTIDUserMode);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getEPCAndTIDUserMode;
+	/// <summary>
+	/// Returns null when Java returns null. Otherwise the result is a managed wrapper over the Java
+	/// InventoryModeEntity.
+	/// </summary>
+	public unsafe global::Com.Dorvivex.Deviceapi.Entity.InventoryModeEntity? EPCAndTIDUserMode {
+		get {
+			if (id_getEPCAndTIDUserMode == IntPtr.Zero)
+				id_getEPCAndTIDUserMode = JNIEnv.GetMethodID (class_ref, "getEPCAndTIDUserMode", "()Lcom/dorvivex/deviceapi/entity/InventoryModeEntity;");
+			return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.InventoryModeEntity> (JNIEnv.CallObjectMethod  (Handle, id_getEPCAndTIDUserMode), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getFrequencyMode;
+#pragma warning disable 0169
+	static Delegate GetGetFrequencyModeHandler ()
+	{
+		if (cb_getFrequencyMode == null)
+			cb_getFrequencyMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetFrequencyMode);
+		return cb_getFrequencyMode;
+	}
+
+	static int n_GetFrequencyMode (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.FrequencyMode;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getFrequencyMode;
+	public unsafe int FrequencyMode {
+		get {
+			if (id_getFrequencyMode == IntPtr.Zero)
+				id_getFrequencyMode = JNIEnv.GetMethodID (class_ref, "getFrequencyMode", "()I");
+			return JNIEnv.CallIntMethod  (Handle, id_getFrequencyMode);
+		}
+	}
+
+	static Delegate cb_getGen2;
+#pragma warning disable 0169
+	static Delegate GetGetGen2Handler ()
+	{
+		if (cb_getGen2 == null)
+			cb_getGen2 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetGen2);
+		return cb_getGen2;
+	}
+
+	static IntPtr n_GetGen2 (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.Gen2);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getGen2;
+	/// <summary>
+	/// The Gen2 settings object is the Java instance itself, wrapped rather than copied. Changes
+	/// made through it act on that Java object.
+	/// </summary>
+	public unsafe global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? Gen2 {
+		get {
+			if (id_getGen2 == IntPtr.Zero)
+				id_getGen2 = JNIEnv.GetMethodID (class_ref, "getGen2", "()Lcom/dorvivex/deviceapi/entity/Gen2Entity;");
+			return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity> (JNIEnv.CallObjectMethod  (Handle, id_getGen2), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_isInventorying;
+#pragma warning disable 0169
+	static Delegate GetIsInventoryingHandler ()
+	{
+		if (cb_isInventorying == null)
+			cb_isInventorying = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsInventorying);
+		return cb_isInventorying;
+	}
+
+	static bool n_IsInventorying (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.IsInventorying;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_isInventorying;
+	/// <summary>
+	/// Every read makes a JNI call. There is no cached inventory flag on the managed side.
+	/// </summary>
+	public unsafe bool IsInventorying {
+		get {
+			if (id_isInventorying == IntPtr.Zero)
+				id_isInventorying = JNIEnv.GetMethodID (class_ref, "isInventorying", "()Z");
+			return JNIEnv.CallBooleanMethod  (Handle, id_isInventorying);
+		}
+	}
+
+	static Delegate cb_getProtocol;
+#pragma warning disable 0169
+	static Delegate GetGetProtocolHandler ()
+	{
+		if (cb_getProtocol == null)
+			cb_getProtocol = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetProtocol);
+		return cb_getProtocol;
+	}
+
+	static int n_GetProtocol (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Protocol;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getProtocol;
+	public unsafe int Protocol {
+		get {
+			if (id_getProtocol == IntPtr.Zero)
+				id_getProtocol = JNIEnv.GetMethodID (class_ref, "getProtocol", "()I");
+			return JNIEnv.CallIntMethod  (Handle, id_getProtocol);
+		}
+	}
+
+	static Delegate cb_getRFLink;
+#pragma warning disable 0169
+	static Delegate GetGetRFLinkHandler ()
+	{
+		if (cb_getRFLink == null)
+			cb_getRFLink = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetRFLink);
+		return cb_getRFLink;
+	}
+
+	static int n_GetRFLink (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.RFLink;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getRFLink;
+	public unsafe int RFLink {
+		get {
+			if (id_getRFLink == IntPtr.Zero)
+				id_getRFLink = JNIEnv.GetMethodID (class_ref, "getRFLink", "()I");
+			return JNIEnv.CallIntMethod  (Handle, id_getRFLink);
+		}
+	}
+
+	static Delegate cb_getTemperature;
+#pragma warning disable 0169
+	static Delegate GetGetTemperatureHandler ()
+	{
+		if (cb_getTemperature == null)
+			cb_getTemperature = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetTemperature);
+		return cb_getTemperature;
+	}
+
+	static int n_GetTemperature (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Temperature;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getTemperature;
+	public unsafe int Temperature {
+		get {
+			if (id_getTemperature == IntPtr.Zero)
+				id_getTemperature = JNIEnv.GetMethodID (class_ref, "getTemperature", "()I");
+			return JNIEnv.CallIntMethod  (Handle, id_getTemperature);
+		}
+	}
+
+	static Delegate cb_getVersion;
+#pragma warning disable 0169
+	static Delegate GetGetVersionHandler ()
+	{
+		if (cb_getVersion == null)
+			cb_getVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetVersion);
+		return cb_getVersion;
+	}
+
+	static IntPtr n_GetVersion (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// NewString of a null managed string gives Java a null reference.
+		return JNIEnv.NewString (__this.Version);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getVersion;
+	/// <summary>
+	/// A null Java string is returned as null.
+	/// </summary>
+	public unsafe string? Version {
+		get {
+			if (id_getVersion == IntPtr.Zero)
+				id_getVersion = JNIEnv.GetMethodID (class_ref, "getVersion", "()Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getVersion), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetBlockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_Handler ()
+	{
+		if (cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == null)
+			cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIIIL_Z) n_BlockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_);
+		return cb_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+	}
+
+	/// <summary>
+	/// Entry point for the nine-argument block write. All three strings are read with DoNotTransfer
+	/// because the Java caller keeps them.
+	/// </summary>
+	static bool n_BlockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7, IntPtr native_p8)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		string? p8 = JNIEnv.GetString (native_p8, JniHandleOwnership.DoNotTransfer)!;
+		return __this.BlockWriteData (p0, p1, p2, p3, p4, p5, p6, p7, p8);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+	/// <summary>
+	/// Three temporary Java strings are created before the call. Each is deleted after the call, so
+	/// none of them leaks from the local reference table.
+	/// </summary>
+	public unsafe bool BlockWriteData (string p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, string? p8)
+	{
+		if (id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+			id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "blockWriteData", "(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		IntPtr native_p8 = JNIEnv.NewString (p8);
+		// Slot order follows the descriptor (String, int, int, int, String, int, int, int,
+		// String). Swapping any two slots passes values to the wrong Java parameters without any
+		// error.
+		JValue* __args = stackalloc JValue [9];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (p5);
+		__args [6] = new JValue (p6);
+		__args [7] = new JValue (p7);
+		__args [8] = new JValue (native_p8);
+		// The result is held in a local so the temporary strings can be released before it is
+		// returned.
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_blockWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		JNIEnv.DeleteLocalRef (native_p8);
+		return __ret;
+	}
+
+	static Delegate cb_eraseData_Ljava_lang_String_III;
+#pragma warning disable 0169
+	static Delegate GetEraseData_Ljava_lang_String_IIIHandler ()
+	{
+		if (cb_eraseData_Ljava_lang_String_III == null)
+			cb_eraseData_Ljava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIII_Z) n_EraseData_Ljava_lang_String_III);
+		return cb_eraseData_Ljava_lang_String_III;
+	}
+
+	static bool n_EraseData_Ljava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.EraseData (p0, p1, p2, p3);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_eraseData_Ljava_lang_String_III;
+	/// <summary>
+	/// Four-argument eraseData overload. It takes a separate method ID from the eight-argument
+	/// overload below, since JNI resolves overloads by descriptor.
+	/// </summary>
+	public unsafe bool EraseData (string p0, int p1, int p2, int p3)
+	{
+		if (id_eraseData_Ljava_lang_String_III == IntPtr.Zero)
+			id_eraseData_Ljava_lang_String_III = JNIEnv.GetMethodID (class_ref, "eraseData", "(Ljava/lang/String;III)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		JValue* __args = stackalloc JValue [4];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_eraseData_Ljava_lang_String_III, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		return __ret;
+	}
+
+	static Delegate cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III;
+#pragma warning disable 0169
+	static Delegate GetEraseData_Ljava_lang_String_IIILjava_lang_String_IIIHandler ()
+	{
+		if (cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III == null)
+			cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIII_Z) n_EraseData_Ljava_lang_String_IIILjava_lang_String_III);
+		return cb_eraseData_Ljava_lang_String_IIILjava_lang_String_III;
+	}
+
+	static bool n_EraseData_Ljava_lang_String_IIILjava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		return __this.EraseData (p0, p1, p2, p3, p4, p5, p6, p7);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_eraseData_Ljava_lang_String_IIILjava_lang_String_III;
+	/// <summary>
+	/// Eight-argument eraseData overload. Only the two string slots need conversion and cleanup.
+	/// </summary>
+	public unsafe bool EraseData (string p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7)
+	{
+		if (id_eraseData_Ljava_lang_String_IIILjava_lang_String_III == IntPtr.Zero)
+			id_eraseData_Ljava_lang_String_IIILjava_lang_String_III = JNIEnv.GetMethodID (class_ref, "eraseData", "(Ljava/lang/String;IIILjava/lang/String;III)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		JValue* __args = stackalloc JValue [8];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (p5);
+		__args [6] = new JValue (p6);
+		__args [7] = new JValue (p7);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_eraseData_Ljava_lang_String_IIILjava_lang_String_III, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		return __ret;
+	}
+
+	static Delegate cb_free;
+#pragma warning disable 0169
+	static Delegate GetFreeHandler ()
+	{
+		if (cb_free == null)
+			cb_free = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Free);
+		return cb_free;
+	}
+
+	static bool n_Free (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Free ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_free;
+	/// <summary>
+	/// Forwards to Java free and returns its result. Calling it does not dispose this proxy, and it
+	/// does not touch class_ref.
+	/// </summary>
+	public unsafe bool Free ()
+	{
+		if (id_free == IntPtr.Zero)
+			id_free = JNIEnv.GetMethodID (class_ref, "free", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_free);
+	}
+
+	static Delegate cb_generateLockCode_Ljava_util_ArrayList_I;
+#pragma warning disable 0169
+	static Delegate GetGenerateLockCode_Ljava_util_ArrayList_IHandler ()
+	{
+		if (cb_generateLockCode_Ljava_util_ArrayList_I == null)
+			cb_generateLockCode_Ljava_util_ArrayList_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_L) n_GenerateLockCode_Ljava_util_ArrayList_I);
+		return cb_generateLockCode_Ljava_util_ArrayList_I;
+	}
+
+	/// <summary>
+	/// The Integer list from Java is wrapped without copying. The returned managed string becomes a
+	/// new Java string for the caller.
+	/// </summary>
+	static IntPtr n_GenerateLockCode_Ljava_util_ArrayList_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.IList<global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.GenerateLockCode (p0, p1));
+	}
+#pragma warning restore 0169
+
+	IntPtr id_generateLockCode_Ljava_util_ArrayList_I;
+	/// <summary>
+	/// The managed list is sent to Java as a temporary local list, and that list is deleted once
+	/// the lock code string has been read back.
+	/// </summary>
+	public unsafe string GenerateLockCode (global::System.Collections.Generic.IList<global::Java.Lang.Integer>? p0, int p1)
+	{
+		if (id_generateLockCode_Ljava_util_ArrayList_I == IntPtr.Zero)
+			id_generateLockCode_Ljava_util_ArrayList_I = JNIEnv.GetMethodID (class_ref, "generateLockCode", "(Ljava/util/ArrayList;I)Ljava/lang/String;");
+		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		// The returned string is read and its local reference adopted before native_p0 is deleted,
+		// so both references are cleaned up on the normal path.
+		string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_generateLockCode_Ljava_util_ArrayList_I, __args), JniHandleOwnership.TransferLocalRef)!;
+		JNIEnv.DeleteLocalRef (native_p0);
+		return __ret;
+	}
+
+	static Delegate cb_init_Landroid_content_Context_;
+#pragma warning disable 0169
+	static Delegate GetInit_Landroid_content_Context_Handler ()
+	{
+		if (cb_init_Landroid_content_Context_ == null)
+			cb_init_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_Init_Landroid_content_Context_);
+		return cb_init_Landroid_content_Context_;
+	}
+
+	static bool n_Init_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.Init (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_init_Landroid_content_Context_;
+	/// <summary>
+	/// A null context is passed to Java as a null reference.
+	/// </summary>
+	public unsafe bool Init (global::Android.Content.Context? p0)
+	{
+		if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+			id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		return JNIEnv.CallBooleanMethod  (Handle, id_init_Landroid_content_Context_, __args);
+	}
+
+	static Delegate cb_inventorySingleTag;
+#pragma warning disable 0169
+	static Delegate GetInventorySingleTagHandler ()
+	{
+		if (cb_inventorySingleTag == null)
+			cb_inventorySingleTag = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_InventorySingleTag);
+		return cb_inventorySingleTag;
+	}
+
+	static IntPtr n_InventorySingleTag (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.InventorySingleTag ());
+	}
+#pragma warning restore 0169
+
+	IntPtr id_inventorySingleTag;
+	/// <summary>
+	/// Returns null when Java returns no tag. Otherwise the result is a wrapper over the Java
+	/// UHFTAGInfo.
+	/// </summary>
+	public unsafe global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo? InventorySingleTag ()
+	{
+		if (id_inventorySingleTag == IntPtr.Zero)
+			id_inventorySingleTag = JNIEnv.GetMethodID (class_ref, "inventorySingleTag", "()Lcom/dorvivex/deviceapi/entity/UHFTAGInfo;");
+		return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo> (JNIEnv.CallObjectMethod  (Handle, id_inventorySingleTag), JniHandleOwnership.TransferLocalRef);
+	}
+
+	static Delegate cb_killTag_Ljava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetKillTag_Ljava_lang_String_Handler ()
+	{
+		if (cb_killTag_Ljava_lang_String_ == null)
+			cb_killTag_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_KillTag_Ljava_lang_String_);
+		return cb_killTag_Ljava_lang_String_;
+	}
+
+	static bool n_KillTag_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.KillTag (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_killTag_Ljava_lang_String_;
+	/// <summary>
+	/// Single-string killTag overload. A null p0 reaches Java as a null string.
+	/// </summary>
+	public unsafe bool KillTag (string? p0)
+	{
+		if (id_killTag_Ljava_lang_String_ == IntPtr.Zero)
+			id_killTag_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "killTag", "(Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_p0);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_killTag_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		return __ret;
+	}
+
+	static Delegate cb_killTag_Ljava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetKillTag_Ljava_lang_String_IIILjava_lang_String_Handler ()
+	{
+		if (cb_killTag_Ljava_lang_String_IIILjava_lang_String_ == null)
+			cb_killTag_Ljava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_Z) n_KillTag_Ljava_lang_String_IIILjava_lang_String_);
+		return cb_killTag_Ljava_lang_String_IIILjava_lang_String_;
+	}
+
+	static bool n_KillTag_Ljava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		return __this.KillTag (p0, p1, p2, p3, p4);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_killTag_Ljava_lang_String_IIILjava_lang_String_;
+	/// <summary>
+	/// Five-argument killTag overload. Its two strings are converted and deleted independently of
+	/// each other.
+	/// </summary>
+	public unsafe bool KillTag (string? p0, int p1, int p2, int p3, string? p4)
+	{
+		if (id_killTag_Ljava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+			id_killTag_Ljava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "killTag", "(Ljava/lang/String;IIILjava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		JValue* __args = stackalloc JValue [5];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_killTag_Ljava_lang_String_IIILjava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		return __ret;
+	}
+
+	static Delegate cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetLockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_Handler ()
+	{
+		if (cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == null)
+			cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILL_Z) n_LockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_);
+		return cb_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+	}
+
+	static bool n_LockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, IntPtr native_p5)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer)!;
+		return __this.LockMem (p0, p1, p2, p3, p4, p5);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+	/// <summary>
+	/// Six-argument lockMem overload. Three strings are created and all three are released after
+	/// the call.
+	/// </summary>
+	public unsafe bool LockMem (string? p0, int p1, int p2, int p3, string? p4, string? p5)
+	{
+		if (id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "lockMem", "(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		IntPtr native_p5 = JNIEnv.NewString (p5);
+		JValue* __args = stackalloc JValue [6];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (native_p5);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_lockMem_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		JNIEnv.DeleteLocalRef (native_p5);
+		return __ret;
+	}
+
+	static Delegate cb_lockMem_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetLockMem_Ljava_lang_String_Ljava_lang_String_Handler ()
+	{
+		if (cb_lockMem_Ljava_lang_String_Ljava_lang_String_ == null)
+			cb_lockMem_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_LockMem_Ljava_lang_String_Ljava_lang_String_);
+		return cb_lockMem_Ljava_lang_String_Ljava_lang_String_;
+	}
+
+	static bool n_LockMem_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
+		return __this.LockMem (p0, p1);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_lockMem_Ljava_lang_String_Ljava_lang_String_;
+	/// <summary>
+	/// Two-string lockMem overload. Both temporary strings are deleted after the call.
+	/// </summary>
+	public unsafe bool LockMem (string? p0, string? p1)
+	{
+		if (id_lockMem_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_lockMem_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "lockMem", "(Ljava/lang/String;Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p1 = JNIEnv.NewString (p1);
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (native_p1);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_lockMem_Ljava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p1);
+		return __ret;
+	}
+
+	static Delegate cb_readData_Ljava_lang_String_III;
+#pragma warning disable 0169
+	static Delegate GetReadData_Ljava_lang_String_IIIHandler ()
+	{
+		if (cb_readData_Ljava_lang_String_III == null)
+			cb_readData_Ljava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIII_L) n_ReadData_Ljava_lang_String_III);
+		return cb_readData_Ljava_lang_String_III;
+	}
+
+	static IntPtr n_ReadData_Ljava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.ReadData (p0, p1, p2, p3));
+	}
+#pragma warning restore 0169
+
+	IntPtr id_readData_Ljava_lang_String_III;
+	/// <summary>
+	/// The result is forced non-null with !, but a null Java string still comes back as null,
+	/// matching the nullable return type.
+	/// </summary>
+	public unsafe string? ReadData (string p0, int p1, int p2, int p3)
+	{
+		if (id_readData_Ljava_lang_String_III == IntPtr.Zero)
+			id_readData_Ljava_lang_String_III = JNIEnv.GetMethodID (class_ref, "readData", "(Ljava/lang/String;III)Ljava/lang/String;");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		JValue* __args = stackalloc JValue [4];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		// The result string is read and its reference adopted before native_p0 is deleted.
+		string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_readData_Ljava_lang_String_III, __args), JniHandleOwnership.TransferLocalRef)!;
+		JNIEnv.DeleteLocalRef (native_p0);
+		return __ret;
+	}
+
+	static Delegate cb_readData_Ljava_lang_String_IIILjava_lang_String_III;
+#pragma warning disable 0169
+	static Delegate GetReadData_Ljava_lang_String_IIILjava_lang_String_IIIHandler ()
+	{
+		if (cb_readData_Ljava_lang_String_IIILjava_lang_String_III == null)
+			cb_readData_Ljava_lang_String_IIILjava_lang_String_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIII_L) n_ReadData_Ljava_lang_String_IIILjava_lang_String_III);
+		return cb_readData_Ljava_lang_String_IIILjava_lang_String_III;
+	}
+
+	static IntPtr n_ReadData_Ljava_lang_String_IIILjava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.ReadData (p0, p1, p2, p3, p4, p5, p6, p7));
+	}
+#pragma warning restore 0169
+
+	IntPtr id_readData_Ljava_lang_String_IIILjava_lang_String_III;
+	/// <summary>
+	/// Eight-argument readData overload. Its structure mirrors the four-argument one, with an extra
+	/// string slot at index 4.
+	/// </summary>
+	public unsafe string? ReadData (string p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7)
+	{
+		if (id_readData_Ljava_lang_String_IIILjava_lang_String_III == IntPtr.Zero)
+			id_readData_Ljava_lang_String_IIILjava_lang_String_III = JNIEnv.GetMethodID (class_ref, "readData", "(Ljava/lang/String;IIILjava/lang/String;III)Ljava/lang/String;");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		JValue* __args = stackalloc JValue [8];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (p5);
+		__args [6] = new JValue (p6);
+		__args [7] = new JValue (p7);
+		string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_readData_Ljava_lang_String_IIILjava_lang_String_III, __args), JniHandleOwnership.TransferLocalRef)!;
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		return __ret;
+	}
+
+	static Delegate cb_readTagFromBuffer;
+#pragma warning disable 0169
+	static Delegate GetReadTagFromBufferHandler ()
+	{
+		if (cb_readTagFromBuffer == null)
+			cb_readTagFromBuffer = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ReadTagFromBuffer);
+		return cb_readTagFromBuffer;
+	}
+
+	static IntPtr n_ReadTagFromBuffer (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.ReadTagFromBuffer ());
+	}
+#pragma warning restore 0169
+
+	IntPtr id_readTagFromBuffer;
+	/// <summary>
+	/// Returns null when Java yields no tag.
+	/// </summary>
+	public unsafe global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo? ReadTagFromBuffer ()
+	{
+		if (id_readTagFromBuffer == IntPtr.Zero)
+			id_readTagFromBuffer = JNIEnv.GetMethodID (class_ref, "readTagFromBuffer", "()Lcom/dorvivex/deviceapi/entity/UHFTAGInfo;");
+		return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo> (JNIEnv.CallObjectMethod  (Handle, id_readTagFromBuffer), JniHandleOwnership.TransferLocalRef);
+	}
+
+	static Delegate cb_setCW_I;
+#pragma warning disable 0169
+	static Delegate GetSetCW_IHandler ()
+	{
+		if (cb_setCW_I == null)
+			cb_setCW_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetCW_I);
+		return cb_setCW_I;
+	}
+
+	static bool n_SetCW_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetCW (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setCW_I;
+	/// <summary>
+	/// The int goes straight to Java setCW; there is no range check on this side.
+	/// </summary>
+	public unsafe bool SetCW (int p0)
+	{
+		if (id_setCW_I == IntPtr.Zero)
+			id_setCW_I = JNIEnv.GetMethodID (class_ref, "setCW", "(I)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setCW_I, __args);
+	}
+
+	static Delegate cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_;
+#pragma warning disable 0169
+	static Delegate GetSetConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_Handler ()
+	{
+		if (cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ == null)
+			cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_);
+		return cb_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_;
+	}
+
+	static void n_SetConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// The callback arrives as a Java object and is wrapped through the interface binding. Its
+		// handle is not taken over.
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IConnectionStatusCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetConnectionStatusCallback (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_;
+	/// <summary>
+	/// Only the handle of the callback is passed. If the managed callback object is collected or
+	/// disposed, Java may be left holding a peer with no managed side.
+	/// </summary>
+	public unsafe void SetConnectionStatusCallback (global::Com.Dorvivex.Deviceapi.Interfaces.IConnectionStatusCallback? p0)
+	{
+		if (id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ == IntPtr.Zero)
+			id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_ = JNIEnv.GetMethodID (class_ref, "setConnectionStatusCallback", "(Lcom/dorvivex/deviceapi/interfaces/ConnectionStatusCallback;)V");
+		JValue* __args = stackalloc JValue [1];
+		// A null callback is sent as a null reference, so any clearing of the callback is left to
+		// the Java side.
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		JNIEnv.CallVoidMethod  (Handle, id_setConnectionStatusCallback_Lcom_dorvivex_deviceapi_interfaces_ConnectionStatusCallback_, __args);
+	}
+
+	static Delegate cb_setEPCAndTIDMode;
+#pragma warning disable 0169
+	static Delegate GetSetEPCAndTIDModeHandler ()
+	{
+		if (cb_setEPCAndTIDMode == null)
+			cb_setEPCAndTIDMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SetEPCAndTIDMode);
+		return cb_setEPCAndTIDMode;
+	}
+
+	static bool n_SetEPCAndTIDMode (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetEPCAndTIDMode ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setEPCAndTIDMode;
+	public unsafe bool SetEPCAndTIDMode ()
+	{
+		if (id_setEPCAndTIDMode == IntPtr.Zero)
+			id_setEPCAndTIDMode = JNIEnv.GetMethodID (class_ref, "setEPCAndTIDMode", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_setEPCAndTIDMode);
+	}
+
+	static Delegate cb_setEPCAndTIDUserMode_II;
+#pragma warning disable 0169
+	static Delegate GetSetEPCAndTIDUserMode_IIHandler ()
+	{
+		if (cb_setEPCAndTIDUserMode_II == null)
+			cb_setEPCAndTIDUserMode_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_Z) n_SetEPCAndTIDUserMode_II);
+		return cb_setEPCAndTIDUserMode_II;
+	}
+
+	static bool n_SetEPCAndTIDUserMode_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetEPCAndTIDUserMode (p0, p1);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setEPCAndTIDUserMode_II;
+	public unsafe bool SetEPCAndTIDUserMode (int p0, int p1)
+	{
+		if (id_setEPCAndTIDUserMode_II == IntPtr.Zero)
+			id_setEPCAndTIDUserMode_II = JNIEnv.GetMethodID (class_ref, "setEPCAndTIDUserMode", "(II)Z");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (p0);
+		__args [1] = new JValue (p1);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setEPCAndTIDUserMode_II, __args);
+	}
+
+	static Delegate cb_setEPCMode;
+#pragma warning disable 0169
+	static Delegate GetSetEPCModeHandler ()
+	{
+		if (cb_setEPCMode == null)
+			cb_setEPCMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SetEPCMode);
+		return cb_setEPCMode;
+	}
+
+	static bool n_SetEPCMode (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetEPCMode ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setEPCMode;
+	public unsafe bool SetEPCMode ()
+	{
+		if (id_setEPCMode == IntPtr.Zero)
+			id_setEPCMode = JNIEnv.GetMethodID (class_ref, "setEPCMode", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_setEPCMode);
+	}
+
+	static Delegate cb_setFastID_Z;
+#pragma warning disable 0169
+	static Delegate GetSetFastID_ZHandler ()
+	{
+		if (cb_setFastID_Z == null)
+			cb_setFastID_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_Z) n_SetFastID_Z);
+		return cb_setFastID_Z;
+	}
+
+	static bool n_SetFastID_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetFastID (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setFastID_Z;
+	/// <summary>
+	/// The bool is carried in a JValue and becomes a Java boolean. The result is Java's own return
+	/// value.
+	/// </summary>
+	public unsafe bool SetFastID (bool p0)
+	{
+		if (id_setFastID_Z == IntPtr.Zero)
+			id_setFastID_Z = JNIEnv.GetMethodID (class_ref, "setFastID", "(Z)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setFastID_Z, __args);
+	}
+
+	static Delegate cb_setFilter_IIILjava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetSetFilter_IIILjava_lang_String_Handler ()
+	{
+		if (cb_setFilter_IIILjava_lang_String_ == null)
+			cb_setFilter_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIIIL_Z) n_SetFilter_IIILjava_lang_String_);
+		return cb_setFilter_IIILjava_lang_String_;
+	}
+
+	static bool n_SetFilter_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, IntPtr native_p3)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetFilter (p0, p1, p2, p3);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setFilter_IIILjava_lang_String_;
+	/// <summary>
+	/// The filter string sits in the last slot (index 3), after the three ints, as the descriptor
+	/// requires.
+	/// </summary>
+	public unsafe bool SetFilter (int p0, int p1, int p2, string? p3)
+	{
+		if (id_setFilter_IIILjava_lang_String_ == IntPtr.Zero)
+			id_setFilter_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFilter", "(IIILjava/lang/String;)Z");
+		IntPtr native_p3 = JNIEnv.NewString (p3);
+		JValue* __args = stackalloc JValue [4];
+		__args [0] = new JValue (p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (native_p3);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_setFilter_IIILjava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p3);
+		return __ret;
+	}
+
+	static Delegate cb_setFreHop_F;
+#pragma warning disable 0169
+	static Delegate GetSetFreHop_FHandler ()
+	{
+		if (cb_setFreHop_F == null)
+			cb_setFreHop_F = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPF_Z) n_SetFreHop_F);
+		return cb_setFreHop_F;
+	}
+
+	static bool n_SetFreHop_F (IntPtr jnienv, IntPtr native__this, float p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetFreHop (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setFreHop_F;
+	/// <summary>
+	/// The float goes unchanged into a JValue for Java setFreHop, which takes a float.
+	/// </summary>
+	public unsafe bool SetFreHop (float p0)
+	{
+		if (id_setFreHop_F == IntPtr.Zero)
+			id_setFreHop_F = JNIEnv.GetMethodID (class_ref, "setFreHop", "(F)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setFreHop_F, __args);
+	}
+
+	static Delegate cb_setFrequencyMode_I;
+#pragma warning disable 0169
+	static Delegate GetSetFrequencyMode_IHandler ()
+	{
+		if (cb_setFrequencyMode_I == null)
+			cb_setFrequencyMode_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetFrequencyMode_I);
+		return cb_setFrequencyMode_I;
+	}
+
+	static bool n_SetFrequencyMode_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetFrequencyMode (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setFrequencyMode_I;
+	public unsafe bool SetFrequencyMode (int p0)
+	{
+		if (id_setFrequencyMode_I == IntPtr.Zero)
+			id_setFrequencyMode_I = JNIEnv.GetMethodID (class_ref, "setFrequencyMode", "(I)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setFrequencyMode_I, __args);
+	}
+
+	static Delegate cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
+#pragma warning disable 0169
+	static Delegate GetSetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_Handler ()
+	{
+		if (cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ == null)
+			cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_);
+		return cb_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
+	}
+
+	static bool n_SetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetGen2 (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
+	/// <summary>
+	/// Gen2Entity is a concrete Java.Lang.Object subclass, so Handle is reachable without a cast.
+	/// </summary>
+	public unsafe bool SetGen2 (global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? p0)
+	{
+		if (id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ == IntPtr.Zero)
+			id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ = JNIEnv.GetMethodID (class_ref, "setGen2", "(Lcom/dorvivex/deviceapi/entity/Gen2Entity;)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_, __args);
+	}
+
+	static Delegate cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_;
+#pragma warning disable 0169
+	static Delegate GetSetInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_Handler ()
+	{
+		if (cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ == null)
+			cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_);
+		return cb_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_;
+	}
+
+	static void n_SetInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUHFInventoryCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetInventoryCallback (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_;
+	/// <summary>
+	/// Registers the inventory callback on the Java side. A null value is passed as a null
+	/// reference.
+	/// </summary>
+	public unsafe void SetInventoryCallback (global::Com.Dorvivex.Deviceapi.Interfaces.IUHFInventoryCallback? p0)
+	{
+		if (id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ == IntPtr.Zero)
+			id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_ = JNIEnv.GetMethodID (class_ref, "setInventoryCallback", "(Lcom/dorvivex/deviceapi/interfaces/IUHFInventoryCallback;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		JNIEnv.CallVoidMethod  (Handle, id_setInventoryCallback_Lcom_dorvivex_deviceapi_interfaces_IUHFInventoryCallback_, __args);
+	}
+
+	static Delegate cb_setProtocol_I;
+#pragma warning disable 0169
+	static Delegate GetSetProtocol_IHandler ()
+	{
+		if (cb_setProtocol_I == null)
+			cb_setProtocol_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetProtocol_I);
+		return cb_setProtocol_I;
+	}
+
+	static bool n_SetProtocol_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetProtocol (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setProtocol_I;
+	public unsafe bool SetProtocol (int p0)
+	{
+		if (id_setProtocol_I == IntPtr.Zero)
+			id_setProtocol_I = JNIEnv.GetMethodID (class_ref, "setProtocol", "(I)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setProtocol_I, __args);
+	}
+
+	static Delegate cb_setRFLink_I;
+#pragma warning disable 0169
+	static Delegate GetSetRFLink_IHandler ()
+	{
+		if (cb_setRFLink_I == null)
+			cb_setRFLink_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetRFLink_I);
+		return cb_setRFLink_I;
+	}
+
+	static bool n_SetRFLink_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetRFLink (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setRFLink_I;
+	public unsafe bool SetRFLink (int p0)
+	{
+		if (id_setRFLink_I == IntPtr.Zero)
+			id_setRFLink_I = JNIEnv.GetMethodID (class_ref, "setRFLink", "(I)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setRFLink_I, __args);
+	}
+
+	static Delegate cb_setTagFocus_Z;
+#pragma warning disable 0169
+	static Delegate GetSetTagFocus_ZHandler ()
+	{
+		if (cb_setTagFocus_Z == null)
+			cb_setTagFocus_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_Z) n_SetTagFocus_Z);
+		return cb_setTagFocus_Z;
+	}
+
+	static bool n_SetTagFocus_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetTagFocus (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setTagFocus_Z;
+	public unsafe bool SetTagFocus (bool p0)
+	{
+		if (id_setTagFocus_Z == IntPtr.Zero)
+			id_setTagFocus_Z = JNIEnv.GetMethodID (class_ref, "setTagFocus", "(Z)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setTagFocus_Z, __args);
+	}
+
+	static Delegate cb_startInventoryTag;
+#pragma warning disable 0169
+	static Delegate GetStartInventoryTagHandler ()
+	{
+		if (cb_startInventoryTag == null)
+			cb_startInventoryTag = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_StartInventoryTag);
+		return cb_startInventoryTag;
+	}
+
+	static bool n_StartInventoryTag (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.StartInventoryTag ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_startInventoryTag;
+	public unsafe bool StartInventoryTag ()
+	{
+		if (id_startInventoryTag == IntPtr.Zero)
+			id_startInventoryTag = JNIEnv.GetMethodID (class_ref, "startInventoryTag", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_startInventoryTag);
+	}
+
+	static Delegate cb_stopInventory;
+#pragma warning disable 0169
+	static Delegate GetStopInventoryHandler ()
+	{
+		if (cb_stopInventory == null)
+			cb_stopInventory = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_StopInventory);
+		return cb_stopInventory;
+	}
+
+	static bool n_StopInventory (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.StopInventory ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_stopInventory;
+	public unsafe bool StopInventory ()
+	{
+		if (id_stopInventory == IntPtr.Zero)
+			id_stopInventory = JNIEnv.GetMethodID (class_ref, "stopInventory", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_stopInventory);
+	}
+
+	static Delegate cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB;
+#pragma warning disable 0169
+	static Delegate GetUhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayBHandler ()
+	{
+		if (cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB == null)
+			cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIIIIL_Z) n_UhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB);
+		return cb_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB;
+	}
+
+	/// <summary>
+	/// Java to managed with a byte array. The array is copied into managed memory, the
+	/// implementation may change it, and the changes are written back to the caller's Java array.
+	/// </summary>
+	static bool n_UhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7, int p8, IntPtr native_p9)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		// GetArray copies the contents. Without the CopyArray step below, changes made in managed
+		// code would never reach the Java array.
+		byte[]? p9 = (byte[]?) JNIEnv.GetArray (native_p9, JniHandleOwnership.DoNotTransfer, typeof (byte));
+		var __ret = __this.UhfBlockPermalock (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9);
+		// The write-back is skipped when Java passed null, since there is no array to copy into.
+		if (p9 != null)
+			JNIEnv.CopyArray (p9, native_p9);
+		return __ret;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB;
+	/// <summary>
+	/// Managed to Java with a byte array. p9 is copied into a new Java array, and after the call
+	/// Java's contents are copied back into p9, so p9 acts as an in/out buffer.
+	/// </summary>
+	public unsafe bool UhfBlockPermalock (string p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, int p8, byte[]? p9)
+	{
+		if (id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB == IntPtr.Zero)
+			id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB = JNIEnv.GetMethodID (class_ref, "uhfBlockPermalock", "(Ljava/lang/String;IIILjava/lang/String;IIII[B)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		// NewArray of null gives a null reference. In that case there is neither a copy back nor a
+		// delete.
+		IntPtr native_p9 = JNIEnv.NewArray (p9);
+		JValue* __args = stackalloc JValue [10];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (p5);
+		__args [6] = new JValue (p6);
+		__args [7] = new JValue (p7);
+		__args [8] = new JValue (p8);
+		__args [9] = new JValue (native_p9);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_uhfBlockPermalock_Ljava_lang_String_IIILjava_lang_String_IIIIarrayB, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		// The copy back has to happen before the delete, because once the Java array reference is
+		// freed it can no longer be read.
+		if (p9 != null) {
+			JNIEnv.CopyArray (native_p9, p9);
+			JNIEnv.DeleteLocalRef (native_p9);
+		}
+		return __ret;
+	}
+
+	static Delegate cb_uhfJump2Boot;
+#pragma warning disable 0169
+	static Delegate GetUhfJump2BootHandler ()
+	{
+		if (cb_uhfJump2Boot == null)
+			cb_uhfJump2Boot = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_UhfJump2Boot);
+		return cb_uhfJump2Boot;
+	}
+
+	static bool n_UhfJump2Boot (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.UhfJump2Boot ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_uhfJump2Boot;
+	public unsafe bool UhfJump2Boot ()
+	{
+		if (id_uhfJump2Boot == IntPtr.Zero)
+			id_uhfJump2Boot = JNIEnv.GetMethodID (class_ref, "uhfJump2Boot", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_uhfJump2Boot);
+	}
+
+	static Delegate cb_uhfJump2Boot_I;
+#pragma warning disable 0169
+	static Delegate GetUhfJump2Boot_IHandler ()
+	{
+		if (cb_uhfJump2Boot_I == null)
+			cb_uhfJump2Boot_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_UhfJump2Boot_I);
+		return cb_uhfJump2Boot_I;
+	}
+
+	static bool n_UhfJump2Boot_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.UhfJump2Boot (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_uhfJump2Boot_I;
+	/// <summary>
+	/// Overload of uhfJump2Boot that takes an int. It has its own method ID, separate from the
+	/// no-argument one.
+	/// </summary>
+	public unsafe bool UhfJump2Boot (int p0)
+	{
+		if (id_uhfJump2Boot_I == IntPtr.Zero)
+			id_uhfJump2Boot_I = JNIEnv.GetMethodID (class_ref, "uhfJump2Boot", "(I)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_uhfJump2Boot_I, __args);
+	}
+
+	static Delegate cb_uhfStartUpdate;
+#pragma warning disable 0169
+	static Delegate GetUhfStartUpdateHandler ()
+	{
+		if (cb_uhfStartUpdate == null)
+			cb_uhfStartUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_UhfStartUpdate);
+		return cb_uhfStartUpdate;
+	}
+
+	static bool n_UhfStartUpdate (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.UhfStartUpdate ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_uhfStartUpdate;
+	public unsafe bool UhfStartUpdate ()
+	{
+		if (id_uhfStartUpdate == IntPtr.Zero)
+			id_uhfStartUpdate = JNIEnv.GetMethodID (class_ref, "uhfStartUpdate", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_uhfStartUpdate);
+	}
+
+	static Delegate cb_uhfStopUpdate;
+#pragma warning disable 0169
+	static Delegate GetUhfStopUpdateHandler ()
+	{
+		if (cb_uhfStopUpdate == null)
+			cb_uhfStopUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_UhfStopUpdate);
+		return cb_uhfStopUpdate;
+	}
+
+	static bool n_UhfStopUpdate (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.UhfStopUpdate ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_uhfStopUpdate;
+	public unsafe bool UhfStopUpdate ()
+	{
+		if (id_uhfStopUpdate == IntPtr.Zero)
+			id_uhfStopUpdate = JNIEnv.GetMethodID (class_ref, "uhfStopUpdate", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_uhfStopUpdate);
+	}
+
+	static Delegate cb_uhfUpdating_arrayB;
+#pragma warning disable 0169
+	static Delegate GetUhfUpdating_arrayBHandler ()
+	{
+		if (cb_uhfUpdating_arrayB == null)
+			cb_uhfUpdating_arrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_UhfUpdating_arrayB);
+		return cb_uhfUpdating_arrayB;
+	}
+
+	/// <summary>
+	/// Same in/out byte array handling as the permalock handler: Java's array is copied in, then
+	/// copied back after the managed call.
+	/// </summary>
+	static bool n_UhfUpdating_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		byte[]? p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
+		var __ret = __this.UhfUpdating (p0);
+		if (p0 != null)
+			JNIEnv.CopyArray (p0, native_p0);
+		return __ret;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_uhfUpdating_arrayB;
+	/// <summary>
+	/// A firmware data chunk is copied into a new Java array for each call, then copied back into
+	/// p0 afterwards. Every call creates and frees one array.
+	/// </summary>
+	public unsafe bool UhfUpdating (byte[]? p0)
+	{
+		if (id_uhfUpdating_arrayB == IntPtr.Zero)
+			id_uhfUpdating_arrayB = JNIEnv.GetMethodID (class_ref, "uhfUpdating", "([B)Z");
+		IntPtr native_p0 = JNIEnv.NewArray (p0);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_p0);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_uhfUpdating_arrayB, __args);
+		// When p0 is null, NewArray gave a null reference, so there is nothing to copy or delete.
+		if (p0 != null) {
+			JNIEnv.CopyArray (native_p0, p0);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+		return __ret;
+	}
+
+	static Delegate cb_writeData_Ljava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetWriteData_Ljava_lang_String_IIILjava_lang_String_Handler ()
+	{
+		if (cb_writeData_Ljava_lang_String_IIILjava_lang_String_ == null)
+			cb_writeData_Ljava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_Z) n_WriteData_Ljava_lang_String_IIILjava_lang_String_);
+		return cb_writeData_Ljava_lang_String_IIILjava_lang_String_;
+	}
+
+	static bool n_WriteData_Ljava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		return __this.WriteData (p0, p1, p2, p3, p4);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_writeData_Ljava_lang_String_IIILjava_lang_String_;
+	/// <summary>
+	/// Five-argument writeData overload. Both temporary strings are deleted after the call.
+	/// </summary>
+	public unsafe bool WriteData (string p0, int p1, int p2, int p3, string? p4)
+	{
+		if (id_writeData_Ljava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+			id_writeData_Ljava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeData", "(Ljava/lang/String;IIILjava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		JValue* __args = stackalloc JValue [5];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_writeData_Ljava_lang_String_IIILjava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		return __ret;
+	}
+
+	static Delegate cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetWriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_Handler ()
+	{
+		if (cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == null)
+			cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILIIIL_Z) n_WriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_);
+		return cb_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+	}
+
+	static bool n_WriteData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, int p5, int p6, int p7, IntPtr native_p8)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		string? p8 = JNIEnv.GetString (native_p8, JniHandleOwnership.DoNotTransfer)!;
+		return __this.WriteData (p0, p1, p2, p3, p4, p5, p6, p7, p8);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+	/// <summary>
+	/// Nine-argument writeData overload. Its slot layout is the same as BlockWriteData.
+	/// </summary>
+	public unsafe bool WriteData (string p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, string? p8)
+	{
+		if (id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ == IntPtr.Zero)
+			id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeData", "(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		IntPtr native_p8 = JNIEnv.NewString (p8);
+		JValue* __args = stackalloc JValue [9];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (p5);
+		__args [6] = new JValue (p6);
+		__args [7] = new JValue (p7);
+		__args [8] = new JValue (native_p8);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_writeData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		JNIEnv.DeleteLocalRef (native_p8);
+		return __ret;
+	}
+
+	static Delegate cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetWriteDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_Handler ()
+	{
+		if (cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == null)
+			cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIILL_Z) n_WriteDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_);
+		return cb_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+	}
+
+	static bool n_WriteDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4, IntPtr native_p5)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer)!;
+		return __this.WriteDataToEpc (p0, p1, p2, p3, p4, p5);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+	/// <summary>
+	/// Six-argument writeDataToEpc overload, with strings in slots 0, 4 and 5.
+	/// </summary>
+	public unsafe bool WriteDataToEpc (string p0, int p1, int p2, int p3, string? p4, string? p5)
+	{
+		if (id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeDataToEpc", "(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p4 = JNIEnv.NewString (p4);
+		IntPtr native_p5 = JNIEnv.NewString (p5);
+		JValue* __args = stackalloc JValue [6];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
+		__args [3] = new JValue (p3);
+		__args [4] = new JValue (native_p4);
+		__args [5] = new JValue (native_p5);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_writeDataToEpc_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p4);
+		JNIEnv.DeleteLocalRef (native_p5);
+		return __ret;
+	}
+
+	static Delegate cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+	static Delegate GetWriteDataToEpc_Ljava_lang_String_Ljava_lang_String_Handler ()
+	{
+		if (cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ == null)
+			cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_WriteDataToEpc_Ljava_lang_String_Ljava_lang_String_);
+		return cb_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_;
+	}
+
+	static bool n_WriteDataToEpc_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
+		return __this.WriteDataToEpc (p0, p1);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_;
+	/// <summary>
+	/// Two-string writeDataToEpc overload.
+	/// </summary>
+	public unsafe bool WriteDataToEpc (string p0, string? p1)
+	{
+		if (id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "writeDataToEpc", "(Ljava/lang/String;Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p1 = JNIEnv.NewString (p1);
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (native_p0);
+		__args [1] = new JValue (native_p1);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_writeDataToEpc_Ljava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+		JNIEnv.DeleteLocalRef (native_p1);
+		return __ret;
+	}
+
+	static Delegate cb_getAndroidDeviceHardwareVersion;
+#pragma warning disable 0169
+	static Delegate GetGetAndroidDeviceHardwareVersionHandler ()
+	{
+		if (cb_getAndroidDeviceHardwareVersion == null)
+			cb_getAndroidDeviceHardwareVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAndroidDeviceHardwareVersion);
+		return cb_getAndroidDeviceHardwareVersion;
+	}
+
+	static IntPtr n_GetAndroidDeviceHardwareVersion (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.AndroidDeviceHardwareVersion);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getAndroidDeviceHardwareVersion;
+	public unsafe string? AndroidDeviceHardwareVersion {
+		get {
+			if (id_getAndroidDeviceHardwareVersion == IntPtr.Zero)
+				id_getAndroidDeviceHardwareVersion = JNIEnv.GetMethodID (class_ref, "getAndroidDeviceHardwareVersion", "()Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAndroidDeviceHardwareVersion), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getEthernetIpConfig;
+#pragma warning disable 0169
+	static Delegate GetGetEthernetIpConfigHandler ()
+	{
+		if (cb_getEthernetIpConfig == null)
+			cb_getEthernetIpConfig = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetEthernetIpConfig);
+		return cb_getEthernetIpConfig;
+	}
+
+	static IntPtr n_GetEthernetIpConfig (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.EthernetIpConfig);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getEthernetIpConfig;
+	public unsafe string? EthernetIpConfig {
+		get {
+			if (id_getEthernetIpConfig == IntPtr.Zero)
+				id_getEthernetIpConfig = JNIEnv.GetMethodID (class_ref, "getEthernetIpConfig", "()Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEthernetIpConfig), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_isEnableBeep;
+#pragma warning disable 0169
+	static Delegate GetIsEnableBeepHandler ()
+	{
+		if (cb_isEnableBeep == null)
+			cb_isEnableBeep = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsEnableBeep);
+		return cb_isEnableBeep;
+	}
+
+	static bool n_IsEnableBeep (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.IsEnableBeep;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_isEnableBeep;
+	public unsafe bool IsEnableBeep {
+		get {
+			if (id_isEnableBeep == IntPtr.Zero)
+				id_isEnableBeep = JNIEnv.GetMethodID (class_ref, "isEnableBeep", "()Z");
+			return JNIEnv.CallBooleanMethod  (Handle, id_isEnableBeep);
+		}
+	}
+
+	static Delegate cb_getReaderCurrentIp;
+#pragma warning disable 0169
+	static Delegate GetGetReaderCurrentIpHandler ()
+	{
+		if (cb_getReaderCurrentIp == null)
+			cb_getReaderCurrentIp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetReaderCurrentIp);
+		return cb_getReaderCurrentIp;
+	}
+
+	static IntPtr n_GetReaderCurrentIp (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// Java receives a new local reference to the managed entity's peer, or a null reference.
+		return JNIEnv.ToLocalJniHandle (__this.ReaderCurrentIp);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getReaderCurrentIp;
+	/// <summary>
+	/// Returns null when Java returns null.
+	/// </summary>
+	public unsafe global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity? ReaderCurrentIp {
+		get {
+			if (id_getReaderCurrentIp == IntPtr.Zero)
+				id_getReaderCurrentIp = JNIEnv.GetMethodID (class_ref, "getReaderCurrentIp", "()Lcom/dorvivex/deviceapi/entity/ReaderIPEntity;");
+			return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity> (JNIEnv.CallObjectMethod  (Handle, id_getReaderCurrentIp), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getTcpServiceVersion;
+#pragma warning disable 0169
+	static Delegate GetGetTcpServiceVersionHandler ()
+	{
+		if (cb_getTcpServiceVersion == null)
+			cb_getTcpServiceVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTcpServiceVersion);
+		return cb_getTcpServiceVersion;
+	}
+
+	static IntPtr n_GetTcpServiceVersion (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.TcpServiceVersion);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getTcpServiceVersion;
+	public unsafe string? TcpServiceVersion {
+		get {
+			if (id_getTcpServiceVersion == IntPtr.Zero)
+				id_getTcpServiceVersion = JNIEnv.GetMethodID (class_ref, "getTcpServiceVersion", "()Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getTcpServiceVersion), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getWifiInfo;
+#pragma warning disable 0169
+	static Delegate GetGetWifiInfoHandler ()
+	{
+		if (cb_getWifiInfo == null)
+			cb_getWifiInfo = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWifiInfo);
+		return cb_getWifiInfo;
+	}
+
+	static IntPtr n_GetWifiInfo (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.WifiInfo);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getWifiInfo;
+	public unsafe string? WifiInfo {
+		get {
+			if (id_getWifiInfo == IntPtr.Zero)
+				id_getWifiInfo = JNIEnv.GetMethodID (class_ref, "getWifiInfo", "()Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getWifiInfo), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_getWifiIpConfig;
+#pragma warning disable 0169
+	static Delegate GetGetWifiIpConfigHandler ()
+	{
+		if (cb_getWifiIpConfig == null)
+			cb_getWifiIpConfig = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWifiIpConfig);
+		return cb_getWifiIpConfig;
+	}
+
+	static IntPtr n_GetWifiIpConfig (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.NewString (__this.WifiIpConfig);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getWifiIpConfig;
+	public unsafe string? WifiIpConfig {
+		get {
+			if (id_getWifiIpConfig == IntPtr.Zero)
+				id_getWifiIpConfig = JNIEnv.GetMethodID (class_ref, "getWifiIpConfig", "()Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getWifiIpConfig), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	static Delegate cb_closeWifi;
+#pragma warning disable 0169
+	static Delegate GetCloseWifiHandler ()
+	{
+		if (cb_closeWifi == null)
+			cb_closeWifi = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CloseWifi);
+		return cb_closeWifi;
+	}
+
+	static bool n_CloseWifi (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.CloseWifi ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_closeWifi;
+	public unsafe bool CloseWifi ()
+	{
+		if (id_closeWifi == IntPtr.Zero)
+			id_closeWifi = JNIEnv.GetMethodID (class_ref, "closeWifi", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_closeWifi);
+	}
+
+	static Delegate cb_disableBeep;
+#pragma warning disable 0169
+	static Delegate GetDisableBeepHandler ()
+	{
+		if (cb_disableBeep == null)
+			cb_disableBeep = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_DisableBeep);
+		return cb_disableBeep;
+	}
+
+	static bool n_DisableBeep (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.DisableBeep ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_disableBeep;
+	public unsafe bool DisableBeep ()
+	{
+		if (id_disableBeep == IntPtr.Zero)
+			id_disableBeep = JNIEnv.GetMethodID (class_ref, "disableBeep", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_disableBeep);
+	}
+
+	static Delegate cb_enableBeep;
+#pragma warning disable 0169
+	static Delegate GetEnableBeepHandler ()
+	{
+		if (cb_enableBeep == null)
+			cb_enableBeep = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_EnableBeep);
+		return cb_enableBeep;
+	}
+
+	static bool n_EnableBeep (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.EnableBeep ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_enableBeep;
+	public unsafe bool EnableBeep ()
+	{
+		if (id_enableBeep == IntPtr.Zero)
+			id_enableBeep = JNIEnv.GetMethodID (class_ref, "enableBeep", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_enableBeep);
+	}
+
+	static Delegate cb_openWifi;
+#pragma warning disable 0169
+	static Delegate GetOpenWifiHandler ()
+	{
+		if (cb_openWifi == null)
+			cb_openWifi = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OpenWifi);
+		return cb_openWifi;
+	}
+
+	static bool n_OpenWifi (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.OpenWifi ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_openWifi;
+	public unsafe bool OpenWifi ()
+	{
+		if (id_openWifi == IntPtr.Zero)
+			id_openWifi = JNIEnv.GetMethodID (class_ref, "openWifi", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_openWifi);
+	}
+
+	static Delegate cb_outputOnAndOff_Ljava_util_List_;
+#pragma warning disable 0169
+	static Delegate GetOutputOnAndOff_Ljava_util_List_Handler ()
+	{
+		if (cb_outputOnAndOff_Ljava_util_List_ == null)
+			cb_outputOnAndOff_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OutputOnAndOff_Ljava_util_List_);
+		return cb_outputOnAndOff_Ljava_util_List_;
+	}
+
+	static void n_OutputOnAndOff_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		// The GPO list from Java is wrapped without copying, so the managed implementation sees
+		// the Java list itself.
+		global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity>? p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.OutputOnAndOff (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_outputOnAndOff_Ljava_util_List_;
+	/// <summary>
+	/// The managed list is copied into a temporary Java list for the call. That list is deleted
+	/// afterwards, and no results come back through it.
+	/// </summary>
+	public unsafe void OutputOnAndOff (global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity>? p0)
+	{
+		if (id_outputOnAndOff_Ljava_util_List_ == IntPtr.Zero)
+			id_outputOnAndOff_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "outputOnAndOff", "(Ljava/util/List;)V");
+		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity>.ToLocalJniHandle (p0);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_p0);
+		JNIEnv.CallVoidMethod  (Handle, id_outputOnAndOff_Ljava_util_List_, __args);
+		JNIEnv.DeleteLocalRef (native_p0);
+	}
+
+	static Delegate cb_readyUpgradeTcpService;
+#pragma warning disable 0169
+	static Delegate GetReadyUpgradeTcpServiceHandler ()
+	{
+		if (cb_readyUpgradeTcpService == null)
+			cb_readyUpgradeTcpService = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ReadyUpgradeTcpService);
+		return cb_readyUpgradeTcpService;
+	}
+
+	static void n_ReadyUpgradeTcpService (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		__this.ReadyUpgradeTcpService ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_readyUpgradeTcpService;
+	public unsafe void ReadyUpgradeTcpService ()
+	{
+		if (id_readyUpgradeTcpService == IntPtr.Zero)
+			id_readyUpgradeTcpService = JNIEnv.GetMethodID (class_ref, "readyUpgradeTcpService", "()V");
+		JNIEnv.CallVoidMethod  (Handle, id_readyUpgradeTcpService);
+	}
+
+	static Delegate cb_rebootDevice;
+#pragma warning disable 0169
+	static Delegate GetRebootDeviceHandler ()
+	{
+		if (cb_rebootDevice == null)
+			cb_rebootDevice = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_RebootDevice);
+		return cb_rebootDevice;
+	}
+
+	static bool n_RebootDevice (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.RebootDevice ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_rebootDevice;
+	public unsafe bool RebootDevice ()
+	{
+		if (id_rebootDevice == IntPtr.Zero)
+			id_rebootDevice = JNIEnv.GetMethodID (class_ref, "rebootDevice", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_rebootDevice);
+	}
+
+	static Delegate cb_setBuzzerOff;
+#pragma warning disable 0169
+	static Delegate GetSetBuzzerOffHandler ()
+	{
+		if (cb_setBuzzerOff == null)
+			cb_setBuzzerOff = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SetBuzzerOff);
+		return cb_setBuzzerOff;
+	}
+
+	static void n_SetBuzzerOff (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetBuzzerOff ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setBuzzerOff;
+	public unsafe void SetBuzzerOff ()
+	{
+		if (id_setBuzzerOff == IntPtr.Zero)
+			id_setBuzzerOff = JNIEnv.GetMethodID (class_ref, "setBuzzerOff", "()V");
+		JNIEnv.CallVoidMethod  (Handle, id_setBuzzerOff);
+	}
+
+	static Delegate cb_setBuzzerOn_I;
+#pragma warning disable 0169
+	static Delegate GetSetBuzzerOn_IHandler ()
+	{
+		if (cb_setBuzzerOn_I == null)
+			cb_setBuzzerOn_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetBuzzerOn_I);
+		return cb_setBuzzerOn_I;
+	}
+
+	/// <summary>
+	/// The int is passed straight through to Java setBuzzerOn.
+	/// </summary>
+	static void n_SetBuzzerOn_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetBuzzerOn (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setBuzzerOn_I;
+	public unsafe void SetBuzzerOn (int p0)
+	{
+		if (id_setBuzzerOn_I == IntPtr.Zero)
+			id_setBuzzerOn_I = JNIEnv.GetMethodID (class_ref, "setBuzzerOn", "(I)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		JNIEnv.CallVoidMethod  (Handle, id_setBuzzerOn_I, __args);
+	}
+
+	static Delegate cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_;
+#pragma warning disable 0169
+	static Delegate GetSetEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_Handler ()
+	{
+		if (cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ == null)
+			cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_);
+		return cb_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_;
+	}
+
+	static bool n_SetEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetEthernetConfigInfo (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_;
+	/// <summary>
+	/// A null config is passed as a null reference. ReaderIPEntity is a concrete peer type, so no
+	/// cast is needed to reach Handle.
+	/// </summary>
+	public unsafe bool SetEthernetConfigInfo (global::Com.Dorvivex.Deviceapi.Entity.ReaderIPEntity? p0)
+	{
+		if (id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ == IntPtr.Zero)
+			id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_ = JNIEnv.GetMethodID (class_ref, "setEthernetConfigInfo", "(Lcom/dorvivex/deviceapi/entity/ReaderIPEntity;)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setEthernetConfigInfo_Lcom_dorvivex_deviceapi_entity_ReaderIPEntity_, __args);
+	}
+
+	static Delegate cb_setEthernetIpDynamicAssign;
+#pragma warning disable 0169
+	static Delegate GetSetEthernetIpDynamicAssignHandler ()
+	{
+		if (cb_setEthernetIpDynamicAssign == null)
+			cb_setEthernetIpDynamicAssign = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_SetEthernetIpDynamicAssign);
+		return cb_setEthernetIpDynamicAssign;
+	}
+
+	static bool n_SetEthernetIpDynamicAssign (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetEthernetIpDynamicAssign ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setEthernetIpDynamicAssign;
+	public unsafe bool SetEthernetIpDynamicAssign ()
+	{
+		if (id_setEthernetIpDynamicAssign == IntPtr.Zero)
+			id_setEthernetIpDynamicAssign = JNIEnv.GetMethodID (class_ref, "setEthernetIpDynamicAssign", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_setEthernetIpDynamicAssign);
+	}
+
+	static Delegate cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_;
+#pragma warning disable 0169
+	static Delegate GetSetGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_Handler ()
+	{
+		if (cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ == null)
+			cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_);
+		return cb_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_;
+	}
+
+	static void n_SetGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IGPIStateCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetGPIStateCallback (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_;
+	/// <summary>
+	/// Same registration pattern as the other callback setters: only the handle is passed, and
+	/// nothing here keeps the callback alive.
+	/// </summary>
+	public unsafe void SetGPIStateCallback (global::Com.Dorvivex.Deviceapi.Interfaces.IGPIStateCallback? p0)
+	{
+		if (id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ == IntPtr.Zero)
+			id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_ = JNIEnv.GetMethodID (class_ref, "setGPIStateCallback", "(Lcom/dorvivex/deviceapi/interfaces/IGPIStateCallback;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		JNIEnv.CallVoidMethod  (Handle, id_setGPIStateCallback_Lcom_dorvivex_deviceapi_interfaces_IGPIStateCallback_, __args);
+	}
+
+	static Delegate cb_setGPIStateReverse_Z;
+#pragma warning disable 0169
+	static Delegate GetSetGPIStateReverse_ZHandler ()
+	{
+		if (cb_setGPIStateReverse_Z == null)
+			cb_setGPIStateReverse_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetGPIStateReverse_Z);
+		return cb_setGPIStateReverse_Z;
+	}
+
+	static void n_SetGPIStateReverse_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetGPIStateReverse (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setGPIStateReverse_Z;
+	public unsafe void SetGPIStateReverse (bool p0)
+	{
+		if (id_setGPIStateReverse_Z == IntPtr.Zero)
+			id_setGPIStateReverse_Z = JNIEnv.GetMethodID (class_ref, "setGPIStateReverse", "(Z)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		JNIEnv.CallVoidMethod  (Handle, id_setGPIStateReverse_Z, __args);
+	}
+
+	static Delegate cb_setTcpServicePort_I;
+#pragma warning disable 0169
+	static Delegate GetSetTcpServicePort_IHandler ()
+	{
+		if (cb_setTcpServicePort_I == null)
+			cb_setTcpServicePort_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_SetTcpServicePort_I);
+		return cb_setTcpServicePort_I;
+	}
+
+	static bool n_SetTcpServicePort_I (IntPtr jnienv, IntPtr native__this, int p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetTcpServicePort (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setTcpServicePort_I;
+	public unsafe bool SetTcpServicePort (int p0)
+	{
+		if (id_setTcpServicePort_I == IntPtr.Zero)
+			id_setTcpServicePort_I = JNIEnv.GetMethodID (class_ref, "setTcpServicePort", "(I)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setTcpServicePort_I, __args);
+	}
+
+	static Delegate cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_;
+#pragma warning disable 0169
+	static Delegate GetSetUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_Handler ()
+	{
+		if (cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ == null)
+			cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_);
+		return cb_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_;
+	}
+
+	static void n_SetUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUpgradeProgress> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetUpgradeProgress (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_;
+	/// <summary>
+	/// Sets the upgrade progress listener on the Java side. A null value is passed as a null
+	/// reference.
+	/// </summary>
+	public unsafe void SetUpgradeProgress (global::Com.Dorvivex.Deviceapi.Interfaces.IUpgradeProgress? p0)
+	{
+		if (id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ == IntPtr.Zero)
+			id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_ = JNIEnv.GetMethodID (class_ref, "setUpgradeProgress", "(Lcom/dorvivex/deviceapi/interfaces/IUpgradeProgress;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+		JNIEnv.CallVoidMethod  (Handle, id_setUpgradeProgress_Lcom_dorvivex_deviceapi_interfaces_IUpgradeProgress_, __args);
+	}
+
+	static Delegate cb_setUpgradeTcpServiceData_arrayB;
+#pragma warning disable 0169
+	static Delegate GetSetUpgradeTcpServiceData_arrayBHandler ()
+	{
+		if (cb_setUpgradeTcpServiceData_arrayB == null)
+			cb_setUpgradeTcpServiceData_arrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetUpgradeTcpServiceData_arrayB);
+		return cb_setUpgradeTcpServiceData_arrayB;
+	}
+
+	/// <summary>
+	/// Same in/out byte array handling: the array is copied in, and any managed changes are written
+	/// back when the array is not null.
+	/// </summary>
+	static bool n_SetUpgradeTcpServiceData_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		byte[]? p0 = (byte[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
+		var __ret = __this.SetUpgradeTcpServiceData (p0);
+		if (p0 != null)
+			JNIEnv.CopyArray (p0, native_p0);
+		return __ret;
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setUpgradeTcpServiceData_arrayB;
+	/// <summary>
+	/// Each upgrade data chunk passes through a temporary Java array and is copied back into p0
+	/// after the call.
+	/// </summary>
+	public unsafe bool SetUpgradeTcpServiceData (byte[]? p0)
+	{
+		if (id_setUpgradeTcpServiceData_arrayB == IntPtr.Zero)
+			id_setUpgradeTcpServiceData_arrayB = JNIEnv.GetMethodID (class_ref, "setUpgradeTcpServiceData", "([B)Z");
+		IntPtr native_p0 = JNIEnv.NewArray (p0);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_p0);
+		bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_setUpgradeTcpServiceData_arrayB, __args);
+		if (p0 != null) {
+			JNIEnv.CopyArray (native_p0, p0);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+		return __ret;
+	}
+
+	static Delegate cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_;
+#pragma warning disable 0169
+	static Delegate GetSetWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_Handler ()
+	{
+		if (cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ == null)
+			cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_SetWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_);
+		return cb_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_;
+	}
+
+	static bool n_SetWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.WifiConfig> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		return __this.SetWifiConfigInfo (p0);
+	}
+#pragma warning restore 0169
+
+	IntPtr id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_;
+	/// <summary>
+	/// A null Wi-Fi config is passed to Java as a null reference.
+	/// </summary>
+	public unsafe bool SetWifiConfigInfo (global::Com.Dorvivex.Deviceapi.Entity.WifiConfig? p0)
+	{
+		if (id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ == IntPtr.Zero)
+			id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_ = JNIEnv.GetMethodID (class_ref, "setWifiConfigInfo", "(Lcom/dorvivex/deviceapi/entity/WifiConfig;)Z");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+		return JNIEnv.CallBooleanMethod  (Handle, id_setWifiConfigInfo_Lcom_dorvivex_deviceapi_entity_WifiConfig_, __args);
+	}
+
+	static Delegate cb_startUpgradeTcpService;
+#pragma warning disable 0169
+	static Delegate GetStartUpgradeTcpServiceHandler ()
+	{
+		if (cb_startUpgradeTcpService == null)
+			cb_startUpgradeTcpService = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_StartUpgradeTcpService);
+		return cb_startUpgradeTcpService;
+	}
+
+	static bool n_StartUpgradeTcpService (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA8NetWork> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return __this.StartUpgradeTcpService ();
+	}
+#pragma warning restore 0169
+
+	IntPtr id_startUpgradeTcpService;
+	public unsafe bool StartUpgradeTcpService ()
+	{
+		if (id_startUpgradeTcpService == IntPtr.Zero)
+			id_startUpgradeTcpService = JNIEnv.GetMethodID (class_ref, "startUpgradeTcpService", "()Z");
+		return JNIEnv.CallBooleanMethod  (Handle, id_startUpgradeTcpService);
+	}
+}
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Com.Dorvivex.Team.Qcom.Urax
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']"
+	[global::Android.Runtime.Register ("com/dorvivex/team/qcom/urax/IURA4Gpio", "", "Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker")]
+	public interface IURA4Gpio : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='inputStatus' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("inputStatus", "()Ljava/util/List;", "GetInputStatusHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		IList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity> InputStatus ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output1Off' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output1Off", "()Z", "GetOutput1OffHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output1Off ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output1On' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output1On", "()Z", "GetOutput1OnHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output1On ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output2Off' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output2Off", "()Z", "GetOutput2OffHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output2Off ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output2On' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output2On", "()Z", "GetOutput2OnHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output2On ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output3Off' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output3Off", "()Z", "GetOutput3OffHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output3Off ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output3On' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output3On", "()Z", "GetOutput3OnHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output3On ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output4Off' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output4Off", "()Z", "GetOutput4OffHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output4Off ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='output4On' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("output4On", "()Z", "GetOutput4OnHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool Output4On ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='outputWgData0Off' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("outputWgData0Off", "()Z", "GetOutputWgData0OffHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool OutputWgData0Off ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='outputWgData0On' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("outputWgData0On", "()Z", "GetOutputWgData0OnHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool OutputWgData0On ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='outputWgData1Off' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("outputWgData1Off", "()Z", "GetOutputWgData1OffHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool OutputWgData1Off ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.urax']/interface[@name='IURA4Gpio']/method[@name='outputWgData1On' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("outputWgData1On", "()Z", "GetOutputWgData1OnHandler:Com.Dorvivex.Team.Qcom.Urax.IURA4GpioInvoker, DeviceAPI_Android")]
+		bool OutputWgData1On ();
+	}
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass.PRILENOR
+{
+    /// <summary>
+    /// Empty body type with no members.
+    /// </summary>
+    public class JsonBody
+    {
+    }
+}

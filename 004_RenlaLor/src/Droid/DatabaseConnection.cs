@@ -1,0 +1,21 @@
+using RenlaLor.Data;
+using SQLite;
+using System;
+using System.IO;
+using Xamarin.Forms;
+
+namespace RenlaLor.Droid
+{
+    public class DatabaseConnection : IDatabaseConnection
+    {
+        public SQLiteConnection DbConnection()
+        {
+            var sqliteFilename = "CyrivelMobileDb.db3";
+            string documentsPath = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); // Documents folder
+            var path = Path.Combine(documentsPath, sqliteFilename);     
+
+            return new SQLiteConnection(path, storeDateTimeAsTicks: true);
+        }
+
+    }
+}

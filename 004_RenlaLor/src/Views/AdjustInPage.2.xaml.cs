@@ -1,0 +1,13 @@
+using Acr.UserDialogs;
+using RenlaLor.ViewModels;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace RenlaLor.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class AdjustInPage : ContentPage
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using RestSharp;
+using RenlaLor.Model;
+using RenlaLor.Services;
+using RenlaLor.Utils;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+using XLabs;
+using XLabs.Forms.Controls;
+
+namespace RenlaLor.Views
+{
+    public partial class OutletOutboundPage : ContentPage
+    {
+        /// <summary>
+        /// Partial class; InitializeComponent comes from the generated XAML half and builds the
+        /// declared layout.
+        /// </summary>
+        public OutletOutboundPage()
+        {
+            // Must run first: named XAML elements are null until this call assigns them.
+            InitializeComponent();
+        }
+    }
+}
