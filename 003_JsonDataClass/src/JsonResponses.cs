@@ -12,6 +12,10 @@ namespace JsonDataClass
         public string Message { get; set; }
         public JsonAuth AuthHeader { get; set; }
         /// <summary>
+        /// The display names of the functions, as a JSON object that App reads into AppFunctionName.
+        /// </summary>
+        public string FunctionNameJson { get; set; }
+        /// <summary>
         /// AuthHeader is created up front, so a reply that never sets it still serialises an
         /// object, not null.
         /// </summary>

@@ -1,4 +1,3 @@
-using Core.Enums;
 using System;
 using System.Collections.Generic;
 using Swashbuckle.AspNetCore.Annotations;

@@ -1,4 +1,3 @@
-using Core.DocumentNumber;
 using JsonDataClass;
 using Swashbuckle.AspNetCore.Annotations;
 using System;

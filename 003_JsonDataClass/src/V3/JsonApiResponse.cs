@@ -1,4 +1,3 @@
-using Core.Common;
 using JsonDataClass;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

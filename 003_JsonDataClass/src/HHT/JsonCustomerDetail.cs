@@ -1,0 +1,9 @@
+namespace JsonDataClass.HHT
+{
+    /// <summary>
+    /// A customer's details.
+    /// </summary>
+    public class JsonCustomerDetail
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    /// <summary>
+    /// An item master record.
+    /// </summary>
+    public class JsonItemMaster
+    {
+    }
+}

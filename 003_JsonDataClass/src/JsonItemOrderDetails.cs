@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    /// <summary>
+    /// A line of an order.
+    /// </summary>
+    public class JsonItemOrderDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    /// <summary>
+    /// A serial label to print.
+    /// </summary>
+    public class JsonItemPrint
+    {
+    }
+}

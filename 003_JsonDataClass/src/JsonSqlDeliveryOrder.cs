@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    /// <summary>
+    /// A delivery order.
+    /// </summary>
+    public class JsonSqlDeliveryOrder
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    /// <summary>
+    /// A serial of a stock count.
+    /// </summary>
+    public class JsonStockCountItemSerial
+    {
+    }
+}

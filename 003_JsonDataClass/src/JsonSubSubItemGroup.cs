@@ -1,0 +1,9 @@
+namespace JsonDataClass
+{
+    /// <summary>
+    /// An item sub-sub-group of a location.
+    /// </summary>
+    public class JsonSubSubItemGroup
+    {
+    }
+}

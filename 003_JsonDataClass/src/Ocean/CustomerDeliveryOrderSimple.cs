@@ -1,0 +1,9 @@
+namespace JsonDataClass.Ocean
+{
+    /// <summary>
+    /// A customer's delivery order, in short.
+    /// </summary>
+    public class CustomerDeliveryOrderSimple
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass.PRILENOR
+{
+    /// <summary>
+    /// A line of a picking order posting.
+    /// </summary>
+    public class PickingOrderDetail
+    {
+    }
+}

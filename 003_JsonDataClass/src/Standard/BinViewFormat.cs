@@ -1,0 +1,9 @@
+namespace JsonDataClass.Standard
+{
+    /// <summary>
+    /// A bin as the bin listing shows it.
+    /// </summary>
+    public class BinViewFormat
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JsonDataClass.Standard
+{
+    /// <summary>
+    /// One item of the in-transit summary.
+    /// </summary>
+    public class TransitItemSummaryDetail
+    {
+    }
+}
