@@ -1,0 +1,48 @@
+// Stand-in for Plugin.BLE: a Bluetooth adapter with no devices in range; a scan finds none.
+using System;
+using System.Threading.Tasks;
+using Plugin.BLE.Abstractions.Contracts;
+using Plugin.BLE.Abstractions.EventArgs;
+
+namespace Plugin.BLE.Abstractions.Contracts
+{
+    public interface IDevice
+    {
+        string Name { get; }
+        object NativeDevice { get; }
+    }
+
+    public interface IAdapter
+    {
+        event EventHandler<DeviceEventArgs> DeviceDiscovered;
+        Task StartScanningForDevicesAsync();
+    }
+
+    public interface IBluetoothLE
+    {
+        IAdapter Adapter { get; }
+    }
+}
+
+namespace Plugin.BLE.Abstractions.EventArgs
+{
+    public class DeviceEventArgs : System.EventArgs
+    {
+        public IDevice Device { get; set; }
+    }
+}
+
+namespace Plugin.BLE
+{
+    public class CrossBluetoothLE : IBluetoothLE
+    {
+        public static IBluetoothLE Current { get; } = new CrossBluetoothLE();
+        public IAdapter Adapter { get; } = new NoDevicesAdapter();
+
+        class NoDevicesAdapter : IAdapter
+        {
+            public event EventHandler<DeviceEventArgs> DeviceDiscovered;
+            public Task StartScanningForDevicesAsync() => Task.CompletedTask;
+        }
+    }
+}
