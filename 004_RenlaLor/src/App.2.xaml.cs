@@ -2,37 +2,13 @@ using System;
 using System.Collections.Generic;
 
 
-using Java.Util;
-using Android.App;
-using Android.Media;
-using Android.Runtime;
-using Android.Content;
-using Android.Widget;
-using Android.Content.PM;
-using System.Reflection;
 using Xamarin.Forms;
-using Xamarin.Android;
-using Xamarin.Forms.Platform.Android;
-using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Xaml.Internals;
 
-using DeviceAPI.Interface;
-using DeviceAPI.DeviceSDK;
 
-using ZXing.Net.Mobile.Android;
-using ZXing.Mobile;
 
-using Plugin.FirebasePushNotification;
-using SignaturePad.Forms;
 
-using Comm;
 
-using RenlaLor.Data;
-using RenlaLor.Delegate;
 using RenlaLor.Model;
-using RenlaLor.Models;
-using RenlaLor.Services;
-using RenlaLor.Database;
 using RenlaLor.Converter;
 
 namespace RenlaLor
@@ -168,20 +144,6 @@ namespace RenlaLor
 		public RenlaLor.Module.Shipping.Delivery.DeliveryPage DeliveryPageData { set; get; }
 		public RenlaLor.Module.Shipping.Delivery.ShipQtyItemSectionPage ShipQtyItemSectionPageData { set; get; }
 
-
-		/// <summary>
-		/// Styles and converters are registered in the constructor, so they exist before any page
-		/// that references them is created.
-		/// </summary>
-		public App ()
-		{
-			InitializeComponent();
-		}
-
-		protected override void OnStart ()
-		{
-
-		}
 
 		#region resources
 

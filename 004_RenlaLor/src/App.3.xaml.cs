@@ -1,22 +1,11 @@
 using System;
 using RenlaLor.Data;
-using Polly;
-using Rg.Plugins.Popup.Services;
-using RenlaLor.Controls;
 using RenlaLor.Helpers;
-using RenlaLor.Pages;
-using RenlaLor.QueryModel.BarcodeModels;
-using RenlaLor.QueryModel.Transfer;
 using RenlaLor.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Plugin.FirebasePushNotification;
-using Plugin.FirebasePushNotification.Abstractions;
 using Plugin.DeviceInfo;
-using Prism.Navigation;
-using RenlaLor.ViewModels;
-using RenlaLor.Interface;
-using RenlaLor.Behaviors;
 
 namespace RenlaLor
 {

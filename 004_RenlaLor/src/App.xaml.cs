@@ -104,10 +104,6 @@ namespace RenlaLor
            
         }
 
-        protected override void OnStart()
-        {
-        }
-
         protected override async void OnSleep()
         {
             MessagingCenter.Send(this, "Sleep");

@@ -5,5 +5,8 @@ namespace JsonDataClass.HHT
     /// </summary>
     public class JsonCustomerDetail
     {
+        public int CustomerId { get; set; }
+        public string Code { get; set; }
+        public string Description { get; set; }
     }
 }

@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
-using Android.Widget;
 using Plugin.CurrentActivity;
 using Plugin.FirebasePushNotification;
 using Acr.UserDialogs;

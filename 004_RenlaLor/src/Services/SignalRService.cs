@@ -108,10 +108,10 @@ namespace RenlaLor.Services
 			        // Show regular confirmation for manual login
 
 			        var confirmPage = new ConfirmPopupPage(
-			            message: response.Message,
-			            acceptCommand: null,
-			            leftButtonText: "Yes",
-			            rightButtonText: "No");
+			            description: response.Message,
+			            action: null,
+			            yesText: "Yes",
+			            noText: "No");
 
 			        await PopupNavigation.Instance.PushAsync(confirmPage);
 
@@ -154,10 +154,10 @@ namespace RenlaLor.Services
 			        bool alreadyHandled = false;
 
 			        var confirmPage = new ConfirmPopupPage(
-			            message: $"Another device ({response.DeviceInfo}) wants to login.\n\nLogout from this device?\n\n(Auto-logout in 10 seconds)",
-			            acceptCommand: null,
-			            leftButtonText: "Yes",
-			            rightButtonText: "No");
+			            description: $"Another device ({response.DeviceInfo}) wants to login.\n\nLogout from this device?\n\n(Auto-logout in 10 seconds)",
+			            action: null,
+			            yesText: "Yes",
+			            noText: "No");
 
 			        await PopupNavigation.Instance.PushAsync(confirmPage);
 

@@ -1,8 +1,6 @@
 using JsonDataClass.HHT;
 using Plugin.DownloadManager;
 using RenlaLor.Data;
-using RenlaLor.Data.SQLLite;
-using RenlaLor.Helper;
 using RenlaLor.Model;
 using System;
 using System.Collections.Generic;

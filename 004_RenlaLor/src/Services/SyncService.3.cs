@@ -5,7 +5,6 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using JsonDataClass.HHT;
 using RestSharp;
-using RenlaLor.Core;
 using RenlaLor.Data;
 using RenlaLor.Helpers;
 using Xamarin.Forms;
@@ -19,6 +18,13 @@ namespace RenlaLor.Services
         /// happens.
         /// </summary>
         public static readonly string defaultApiRoute = "HHT";
+
+        // Set at sign-in (App.SetMainPageAsync, LoginAppPage): the server's base address, the
+        // client with the session's token, and the route the server gave for this user.
+        public static Uri apiBase;
+        public static RestClientOptions restOptions;
+        public static RestClient restClient;
+        public static string customApiRoute = "HHT";
 
         /// <summary>
         /// Posts the SKU list for the logged-in warehouse and turns every outcome into a

@@ -1,5 +1,4 @@
 using Plugin.Permissions.Abstractions;
-using RenlaLor.Core;
 using RenlaLor.Data;
 using System;
 using System.Diagnostics;

@@ -1,10 +1,5 @@
-using JsonDataClass.CYRIVEL.IMS;
-using Rg.Plugins.Popup.Services;
-using RenlaLorM.Models;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
-using ZXing.Net.Mobile.Forms;
 
 namespace RenlaLor.Views
 {

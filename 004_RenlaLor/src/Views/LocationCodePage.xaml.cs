@@ -1,21 +1,7 @@
-using RenlaLor.Resx;
-using RenlaLor.Utils;
-using RenlaLor.Views.Configs;
-using RenlaLor.Models;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using RenlaLor.Services;
-using Plugin.Connectivity;
-using Prism.Commands;
-using Prism.Navigation;
-using Prism.AppModel;
 using RenlaLor.CustomRenderer;
-using System.Runtime.CompilerServices;
-using Xamarin.Forms.PlatformConfiguration;
-using System.Linq.Expressions;
-using RenlaLor.Api.Models.Remote.Error;
-using Plugin.Permissions.Abstractions;
 using Xamarin.CommunityToolkit.Effects;
 
 namespace RenlaLor.Views

@@ -87,7 +87,7 @@ namespace RenlaLor.Views
             }
             catch (Exception ex)
             {
-                _ = await Utils.LogSysError("MasterItemTapped", ex);
+                await Utils.LogSysError("MasterItemTapped", ex);
                 await DisplayAlert("Error", ex.Message, "OK");
             }
             IsEnabled = true;

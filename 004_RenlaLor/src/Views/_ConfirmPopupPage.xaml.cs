@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
-using Xamarin.CommunityToolkit.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -140,19 +140,44 @@ namespace Android.Content.PM
         public Bundle MetaData { get; } = new Bundle();
     }
 
+    public class PackageInfo : Java.Lang.Object
+    {
+        public string PackageName { get; set; }
+        public string VersionName { get; set; }
+    }
+
+    /// <summary>The app's AndroidManifest.xml, as the build copies it beside the app's assembly.</summary>
+    static class Manifest
+    {
+        public static readonly PackageInfo Package = new PackageInfo();
+        public static readonly ApplicationInfo Application = new ApplicationInfo();
+
+        static Manifest()
+        {
+            var path = System.IO.Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml");
+            if (!System.IO.File.Exists(path)) return;
+            var root = System.Xml.Linq.XElement.Load(path);
+            System.Xml.Linq.XNamespace android = "http://schemas.android.com/apk/res/android";
+            Package.PackageName = (string)root.Attribute("package");
+            Package.VersionName = (string)root.Attribute(android + "versionName");
+            foreach (var meta in root.Descendants("meta-data"))
+                Application.MetaData.PutString((string)meta.Attribute(android + "name"), (string)meta.Attribute(android + "value"));
+        }
+    }
+
     /// <summary>Permissions granted so far, and the manifest's meta-data.</summary>
     public partial class PackageManager : Java.Lang.Object
     {
         static readonly HashSet<string> granted = new HashSet<string>();
-        static readonly ApplicationInfo info = new ApplicationInfo();
 
         internal static void Grant(string permission) { lock (granted) granted.Add(permission); }
         public Permission CheckPermission(string permission, string packageName)
         {
             lock (granted) return granted.Contains(permission) ? Permission.Granted : Permission.Denied;
         }
-        public ApplicationInfo GetApplicationInfo(string packageName, PackageInfoFlags flags) => info;
-        public ApplicationInfo GetApplicationInfo(string packageName, ApplicationInfoFlags flags) => info;
+        public ApplicationInfo GetApplicationInfo(string packageName, PackageInfoFlags flags) => Manifest.Application;
+        public PackageInfo GetPackageInfo(string packageName, int flags) => Manifest.Package;
+        public ApplicationInfo GetApplicationInfo(string packageName, ApplicationInfoFlags flags) => Manifest.Application;
 
         public sealed class ApplicationInfoFlags : Java.Lang.Object
         {

@@ -3,8 +3,6 @@ using System;
 using Xamarin.Forms;
 using Android.Content;
 using Android.Media;
-using Xamarin.Forms.PlatformConfiguration;
-using Android.Media.Session;
 using RenlaLor.Droid.Util;
 
 [assembly: Dependency(typeof(AudioPlayer))]

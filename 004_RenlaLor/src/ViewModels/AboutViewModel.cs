@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Input;
+using RenlaLor.Data;
+using RenlaLor.Helpers;
+using RenlaLor.Views;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+
+namespace RenlaLor.ViewModels
+{
+    /// <summary>
+    /// The main menu (AboutPage): one tile per function this user may use.
+    /// </summary>
+    public class AboutViewModel
+    {
+        /// <summary>
+        /// The functions of the main menu, in menu order: the function's name (an AppFunctionName
+        /// property, and with "Text" its language key), its logo, whether the user may use it,
+        /// and its root page (null until that function's page is in the build).
+        /// </summary>
+        public static readonly List<(string Name, string Logo, Func<bool> Enabled, Func<Page> RootPage)> Functions =
+            new List<(string, string, Func<bool>, Func<Page>)>
+        {
+            ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), null),
+            ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, null),
+            ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), null),
+            ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, null),
+            ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, null),
+            ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, null),
+            ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, null),
+            ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, null),
+            ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, null),
+            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, null),
+            ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
+            ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, null),
+            ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),
+            ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, null),
+            ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
+            ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
+            ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, null),
+        };
+
+        static JsonDataClass.JsonAuth Auth => GlobalVariables.LoginAuth;
+
+        public ObservableCollection<FunctionItem> FunctionList { get; }
+        public bool HasFunctions => FunctionList.Count > 0;
+
+        public AboutViewModel()
+        {
+            FunctionList = new ObservableCollection<FunctionItem>(Functions.Where(f => f.Enabled()).Select(f => new FunctionItem(f.Name, f.Logo, f.RootPage)));
+        }
+
+        static string Text(string key)
+        {
+            Application.Current.Resources.TryGetValue(key, out object text);
+            return text?.ToString();
+        }
+
+        /// <summary>One tile: the server's name for the function, or its language text.</summary>
+        public class FunctionItem
+        {
+            public FunctionItem(string name, string logo, Func<Page> rootPage)
+            {
+                FunctionLogo = logo;
+                FunctionDisplayName = typeof(AppFunctionName).GetProperty(name)?.GetValue(GlobalVariables.FunctionName) as string ?? Text(name + "Text");
+                TappedCommand = new Command(async () =>
+                {
+                    if (rootPage == null)
+                        await PopupNavigation.Instance.PushAsync(new InfoPopupPage(Text("ModuleDisabledText")));
+                    else
+                        await Application.Current.MainPage.Navigation.PushAsync(rootPage());
+                });
+            }
+
+            public string FunctionLogo { get; }
+            public string FunctionDisplayName { get; }
+            public ICommand TappedCommand { get; }
+            public bool IsPending { get; set; }
+            public int PendingCount { get; set; }
+            public bool CountExceed99 => PendingCount > 99;
+        }
+    }
+}
