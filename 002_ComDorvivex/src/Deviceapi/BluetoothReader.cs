@@ -317,7 +317,7 @@ namespace Com.Dorvivex.Deviceapi
 		protected BluetoothReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		protected BluetoothReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		unsafe protected BluetoothReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle here means the Java object already exists and this managed peer is
 			// being attached to it. Creating another Java instance would leave two objects for one

@@ -14,9 +14,9 @@ namespace Com.Dorvivex.Deviceapi {
 			}
 		}
 
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
 
@@ -24,15 +24,15 @@ namespace Com.Dorvivex.Deviceapi {
 		/// ThresholdClass and ThresholdType tell the binding runtime which Java class and managed
 		/// type this wrapper stands for, so that the right peer members are used.
 		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.ManagedPeerType; }
 		}
 
@@ -66,7 +66,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_isPowerOn;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsPowerOn (IntPtr jnienv, IntPtr native__this)
 		{
 			// native__this is borrowed from the Java caller. DoNotTransfer keeps the wrapper from
@@ -92,7 +91,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_getPsamCardID;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetPsamCardID (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -119,7 +117,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_Consume_F;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_Consume_F (IntPtr jnienv, IntPtr native__this, float p0)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -155,7 +152,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_cardConsumeConfirm_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_CardConsumeConfirm_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -207,7 +203,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_cleanFaultCard;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_CleanFaultCard (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -233,7 +228,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_free;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_Free (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -260,7 +254,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_getBalance;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetBalance (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -287,7 +280,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_getMessage_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetMessage_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -318,7 +310,6 @@ namespace Com.Dorvivex.Deviceapi {
 			return cb_init;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_Init (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dorvivex.Deviceapi.CardWithBYL __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.CardWithBYL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

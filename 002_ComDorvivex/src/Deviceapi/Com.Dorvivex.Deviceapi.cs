@@ -53,7 +53,7 @@ namespace Com.Dorvivex.Deviceapi
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A4CPU']/constructor[@name='RFIDWithISO14443A4CPU' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected RFIDWithISO14443A4CPU () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		unsafe protected RFIDWithISO14443A4CPU () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the runtime is already binding this object to an existing
 			// Java instance, so no second Java object may be created.
@@ -234,7 +234,7 @@ namespace Com.Dorvivex.Deviceapi
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443B']/constructor[@name='RFIDWithISO14443B' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected RFIDWithISO14443B () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		unsafe protected RFIDWithISO14443B () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This follows the same rule as RFIDWithISO14443A4CPU: no Java object is created when
 			// the runtime has already supplied one.

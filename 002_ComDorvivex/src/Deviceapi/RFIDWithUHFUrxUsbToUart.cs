@@ -2930,7 +2930,7 @@ namespace Com.Dorvivex.Deviceapi
 		/// </summary>
 		protected RFIDWithUHFUrxUsbToUart (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static RFIDWithUHFUrxUsbToUart? Instance {
+		unsafe public static RFIDWithUHFUrxUsbToUart? Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithUHFUrxUsbToUart']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Lcom/dorvivex/deviceapi/RFIDWithUHFUrxUsbToUart;", "")]
 			get {

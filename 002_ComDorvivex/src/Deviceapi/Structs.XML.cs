@@ -131,7 +131,7 @@ namespace Com.Dorvivex.Deviceapi {
 			return JNIEnv.ToLocalJniHandle (__this.IUrt4Gpio);
 		}
 
-		protected virtual Com.Dorvivex.Team.Qcom.Urax.IURA4Gpio IUrt4Gpio {
+		unsafe protected virtual Com.Dorvivex.Team.Qcom.Urax.IURA4Gpio IUrt4Gpio {
 			[Register ("getIUrt4Gpio", "()Lcom/dorvivex/team/qcom/urax/IURA4Gpio;", "GetGetIUrt4GpioHandler")]
 			get {
 				// The id must be the exact Java method name and JNI signature. A mismatch only
@@ -149,7 +149,7 @@ namespace Com.Dorvivex.Deviceapi {
 		/// Each read crosses JNI and asks Java for the shared reader. A zero handle comes back as
 		/// null, so check before use.
 		/// </summary>
-		public static RFIDWithUHFA4 Instance {
+		unsafe public static RFIDWithUHFA4 Instance {
 			[Register ("getInstance", "()Lcom/dorvivex/deviceapi/RFIDWithUHFA4;", "")]
 			get {
 				const string __id = "getInstance.()Lcom/dorvivex/deviceapi/RFIDWithUHFA4;";
@@ -179,7 +179,7 @@ namespace Com.Dorvivex.Deviceapi {
 		/// JNI. A zero handle yields null.
 		/// </summary>
 		[Register ("inputStatus", "()Ljava/util/List;", "GetInputStatusHandler")]
-		public virtual IList<Com.Dorvivex.Deviceapi.Entity.GPIStateEntity> InputStatus ()
+		unsafe public virtual IList<Com.Dorvivex.Deviceapi.Entity.GPIStateEntity> InputStatus ()
 		{
 			const string __id = "inputStatus.()Ljava/util/List;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -201,7 +201,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output1Off", "()Z", "GetOutput1OffHandler")]
-		public virtual bool Output1Off ()
+		unsafe public virtual bool Output1Off ()
 		{
 			const string __id = "output1Off.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -222,7 +222,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output1On", "()Z", "GetOutput1OnHandler")]
-		public virtual bool Output1On ()
+		unsafe public virtual bool Output1On ()
 		{
 			const string __id = "output1On.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -243,7 +243,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output2Off", "()Z", "GetOutput2OffHandler")]
-		public virtual bool Output2Off ()
+		unsafe public virtual bool Output2Off ()
 		{
 			const string __id = "output2Off.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -264,7 +264,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output2On", "()Z", "GetOutput2OnHandler")]
-		public virtual bool Output2On ()
+		unsafe public virtual bool Output2On ()
 		{
 			const string __id = "output2On.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -285,7 +285,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output3Off", "()Z", "GetOutput3OffHandler")]
-		public virtual bool Output3Off ()
+		unsafe public virtual bool Output3Off ()
 		{
 			const string __id = "output3Off.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -306,7 +306,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output3On", "()Z", "GetOutput3OnHandler")]
-		public virtual bool Output3On ()
+		unsafe public virtual bool Output3On ()
 		{
 			const string __id = "output3On.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -327,7 +327,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output4Off", "()Z", "GetOutput4OffHandler")]
-		public virtual bool Output4Off ()
+		unsafe public virtual bool Output4Off ()
 		{
 			const string __id = "output4Off.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -348,7 +348,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("output4On", "()Z", "GetOutput4OnHandler")]
-		public virtual bool Output4On ()
+		unsafe public virtual bool Output4On ()
 		{
 			const string __id = "output4On.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -373,7 +373,7 @@ namespace Com.Dorvivex.Deviceapi {
 		/// line and per state.
 		/// </summary>
 		[Register ("outputWgData0Off", "()Z", "GetOutputWgData0OffHandler")]
-		public virtual bool OutputWgData0Off ()
+		unsafe public virtual bool OutputWgData0Off ()
 		{
 			const string __id = "outputWgData0Off.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -394,7 +394,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("outputWgData0On", "()Z", "GetOutputWgData0OnHandler")]
-		public virtual bool OutputWgData0On ()
+		unsafe public virtual bool OutputWgData0On ()
 		{
 			const string __id = "outputWgData0On.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -415,7 +415,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("outputWgData1Off", "()Z", "GetOutputWgData1OffHandler")]
-		public virtual bool OutputWgData1Off ()
+		unsafe public virtual bool OutputWgData1Off ()
 		{
 			const string __id = "outputWgData1Off.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -436,7 +436,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		[Register ("outputWgData1On", "()Z", "GetOutputWgData1OnHandler")]
-		public virtual bool OutputWgData1On ()
+		unsafe public virtual bool OutputWgData1On ()
 		{
 			const string __id = "outputWgData1On.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces {
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseNew", DoNotGenerateAcw=true)]
 	internal partial class IUHFProtocolParseNewInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParseNew {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi.interfaces']/interface[@name='IUHFProtocolParseNew']/method[@name='parseBtGetNewTagNumFromFlashData' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("parseBtGetNewTagNumFromFlashData", "([B)I", "GetParseBtGetNewTagNumFromFlashData_arrayBHandler")]

@@ -354,6 +354,8 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		static Delegate? cb_uhfUpdatingSendData_arrayB;
 		IntPtr id_uhfUpdatingSendData_arrayB;
 
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseNew", typeof (IUHFProtocolParseNewInvoker));
+
 		/// <summary>
 		/// Class handle of the interface type itself. Validate tests instances against it, while
 		/// class_ref holds the instance's concrete class.

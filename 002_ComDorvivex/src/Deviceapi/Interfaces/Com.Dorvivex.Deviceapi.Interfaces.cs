@@ -3,7 +3,7 @@ using System;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
-    public class ConnectionStatusChangedEventArgs : System.EventArgs
+    public class ConnectionStatusChangedEventArgs : global::System.EventArgs
     {
         private ConnectionStatus p0;
 

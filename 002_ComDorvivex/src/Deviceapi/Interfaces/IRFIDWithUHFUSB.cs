@@ -5,7 +5,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorvivex.deviceapi.interfaces']/interface[@name='IRFIDWithUHFUSB']"
 	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFUSB", "", "Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFUSBInvoker")]
-	public partial interface IRFIDWithUHFUSB : global::Com.Dorvivex.Deviceapi.Interfaces.IHandheldRFID, global::Com.Dorvivex.Deviceapi.Interfaces.IUHF, global::Com.Dorvivex.Deviceapi.Interfaces.ISingleAntenna {
+	public partial interface IRFIDWithUHFUSB : global::Com.Dorvivex.Deviceapi.Interfaces.IHandheldRFID, global::Com.Dorvivex.Deviceapi.Interfaces.IUHF, global::Com.Dorvivex.Deviceapi.Interfaces.ISingleAntenna, global::Com.Dorvivex.Deviceapi.Interfaces.IUhfReader {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi.interfaces']/interface[@name='IRFIDWithUHFUSB']/method[@name='getUsbDeviceList' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("getUsbDeviceList", "(Landroid/content/Context;)Ljava/util/List;", "GetGetUsbDeviceList_Landroid_content_Context_Handler:Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFUSBInvoker, DeviceAPI_Android")]

@@ -9,11 +9,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 	internal partial class IUHFProtocolParseNewInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParseNew {
 
 		/// <summary>
-		/// IntPtr.Zero until the first call resolves it; after that it is reused for the life of
-		/// the process.
-		/// </summary>
-		static IntPtr id_parseInventorySingleTagData_arrayB;
-		/// <summary>
 		/// Entered from Java when the Java side calls this method on a managed implementation. The
 		/// references belong to the Java caller, hence DoNotTransfer, and must not be deleted here.
 		/// </summary>
@@ -40,7 +35,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		/// </summary>
 		public unsafe global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo ParseInventorySingleTagData (byte[] p0)
 		{
-			// The method ID is looked up on first use and cached in the static field, with
+			// The method ID is looked up on first use and cached in the field, with
 			// IntPtr.Zero meaning not yet resolved. Two threads racing on the first call store the
 			// same ID for the same class and method, so the unsynchronised check only costs a
 			// duplicate lookup.
@@ -70,7 +65,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseKillData_arrayB;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is built once and kept in a static field, so every instance of this invoker
@@ -96,7 +90,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseKillData_arrayB;
 		public unsafe bool ParseKillData (byte[] p0)
 		{
 			if (id_parseKillData_arrayB == IntPtr.Zero)
@@ -114,7 +107,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseLockData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseLockData_arrayBHandler ()
 		{
@@ -134,7 +126,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseLockData_arrayB;
 		public unsafe bool ParseLockData (byte[] p0)
 		{
 			if (id_parseLockData_arrayB == IntPtr.Zero)
@@ -150,7 +141,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseOpenLedData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseOpenLedData_arrayBHandler ()
 		{
@@ -170,7 +160,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseOpenLedData_arrayB;
 		public unsafe bool ParseOpenLedData (byte[] p0)
 		{
 			if (id_parseOpenLedData_arrayB == IntPtr.Zero)
@@ -186,7 +175,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseReadData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseReadData_arrayBHandler ()
 		{
@@ -208,7 +196,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseReadData_arrayB;
 		public unsafe string ParseReadData (byte[] p0)
 		{
 			if (id_parseReadData_arrayB == IntPtr.Zero)
@@ -226,7 +213,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseReadTagDataEPC_TID_USER_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseReadTagDataEPC_TID_USER_arrayBHandler ()
 		{
@@ -248,7 +234,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseReadTagDataEPC_TID_USER_arrayB;
 		public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo> ParseReadTagDataEPC_TID_USER (byte[] p0)
 		{
 			if (id_parseReadTagDataEPC_TID_USER_arrayB == IntPtr.Zero)
@@ -266,7 +251,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseReadTagData_EPC_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseReadTagData_EPC_arrayBHandler ()
 		{
@@ -286,7 +270,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseReadTagData_EPC_arrayB;
 		public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo> ParseReadTagData_EPC (byte[] p0)
 		{
 			if (id_parseReadTagData_EPC_arrayB == IntPtr.Zero)
@@ -302,7 +285,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSTM32VersionData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSTM32VersionData_arrayBHandler ()
 		{
@@ -322,7 +304,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSTM32VersionData_arrayB;
 		public unsafe string ParseSTM32VersionData (byte[] p0)
 		{
 			if (id_parseSTM32VersionData_arrayB == IntPtr.Zero)
@@ -340,7 +321,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetBeepTimeOfDuration_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetBeepTimeOfDuration_arrayBHandler ()
 		{
@@ -360,7 +340,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetBeepTimeOfDuration_arrayB;
 		public unsafe bool ParseSetBeepTimeOfDuration (byte[] p0)
 		{
 			if (id_parseSetBeepTimeOfDuration_arrayB == IntPtr.Zero)
@@ -378,7 +357,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetCWData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetCWData_arrayBHandler ()
 		{
@@ -398,7 +376,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetCWData_arrayB;
 		public unsafe bool ParseSetCWData (byte[] p0)
 		{
 			if (id_parseSetCWData_arrayB == IntPtr.Zero)
@@ -414,7 +391,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetEPCAndTIDModeData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetEPCAndTIDModeData_arrayBHandler ()
 		{
@@ -434,7 +410,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetEPCAndTIDModeData_arrayB;
 		public unsafe bool ParseSetEPCAndTIDModeData (byte[] p0)
 		{
 			if (id_parseSetEPCAndTIDModeData_arrayB == IntPtr.Zero)
@@ -450,7 +425,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetEPCAndTIDUserModeData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetEPCAndTIDUserModeData_arrayBHandler ()
 		{
@@ -470,7 +444,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetEPCAndTIDUserModeData_arrayB;
 		public unsafe bool ParseSetEPCAndTIDUserModeData (byte[] p0)
 		{
 			if (id_parseSetEPCAndTIDUserModeData_arrayB == IntPtr.Zero)
@@ -486,7 +459,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetEPCModeData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetEPCModeData_arrayBHandler ()
 		{
@@ -506,7 +478,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetEPCModeData_arrayB;
 		public unsafe bool ParseSetEPCModeData (byte[] p0)
 		{
 			if (id_parseSetEPCModeData_arrayB == IntPtr.Zero)
@@ -522,7 +493,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetFilterData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetFilterData_arrayBHandler ()
 		{
@@ -542,7 +512,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetFilterData_arrayB;
 		public unsafe bool ParseSetFilterData (byte[] p0)
 		{
 			if (id_parseSetFilterData_arrayB == IntPtr.Zero)
@@ -558,7 +527,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetFrequencyModeData_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetFrequencyModeData_arrayBHandler ()
 		{
@@ -578,7 +546,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_parseSetFrequencyModeData_arrayB;
 		public unsafe bool ParseSetFrequencyModeData (byte[] p0)
 		{
 			if (id_parseSetFrequencyModeData_arrayB == IntPtr.Zero)
@@ -594,7 +561,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 
-		static Delegate? cb_parseSetGen2Data_arrayB;
 #pragma warning disable 0169
 		static Delegate GetParseSetGen2Data_arrayBHandler ()
 		{
@@ -613,5 +579,20 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		public unsafe bool ParseSetGen2Data (byte[] p0)
+		{
+			if (id_parseSetGen2Data_arrayB == IntPtr.Zero)
+				id_parseSetGen2Data_arrayB = JNIEnv.GetMethodID (class_ref, "parseSetGen2Data", "([B)Z");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_parseSetGen2Data_arrayB, __args);
+			if (p0 != null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 	}
 }

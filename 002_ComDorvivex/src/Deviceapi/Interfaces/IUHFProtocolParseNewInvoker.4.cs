@@ -572,5 +572,13 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParseNew> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewArray (__this.UhfStartUpdateSendData ());
 		}
+
+		public unsafe byte[]? UhfStartUpdateSendData ()
+		{
+			if (id_uhfStartUpdateSendData == IntPtr.Zero)
+				id_uhfStartUpdateSendData = JNIEnv.GetMethodID (class_ref, "uhfStartUpdateSendData", "()[B");
+			var __rm = JNIEnv.CallObjectMethod (Handle, id_uhfStartUpdateSendData);
+			return (byte[]?) JNIEnv.GetArray (__rm, JniHandleOwnership.TransferLocalRef, typeof (byte));
+		}
 	}
 }

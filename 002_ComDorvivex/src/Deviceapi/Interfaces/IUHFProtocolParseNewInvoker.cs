@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces {
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseNew", DoNotGenerateAcw=true)]
 	internal partial class IUHFProtocolParseNewInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParseNew, global::Java.Interop.IJavaPeerable
 	{
 

@@ -262,7 +262,7 @@ namespace Com.Dorvivex.Scanner.Led
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public ScanLed () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        unsafe public ScanLed () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a Java object is already bound, a second one must not be created, or this peer
             // would point at a different instance.

@@ -2,7 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 using Android.Graphics;
 using Android.OS;
-using Java.Nio;
 using Com.Alnenor.Barcode;
 
 

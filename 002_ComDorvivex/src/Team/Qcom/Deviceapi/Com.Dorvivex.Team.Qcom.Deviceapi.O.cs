@@ -6,6 +6,7 @@ using Java.Interop;
 namespace Com.Dorvivex.Team.Qcom.Deviceapi
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='O']"
+	[Register ("com/dorvivex/team/qcom/deviceapi/O", DoNotGenerateAcw=true)]
 	public partial class O : global::Java.Lang.Object {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='O']/method[@name='getProtocolSendData' and count(parameter)=0]"

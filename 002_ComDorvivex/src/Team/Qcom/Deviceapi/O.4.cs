@@ -70,6 +70,95 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorvivex/team/qcom/deviceapi/O", typeof (O));
 
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected O (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// The delegates handed to Java for the n_* handlers of all the pieces of O, built once each.
+		static Delegate? cb_blockWriteDataSendData_Ljava_lang_String_CIILjava_lang_String_CICLjava_lang_String_;
+		static Delegate? cb_btDeleteAllTagToFlashSendData;
+		static Delegate? cb_btGetAllTagNumFromFlashSendData;
+		static Delegate? cb_btGetNewTagNumFromFlashSendData;
+		static Delegate? cb_btGetTagDataFromFlashSendData;
+		static Delegate? cb_c_arrayB;
+		static Delegate? cb_closeLedSendData;
+		static Delegate? cb_generateLockCode_Ljava_util_ArrayList_I;
+		static Delegate? cb_getBatterySendData;
+		static Delegate? cb_getBeepSendData_Z;
+		static Delegate? cb_getCWSendData;
+		static Delegate? cb_getEPCTIDModeSendData_CC;
+		static Delegate? cb_getFastIDSendData;
+		static Delegate? cb_getFrequencyModeSendData;
+		static Delegate? cb_getGen2SendData;
+		static Delegate? cb_getInventorySingleTagSendData;
+		static Delegate? cb_getKillSendData_Ljava_lang_String_IIILjava_lang_String_;
+		static Delegate? cb_getLockSendData_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_;
+		static Delegate? cb_getPowerSendData;
+		static Delegate? cb_getProtocolSendData;
+		static Delegate? cb_getRFLinkSendData;
+		static Delegate? cb_getReadSendData_Ljava_lang_String_IIILjava_lang_String_III;
+		static Delegate? cb_getReadTagSendData;
+		static Delegate? cb_getReaderAwaitSleepTimeSendData;
+		static Delegate? cb_getSTM32VersionSendData;
+		static Delegate? cb_getScanBarcodeSendData;
+		static Delegate? cb_getStartInventoryTagSendData;
+		static Delegate? cb_getStopInventorySendData;
+		static Delegate? cb_getTagfocusSendData;
+		static Delegate? cb_getTemperatureSendData;
+		static Delegate? cb_getVersionSendData;
+		static Delegate? cb_getWriteSendData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_;
+		static Delegate? cb_openLedSendData;
+		static Delegate? cb_parseBarcodeData_arrayB;
+		static Delegate? cb_parseBatteryData_arrayB;
+		static Delegate? cb_parseBeepData_arrayB;
+		static Delegate? cb_parseBlinkOfLedData_arrayB;
+		static Delegate? cb_parseBlockEraseDataData_arrayB;
+		static Delegate? cb_parseBlockWriteData_arrayB;
+		static Delegate? cb_parseSetFilterData_arrayB;
+		static Delegate? cb_parseSetFrequencyModeData_arrayB;
+		static Delegate? cb_parseSetGen2Data_arrayB;
+		static Delegate? cb_parseSetJumpFrequencyData_arrayB;
+		static Delegate? cb_parseSetPowerData_arrayB;
+		static Delegate? cb_parseSetPowerOnDynamicData_arrayB;
+		static Delegate? cb_parseSetProtocolData_arrayB;
+		static Delegate? cb_parseSetR6WorkModeData_arrayB;
+		static Delegate? cb_parseSetRFLinkData_arrayB;
+		static Delegate? cb_parseSetReaderAwaitSleepTimeData_arrayB;
+		static Delegate? cb_parseSetTagfocusData_arrayB;
+		static Delegate? cb_parseStartInventoryTagData_arrayB;
+		static Delegate? cb_parseStopInventoryData_arrayB;
+		static Delegate? cb_parseTemperatureData_arrayB;
+		static Delegate? cb_parseUHFJump2BootData_arrayB;
+		static Delegate? cb_parseUHFStartUpdateData_arrayB;
+		static Delegate? cb_parseUHFStopUpdateData_arrayB;
+		static Delegate? cb_parseUHFUpdatingData_arrayB;
+		static Delegate? cb_parseVersionData_arrayB;
+		static Delegate? cb_parseWriteData_arrayB;
+		static Delegate? cb_setBeepTimeOfDurationSendData_I;
+		static Delegate? cb_setCWSendData_C;
+		static Delegate? cb_setEPCAndTIDModeSendData;
+		static Delegate? cb_setEPCAndTIDUserModeSendData_II;
+		static Delegate? cb_setEPCModeSendData;
+		static Delegate? cb_setFastIdSendData_I;
+		static Delegate? cb_setFilterSendData_CIILjava_lang_String_;
+		static Delegate? cb_setFrequencyModeSendData_I;
+		static Delegate? cb_setGen2SendData_CCCCCCCCCCCCCC;
+		static Delegate? cb_setJumpFrequencySendData_I;
+		static Delegate? cb_setPowerOnDynamicSendData_I;
+		static Delegate? cb_setPowerSendData_I;
+		static Delegate? cb_setProtocolSendData_I;
+		static Delegate? cb_setR6WorkmodeSendData_C;
+		static Delegate? cb_setRFLinkSendData_I;
+		static Delegate? cb_setReaderAwaitSleepTimeSendData_C;
+		static Delegate? cb_setTagfocusSendData_C;
+		static Delegate? cb_uhfJump2BootSendData_C;
+		static Delegate? cb_uhfStartUpdateSendData;
+		static Delegate? cb_uhfUpdatingSendData_arrayB;
+
 		[Register ("setTagfocusSendData", "(C)[B", "GetSetTagfocusSendData_CHandler")]
 		public virtual unsafe byte[] SetTagfocusSendData (char p0)
 		{

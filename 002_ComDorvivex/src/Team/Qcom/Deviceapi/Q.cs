@@ -56,7 +56,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Some fields require dynamic access otherwise they cannot be marshaled, but that's fine here because we `DoNotGenerateAcw`.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected Q () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		unsafe protected Q () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
