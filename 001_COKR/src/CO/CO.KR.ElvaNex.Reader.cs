@@ -6,8 +6,7 @@ using Java.Interop;
 
 namespace CO {
 	namespace KR {
-		namespace Bluebird {
-			namespace Sled {
+		namespace ElvaNex {
 				/// <summary>
 				/// <para>class CO.KR.ElvaNex.Reader extends AbstractReader</para>
 				/// </summary>
@@ -718,5 +717,4 @@ namespace CO {
 				}
 			}
 		}
-	}
 }

@@ -2,17 +2,9 @@ using System;
 using Android.Runtime;
 using Android.Content;
 using Android.Views;
-using Android.Views.InputMethods;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.OS;
-using Android.Content.Res;
-using Android.Util;
-using Android.Views.Animations;
-using Android.Media;
-using Android.Widget;
 using Java.Interop;
-using Java.Nio;
 namespace CO.KR.ElvaNex {
     public partial class BTReader : global::CO.KR.ElvaNex.AbstractReader, global::CO.KR.ElvaNex.IBluetoothManager {
 #pragma warning disable 0169

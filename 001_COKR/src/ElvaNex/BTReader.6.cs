@@ -348,7 +348,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SB_GetBarcodeSoundState", "()I", "GetSB_GetBarcodeSoundStateHandler")]
-		public override int SB_GetBarcodeSoundState ()
+		public override unsafe int SB_GetBarcodeSoundState ()
 		{
 			// A null argument pointer is passed because the signature "()I" takes no parameters.
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_GetBarcodeSoundState.()I", this, null);
@@ -372,7 +372,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SB_GetBarcodeTriggerMode", "()I", "GetSB_GetBarcodeTriggerModeHandler")]
-		public override int SB_GetBarcodeTriggerMode ()
+		public override unsafe int SB_GetBarcodeTriggerMode ()
 		{
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_GetBarcodeTriggerMode.()I", this, null);
 			return __rm;
@@ -419,7 +419,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SB_GetRevision", "()Ljava/lang/String;", "GetSB_GetRevisionHandler")]
-		public override string SB_GetRevision ()
+		public override unsafe string SB_GetRevision ()
 		{
 			// The same ownership rule applies here: the returned local reference is consumed by
 			// GetString through TransferLocalRef.
@@ -443,7 +443,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SB_ResetBarcodeConfiguration", "()I", "GetSB_ResetBarcodeConfigurationHandler")]
-		public override int SB_ResetBarcodeConfiguration ()
+		public override unsafe int SB_ResetBarcodeConfiguration ()
 		{
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_ResetBarcodeConfiguration.()I", this, null);
 			return __rm;
@@ -588,7 +588,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SD_Close", "()Z", "GetSD_CloseHandler")]
-		public override bool SD_Close ()
+		public override unsafe bool SD_Close ()
 		{
 			// SD_Close takes no arguments and returns a JNI boolean, as its "()Z" signature
 			// states.
@@ -613,7 +613,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SD_GetAutoSleepTimeout", "()I", "GetSD_GetAutoSleepTimeoutHandler")]
-		public override int SD_GetAutoSleepTimeout ()
+		public override unsafe int SD_GetAutoSleepTimeout ()
 		{
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SD_GetAutoSleepTimeout.()I", this, null);
 			return __rm;
@@ -639,7 +639,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SD_GetBTName", "()Ljava/lang/String;", "GetSD_GetBTNameHandler")]
-		public override string SD_GetBTName ()
+		public override unsafe string SD_GetBTName ()
 		{
 			// GetString consumes the returned reference, so nothing is left to delete afterwards.
 			return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("SD_GetBTName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -661,7 +661,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SD_GetBTVersion", "()Ljava/lang/String;", "GetSD_GetBTVersionHandler")]
-		public override string SD_GetBTVersion ()
+		public override unsafe string SD_GetBTVersion ()
 		{
 			// The version string uses the same transfer rule: the reference is owned and freed by
 			// GetString.
@@ -685,7 +685,7 @@ namespace CO.KR.ElvaNex
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("SD_GetBatteryStatus", "()I", "GetSD_GetBatteryStatusHandler")]
-		public override int SD_GetBatteryStatus ()
+		public override unsafe int SD_GetBatteryStatus ()
 		{
 			// The battery status is returned as the raw int from the Java method.
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SD_GetBatteryStatus.()I", this, null);

@@ -734,5 +734,166 @@ namespace CO.KR.ElvaNex {
 			global::CO.KR.ElvaNex.Reader __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.Reader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SD_SetModeKeyEnable (p0);
 		}
+
+		// The members below, from SD_SetModeKeyEnable on, had their delegate fields declared in
+		// Bluebird/Sled/Reader.cs but stood in no file: each calls its Java method directly.
+
+		[Register ("SD_SetModeKeyEnable", "(I)I", "GetSD_SetModeKeyEnable_IHandler")]
+		public override unsafe int SD_SetModeKeyEnable (int p0)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetModeKeyEnable.(I)I", this, __args);
+		}
+
+		[Register ("SD_SetRegionInfo", "(Ljava/lang/String;)I", "")]
+		public virtual unsafe int SD_SetRegionInfo (string p0)
+		{
+			var native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetRegionInfo.(Ljava/lang/String;)I", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("SD_SetRegionInfoVersion", "(I)I", "")]
+		public virtual unsafe int SD_SetRegionInfoVersion (int p0)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetRegionInfoVersion.(I)I", this, __args);
+		}
+
+		[Register ("SD_SetTagBuzzerEnable", "(I)I", "")]
+		public override unsafe int SD_SetTagBuzzerEnable (int p0)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetTagBuzzerEnable.(I)I", this, __args);
+		}
+
+		[Register ("SD_SetTagBuzzerSound", "()I", "")]
+		public override unsafe int SD_SetTagBuzzerSound ()
+		{
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetTagBuzzerSound.()I", this, null);
+		}
+
+		[Register ("SD_SetTriggerKeyEnable", "(I)I", "")]
+		public override unsafe int SD_SetTriggerKeyEnable (int p0)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetTriggerKeyEnable.(I)I", this, __args);
+		}
+
+		[Register ("SD_SetTriggerMode", "(I)I", "")]
+		public override unsafe int SD_SetTriggerMode (int p0)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SetTriggerMode.(I)I", this, __args);
+		}
+
+		[Register ("SD_SmartUpdateSLEDFirmware", "(Landroid/net/Uri;)I", "")]
+		public override unsafe int SD_SmartUpdateSLEDFirmware (global::Android.Net.Uri p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SmartUpdateSLEDFirmware.(Landroid/net/Uri;)I", this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("SD_SmartUpdateSLEDFirmware", "(Ljava/lang/String;)I", "")]
+		public override unsafe int SD_SmartUpdateSLEDFirmware (string p0)
+		{
+			var native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_SmartUpdateSLEDFirmware.(Ljava/lang/String;)I", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("SD_StartLogTrace", "()Z", "")]
+		public override unsafe bool SD_StartLogTrace ()
+		{
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("SD_StartLogTrace.()Z", this, null);
+		}
+
+		[Register ("SD_StopLogTrace", "()Z", "")]
+		public override unsafe bool SD_StopLogTrace ()
+		{
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("SD_StopLogTrace.()Z", this, null);
+		}
+
+		[Register ("SD_UpdateSLEDFirmware", "(Landroid/net/Uri;)I", "")]
+		public override unsafe int SD_UpdateSLEDFirmware (global::Android.Net.Uri p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_UpdateSLEDFirmware.(Landroid/net/Uri;)I", this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("SD_UpdateSLEDFirmware", "(Ljava/lang/String;)I", "")]
+		public override unsafe int SD_UpdateSLEDFirmware (string p0)
+		{
+			var native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_UpdateSLEDFirmware.(Ljava/lang/String;)I", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("SD_UpdateSLEDFirmwareAndDYN", "(Landroid/net/Uri;)I", "")]
+		public override unsafe int SD_UpdateSLEDFirmwareAndDYN (global::Android.Net.Uri p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_UpdateSLEDFirmwareAndDYN.(Landroid/net/Uri;)I", this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("SD_UpdateSLEDFirmwareAndDYN", "(Ljava/lang/String;)I", "")]
+		public override unsafe int SD_UpdateSLEDFirmwareAndDYN (string p0)
+		{
+			var native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_UpdateSLEDFirmwareAndDYN.(Ljava/lang/String;)I", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("SD_Wakeup", "()I", "")]
+		public virtual unsafe int SD_Wakeup ()
+		{
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_Wakeup.()I", this, null);
+		}
+
+		[Register ("SD_WakeupFaster", "()I", "")]
+		public virtual unsafe int SD_WakeupFaster ()
+		{
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SD_WakeupFaster.()I", this, null);
+		}
 	}
 }

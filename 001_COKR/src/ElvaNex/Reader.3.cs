@@ -7,7 +7,7 @@ namespace CO.KR.ElvaNex {
 	public partial class Reader : global::CO.KR.ElvaNex.AbstractReader, global::CO.KR.ElvaNex.ISerialManager {
 
 		[Register ("RF_StopInventory", "()I", "GetRF_StopInventoryHandler")]
-		public override int RF_StopInventory ()
+		public override unsafe int RF_StopInventory ()
 		{
 			// The key is the Java method name joined to its JNI signature. "()I" means no
 			// arguments and an int return. The lookup fails if the key no longer matches the Java
@@ -52,7 +52,7 @@ namespace CO.KR.ElvaNex {
 		/// reach this code.
 		/// </summary>
 		[Register ("RF_StopInventoryEncoding", "()I", "GetRF_StopInventoryEncodingHandler")]
-		public override int RF_StopInventoryEncoding ()
+		public override unsafe int RF_StopInventoryEncoding ()
 		{
 			const string __id = "RF_StopInventoryEncoding.()I";
 			try {
@@ -76,7 +76,7 @@ namespace CO.KR.ElvaNex {
 		}
 
 		[Register ("RF_UpdateDYNProfile", "()I", "GetRF_UpdateDYNProfileHandler")]
-		public override int RF_UpdateDYNProfile ()
+		public override unsafe int RF_UpdateDYNProfile ()
 		{
 			const string __id = "RF_UpdateDYNProfile.()I";
 			try {

@@ -1138,6 +1138,8 @@ namespace CO.KR.ElvaNex {
 
 			#region Internal constructors
 
+			static readonly JniPeerMembers _members = new XAPeerMembers ("co/kr/bluebird/sled/SDConsts$RFISORegion", typeof (RFISORegion));
+
 			/// <summary>
 			/// RFISORegion holds two-letter country codes as strings, each equal to its own
 			/// Register name. They are const strings compiled into callers. Comparing one with a

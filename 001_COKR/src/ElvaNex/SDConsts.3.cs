@@ -499,7 +499,7 @@ namespace CO.KR.ElvaNex
             }
 
             [Register (".ctor", "()V", "")]
-            public SBParam () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe SBParam () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -558,7 +558,7 @@ namespace CO.KR.ElvaNex
             }
 
             [Register (".ctor", "()V", "")]
-            public SBPresetType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe SBPresetType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -605,7 +605,7 @@ namespace CO.KR.ElvaNex
             }
 
             [Register (".ctor", "()V", "")]
-            public SBResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe SBResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -656,7 +656,7 @@ namespace CO.KR.ElvaNex
             }
 
             [Register (".ctor", "()V", "")]
-            public SDBatteryState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe SDBatteryState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -711,7 +711,7 @@ namespace CO.KR.ElvaNex
             }
 
             [Register (".ctor", "()V", "")]
-            public SDBuzzerLevel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe SDBuzzerLevel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -762,7 +762,7 @@ namespace CO.KR.ElvaNex
             }
 
             [Register (".ctor", "()V", "")]
-            public SDBuzzerState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe SDBuzzerState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

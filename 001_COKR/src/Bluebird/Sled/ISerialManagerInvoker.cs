@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using Android.Runtime;
 
-namespace CO.KR.Bluebird.Sled
+namespace CO.KR.ElvaNex
 {
 	/// <summary>
 	/// Wraps a Java object that implements co.kr.bluebird.sled.ISerialManager so managed code can
@@ -10,7 +10,7 @@ namespace CO.KR.Bluebird.Sled
 	/// emitted, because this type only wraps Java objects that already exist.
 	/// </summary>
 	[Register ("co/kr/bluebird/sled/ISerialManager", DoNotGenerateAcw=true)]
-	internal class ISerialManagerInvoker : global::Java.Lang.Object, global::CO.KR.Bluebird.Sled.ISerialManager {
+	internal class ISerialManagerInvoker : global::Java.Lang.Object, global::CO.KR.ElvaNex.ISerialManager {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("co/kr/bluebird/sled/ISerialManager", typeof (ISerialManagerInvoker));
 
 		static IntPtr java_class_ref {
@@ -126,7 +126,7 @@ namespace CO.KR.Bluebird.Sled
 		{
 			// DoNotTransfer is used because native__this belongs to the calling JNI frame, and the
 			// managed wrapper must not release it.
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_Connect ();
 		}
 		
@@ -151,7 +151,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_Disconnect (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_Disconnect ();
 		}
 		
@@ -173,7 +173,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_GetConnectState (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_GetConnectState ();
 		}
 		
@@ -195,7 +195,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_GetRegionInfo_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_GetRegionInfo (p0);
 		}
 		
@@ -221,7 +221,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_GetRegionInfoVersion (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_GetRegionInfoVersion ();
 		}
 		
@@ -243,7 +243,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_SetRegionInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java string reference is owned by the caller, so it is copied into a managed
 			// string without releasing it.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -277,7 +277,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_SetRegionInfoVersion_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_SetRegionInfoVersion (p0);
 		}
 		
@@ -304,7 +304,7 @@ namespace CO.KR.Bluebird.Sled
 		/// </summary>
 		static bool n_SD_StartLogTrace (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_StartLogTrace ();
 		}
 		
@@ -326,7 +326,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static bool n_SD_StopLogTrace (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_StopLogTrace ();
 		}
 		
@@ -348,7 +348,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_Wakeup (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_Wakeup ();
 		}
 		
@@ -370,7 +370,7 @@ namespace CO.KR.Bluebird.Sled
 
 		static int n_SD_WakeupFaster (IntPtr jnienv, IntPtr native__this)
 		{
-			global::CO.KR.Bluebird.Sled.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.Bluebird.Sled.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CO.KR.ElvaNex.ISerialManager __this = global::Java.Lang.Object.GetObject<global::CO.KR.ElvaNex.ISerialManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SD_WakeupFaster ();
 		}
 		
@@ -389,4 +389,4 @@ namespace CO.KR.Bluebird.Sled
 		
 #pragma warning restore 0169
 	} // class ISerialManagerInvoker
-} // namespace CO.KR.Bluebird.Sled
+} // namespace CO.KR.ElvaNex

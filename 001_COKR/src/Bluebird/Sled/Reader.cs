@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace CO.KR.Bluebird.Sled {
+namespace CO.KR.ElvaNex {
 	[Register ("co/kr/bluebird/sled/Reader", DoNotGenerateAcw=true)]
 	public partial class Reader : AbstractReader, ISerialManager {
 		/// <summary>
@@ -105,7 +105,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate cb_RF_SetRegion_I;
 		static Delegate cb_RF_SetRegionISO_Ljava_lang_String_;
 		static Delegate cb_RF_SetRssiTrackingState_I;
-		static Delegate cb_RF_SetSelection_Lco_kr_bluebird_sled_SelectionCriterias_;
+		static Delegate cb_RF_SetSelection_Lco_kr_elvanex_SelectionCriterias_;
 		static Delegate cb_RF_SetSelectionFlag_I;
 		static Delegate cb_RF_SetSession_I;
 		static Delegate cb_RF_SetSingulationControl_III;
