@@ -7,6 +7,7 @@ using Xunit;
 
 namespace RenlaLor.Tests
 {
+    [Collection("DeviceField")]
     public class SledReaderTests
     {
         /// <summary>The program's kind of Handler: it gets the sled SDK's messages on the main looper.</summary>
