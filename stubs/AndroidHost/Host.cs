@@ -333,11 +333,11 @@ namespace AndroidHost
             Render();
             switch (verb)
             {
-                case "tap": Tap(Find(rest)); break;
+                case "tap": Tap(Find(rest, CanTap)); break;
                 case "type":
                     {
                         var p = rest.Split(' ', 2);
-                        var target = Find(p[0]);
+                        var target = Find(p[0], e => e is InputView);
                         if (target is InputView input) input.Text = p.Length > 1 ? p[1] : "";
                         else throw new InvalidOperationException("not an entry: " + p[0]);
                         break;
@@ -345,7 +345,7 @@ namespace AndroidHost
                 case "pick":
                     {
                         var p = rest.Split(' ', 2);
-                        var picker = Find(p[0]) as Picker ?? throw new InvalidOperationException("not a picker: " + p[0]);
+                        var picker = Find(p[0], e => e is Picker) as Picker ?? throw new InvalidOperationException("not a picker: " + p[0]);
                         var items = (picker.ItemsSource?.Cast<object>().Select(o => picker.ItemDisplayBinding == null ? o?.ToString() : Display(picker, o)) ?? picker.Items).ToList();
                         var at = items.FindIndex(i => string.Equals(i, p[1], StringComparison.OrdinalIgnoreCase));
                         picker.SelectedIndex = at >= 0 ? at : throw new InvalidOperationException("no such item: " + p[1]);
@@ -369,13 +369,17 @@ namespace AndroidHost
             }
         }
 
-        Element Find(string what)
+        /// <summary>An element by its number, or by its text among those the command can act on.</summary>
+        Element Find(string what, Func<Element, bool> fits = null)
         {
             if (int.TryParse(what, out var n) && n >= 1 && n <= elements.Count) return elements[n - 1].Element;
-            var match = elements.FirstOrDefault(e => string.Equals(e.Text, what, StringComparison.OrdinalIgnoreCase)).Element
-                     ?? elements.FirstOrDefault(e => e.Text?.IndexOf(what, StringComparison.OrdinalIgnoreCase) >= 0).Element;
+            var candidates = elements.Where(e => fits == null || fits(e.Element)).ToList();
+            var match = candidates.FirstOrDefault(e => string.Equals(e.Text, what, StringComparison.OrdinalIgnoreCase)).Element
+                     ?? candidates.FirstOrDefault(e => e.Text?.IndexOf(what, StringComparison.OrdinalIgnoreCase) >= 0).Element;
             return match ?? throw new InvalidOperationException("nothing on screen called " + what);
         }
+
+        static bool CanTap(Element e) => e is Button || e is Switch || e is CheckBox || e is ToolbarItem || e is ListRow || Tappable(e);
 
         static readonly MethodInfo sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 
