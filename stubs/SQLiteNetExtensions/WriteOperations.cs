@@ -10,6 +10,7 @@ namespace SQLiteNetExtensions.Extensions
         public static void InsertWithChildren(this SQLiteConnection conn, object element, bool recursive = false) => conn.Insert(element);
         public static void InsertOrReplaceWithChildren(this SQLiteConnection conn, object element, bool recursive = false) => conn.InsertOrReplace(element);
         public static void UpdateWithChildren(this SQLiteConnection conn, object element) => conn.Update(element);
+        public static void Delete(this SQLiteConnection conn, object element, bool recursive) => conn.Delete(element);
     }
 
     public static class ReadOperations

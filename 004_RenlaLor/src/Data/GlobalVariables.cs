@@ -12,5 +12,8 @@ namespace RenlaLor.Data
         public static JsonAuth LoginAuth { get; set; } = new JsonAuth();
         public static AppFunctionName FunctionName { get; set; } = new AppFunctionName();
         public static bool NeedSync { get; set; }
+
+        static DBConnection dbConn;
+        public static DBConnection DBConn => dbConn ?? (dbConn = new DBConnection());
     }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SQLite;
 
-using SQLiteNetExtensions.Attributes;
 using SQLiteNetExtensions.Extensions;
 using SQLiteNetExtensions;
 

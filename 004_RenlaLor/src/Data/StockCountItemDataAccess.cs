@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using RenlaLor.Models;
 using SQLite;
-using XFGloss;
 namespace RenlaLor.Data
 {
 	/// <summary>

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(RenlaLor.Droid.DatabaseConnection))]
 namespace RenlaLor.Droid
 {
     public class DatabaseConnection : IDatabaseConnection
