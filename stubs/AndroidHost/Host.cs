@@ -188,6 +188,7 @@ namespace AndroidHost
                 sb.AppendLine($"-- popup {Name(popup)}");
                 Walk(popup, sb, 0);
             }
+            if (activity.IsFinishing) sb.AppendLine("(the app has closed)");
             var busy = Acr.UserDialogs.UserDialogs.BusyText;
             if (busy != null) sb.AppendLine("(busy) " + busy);
             var toast = Xamarin.CommunityToolkit.Extensions.ToastExtensions.LastToast;
