@@ -33,6 +33,17 @@ namespace JsonDataClass.HHT
         public int UtilizationPercentage { get; set; }
         public string BackGroundColor { get; set; }
         public bool IsSkuExist { get; set; }
+
+        // An item's quantities in the bin, for bin suggestions, and the kind of bin.
+        public int ItemQty { get; set; }
+        public int AvailQty { get; set; }
+        public bool HasAvailQty { get; set; }
+        public int MaxQty { get; set; }
+        public bool HasMaxQty { get; set; }
+        public bool IsBackOffice { get; set; }
+        public bool IsSellingFloor { get; set; }
+        public bool IsReceivingStaging { get; set; }
+        public bool IsPickingStaging { get; set; }
         public List<JsonOrderSerial> ExistingPalletSerialDetails { get; set; }
     }
 }

@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace RenlaLor.CustomRenderer
 {
-    /// <summary>A switch with its own on and off colours (drawn by the platform renderer).</summary>
+    /// <summary>A switch with its own on, off and thumb colours (drawn by the platform renderer).</summary>
     public class CustomSwitch : Switch
     {
         public static readonly BindableProperty SwitchOnColorProperty =
@@ -10,6 +10,9 @@ namespace RenlaLor.CustomRenderer
 
         public static readonly BindableProperty SwitchOffColorProperty =
             BindableProperty.Create(nameof(SwitchOffColor), typeof(Color), typeof(CustomSwitch), Color.Default);
+
+        public static readonly BindableProperty SwitchThumbColorProperty =
+            BindableProperty.Create(nameof(SwitchThumbColor), typeof(Color), typeof(CustomSwitch), Color.Default);
 
         public Color SwitchOnColor
         {
@@ -21,6 +24,12 @@ namespace RenlaLor.CustomRenderer
         {
             get => (Color)GetValue(SwitchOffColorProperty);
             set => SetValue(SwitchOffColorProperty, value);
+        }
+
+        public Color SwitchThumbColor
+        {
+            get => (Color)GetValue(SwitchThumbColorProperty);
+            set => SetValue(SwitchThumbColorProperty, value);
         }
     }
 }
