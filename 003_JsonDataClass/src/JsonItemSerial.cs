@@ -8,6 +8,7 @@ namespace JsonDataClass
         public long ItemSerialId { get; set; }
         public string SerialNo { get; set; }
         public string EpcNo { get; set; }
+        public long DetailId { get; set; }
         public string ItemMasterCode { get; set; }
         public string Description { get; set; }
         public decimal Qty { get; set; }
