@@ -325,6 +325,26 @@ namespace RenlaLor
 				CreateSetter( Xamarin.Forms.Label.VerticalTextAlignmentProperty, Xamarin.Forms.TextAlignment.Center ),
 				CreateSetter( Xamarin.Forms.Label.FontFamilyProperty, "Inter-SemiBold" ),
 				CreateSetter( Xamarin.Forms.Label.FontSizeProperty, 30d ) ) );
+
+			// The function pages' list headers, their labels and buttons.
+			resources.Add( "GridStyle", CreateStyle( typeof( Xamarin.Forms.Grid ), false,
+				CreateDynamicSetter( Xamarin.Forms.VisualElement.BackgroundColorProperty, "NormalButton" ),
+				CreateSetter( Xamarin.Forms.Layout.PaddingProperty, new Xamarin.Forms.Thickness( 5 ) ) ) );
+			resources.Add( "WhiteLabel", CreateStyle( typeof( Xamarin.Forms.Label ), false,
+				CreateSetter( Xamarin.Forms.Label.TextColorProperty, Xamarin.Forms.Color.White ) ) );
+			foreach ( var key in new[] { "BlackLabel", "SkuLabel", "SerialLabel", "QtyLabel" } )
+				resources.Add( key, CreateStyle( typeof( Xamarin.Forms.Label ), false,
+					CreateSetter( Xamarin.Forms.Label.TextColorProperty, Xamarin.Forms.Color.Black ) ) );
+			resources.Add( "RedBtnStyle", CreateStyle( typeof( Xamarin.Forms.Button ), false,
+				CreateDynamicSetter( Xamarin.Forms.VisualElement.BackgroundColorProperty, "DangerButton" ),
+				CreateSetter( Xamarin.Forms.Button.TextColorProperty, Xamarin.Forms.Color.White ) ) );
+			resources.Add( "GreyBtnStyle", CreateStyle( typeof( Xamarin.Forms.Button ), false,
+				CreateDynamicSetter( Xamarin.Forms.VisualElement.BackgroundColorProperty, "SystemButton" ),
+				CreateSetter( Xamarin.Forms.Button.TextColorProperty, Xamarin.Forms.Color.White ) ) );
+			resources.Add( "WhiteCheck", CreateStyle( typeof( Xamarin.Forms.CheckBox ), false,
+				CreateSetter( Xamarin.Forms.CheckBox.ColorProperty, Xamarin.Forms.Color.White ) ) );
+			resources.Add( "NormalCheck", CreateStyle( typeof( Xamarin.Forms.CheckBox ), false,
+				CreateDynamicSetter( Xamarin.Forms.CheckBox.ColorProperty, "NormalLabel" ) ) );
 		}
 
 		/// <summary>

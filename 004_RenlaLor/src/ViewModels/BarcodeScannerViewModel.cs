@@ -42,26 +42,16 @@ namespace RenlaLor.ViewModels
                     // update runs.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var results = arg.BarcodeResults;
-
-                        string strResult = string.Empty;
-                        for (int i = 0; i < results.Count; i++)
+                        // Each code is one entry, its value as read, so callers take the entries
+                        // as scans; a code already in the list is skipped.
+                        foreach (var result in arg.BarcodeResults)
                         {
-                            // All codes from one detection form a single entry, so TagCount counts
-                            // distinct detections, not single codes.
-                            strResult += $"Type : {results[i].BarcodeType}, Value : {results[i].DisplayValue}{Environment.NewLine}";
-                        }
+                            if (!TagIds.Contains(result.DisplayValue))
+                            {
+                                TagIds.Add(result.DisplayValue);
 
-                        // Matches by substring, so a frame is skipped if its text appears inside
-                        // any stored entry, such as one code already stored within a multi-code
-                        // frame. An empty result matches every entry, so it is added only while
-                        // the list is empty.
-                        var exists = TagIds.Any(x => x.Contains(strResult));
-                        if (!exists)
-                        {
-                            TagIds.Add(strResult);
-
-                            TagCount += 1;
+                                TagCount += 1;
+                            }
                         }
                     });
                                         
