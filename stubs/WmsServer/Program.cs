@@ -36,6 +36,7 @@ namespace WmsServer
             // One call per area; a new area adds its file under Routes/ and one line here.
             app.MapAuth(store);
             app.MapLocations(store);
+            app.MapSync(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -1,6 +1,12 @@
 using System;
+using System.Linq;
+using System.Threading.Tasks;
 using Android.StandIn;
+using Microsoft.Extensions.DependencyInjection;
+using RenlaLor.Helpers;
+using RenlaLor.Services;
 using RenlaLor.Views;
+using Rg.Plugins.Popup.Services;
 using Xunit;
 using Application = Xamarin.Forms.Application;
 
@@ -41,6 +47,58 @@ namespace RenlaLor.Tests
             Assert.True(scanner.PageClosedTask.IsCompleted);
             Assert.Equal(new[] { "SN-0002", "SN-0003" }, scanner.TagIds);
             Assert.DoesNotContain("ZxingScannerPage", session.Host.Screen);
+        }
+
+        T Show<T>(Func<T> create) where T : Rg.Plugins.Popup.Pages.PopupPage
+        {
+            var popup = UiThread.Run(() => { var p = create(); PopupNavigation.Instance.PushAsync(p); return p; });
+            Assert.True(session.Host.WaitFor("-- popup " + typeof(T).Name, TimeSpan.FromSeconds(10)), session.Host.Screen);
+            return popup;
+        }
+
+        [Fact]
+        public void TheSelectionPopupAnswersTheChosenOptionOrNullWhenClosedWithoutAChoice()
+        {
+            var chooser = Show(() => new ReturnSelectionPopupPage("Action - SO-1", new[] { "Query", "Locate" }));
+            session.Send("tap Locate");
+            Assert.Equal("Locate", chooser.PagePopupTask.Result);
+
+            chooser = Show(() => new ReturnSelectionPopupPage("Bin Filter", new[] { "All" }, null));
+            session.Send("back");
+            Assert.True(chooser.PagePopupTask.IsCompleted);
+            Assert.Null(chooser.PagePopupTask.Result);
+            Assert.DoesNotContain("-- popup", session.Host.Screen);
+        }
+
+        [Fact]
+        public void HoldScanEndsOnATapOutsideAndAToastShowsOverThePage()
+        {
+            var holdScan = Show(() => new HoldScanPopupPage());
+            Assert.Contains("Scanning Continuously", session.Host.Screen);
+            bool stopped = false;
+            holdScan.BackgroundClicked += (s, e) => stopped = true;
+            UiThread.Run(() => holdScan.SendBackgroundClick());
+            Assert.True(stopped);
+
+            UiThread.Run(() => Xamarin.Forms.DependencyService.Get<IToast>().Show("Antenna power changed", true));
+            Assert.True(session.Host.WaitFor("(toast) Antenna power changed", TimeSpan.FromSeconds(5)), session.Host.Screen);
+            Assert.DoesNotContain("-- popup", session.Host.Screen);
+        }
+
+        [Fact]
+        public void SyncCopiesTheServersItemMastersAndBarcodesIntoTheLocalStore()
+        {
+            session.SignIn();
+            var local = new RealmHelper();
+
+            Assert.True(new SyncService().StartSync(false, false, false, false, false, false, false).Result);
+            Assert.Equal("Cotton T-Shirt Blue M", local.ReadItemMasterByCode("TS-BLU-M").Description);
+            Assert.Equal(local.ReadItemMasterByCode("TS-RED-L").ItemMasterId, local.ReadSkuBarcode("955012340029").ItemMasterId);
+
+            lock (session.Store) session.Store.Items.RemoveAll(i => i.Code == "TS-RED-L");
+            Assert.True(new SyncService().StartSync().Result);
+            Assert.Null(local.ReadItemMasterByCode("TS-RED-L"));
+            Assert.Null(local.ReadSkuBarcode("955012340029"));
         }
     }
 }
