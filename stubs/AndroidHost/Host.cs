@@ -124,6 +124,29 @@ namespace AndroidHost
             }
             foreach (var p in Pages(page).Concat(PopupNavigation.Instance.PopupStack))
                 if (!(bool)platformEnabled.GetValue(p)) platformEnabled.SetValue(p, true);
+            // A page pushed, popped or chosen (tab) within the app's page appears, and the one it covers disappears.
+            var leaf = Leaf(page);
+            if (leaf != appearedLeaf)
+            {
+                if (appearedLeaf != null) ((IPageController)appearedLeaf).SendDisappearing();
+                appearedLeaf = leaf;
+                ((IPageController)leaf).SendAppearing();
+            }
+        }
+
+        Page appearedLeaf;
+
+        /// <summary>The page on screen: the top of the modal and navigation stacks, the tab or detail shown.</summary>
+        static Page Leaf(Page main)
+        {
+            var shown = main.Navigation.ModalStack.LastOrDefault() ?? main;
+            while (true)
+            {
+                if (shown is NavigationPage nav && nav.CurrentPage != null) shown = nav.CurrentPage;
+                else if (shown is MasterDetailPage md && md.Detail != null) shown = md.Detail;
+                else if (shown is TabbedPage tabs && tabs.CurrentPage != null) shown = tabs.CurrentPage;
+                else return shown;
+            }
         }
 
         static IEnumerable<Page> Pages(Page page)
