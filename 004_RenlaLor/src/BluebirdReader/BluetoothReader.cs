@@ -5,7 +5,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Android.Bluetooth;
 using Android.OS;
-using CO.KR.Bluebird.Sled;
+using CO.KR.ElvaNex;
 using Plugin.BLE;
 using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;
@@ -36,6 +36,8 @@ namespace RenlaLor.BluebirdReader
         internal delegate void TriggerHandler(bool pressed);
 
         internal event ModeChangedHandler ModeChanged;
+
+        internal event TriggerHandler ConnectionEvent;
 
         internal delegate void ModeChangedHandler(int newMode);
 
@@ -189,13 +191,13 @@ namespace RenlaLor.BluebirdReader
                         case OperationMode.RfidUnPair:
                             // Math.Floor truncates fractional settings, so 27.9 becomes 27, before
                             // the integer conversion.
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.ReceivingPower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.ReceivingPower)));
                             break;
                         case OperationMode.Putaway:
                         case OperationMode.ReceivingPutaway:
                         case OperationMode.TransferPutaway:
                         case OperationMode.DiscrepancyPutaway:
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.PutawayPower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.PutawayPower)));
                             break;
 
                         case OperationMode.MarkSold:
@@ -203,7 +205,7 @@ namespace RenlaLor.BluebirdReader
                         case OperationMode.TransferPicking:
                         case OperationMode.Unpick:
                         case OperationMode.TransferUnpick:
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.PickingPower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.PickingPower)));
                             break;
 
                         case OperationMode.Issuance:
@@ -218,10 +220,10 @@ namespace RenlaLor.BluebirdReader
                         case OperationMode.RDOOutbound:
                         case OperationMode.RPOCartonAmend:
 
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.IssuancePower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.IssuancePower)));
                             break;
                         case OperationMode.StockTake:
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.StockCountPower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.StockCountPower)));
                             break;
                         case OperationMode.Disposal:
                         case OperationMode.FullDisposal:
@@ -234,10 +236,10 @@ namespace RenlaLor.BluebirdReader
                         case OperationMode.NonRfidAdjustIn:
                         case OperationMode.FreePairing:
                         case OperationMode.TagConversion:
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.InventoryAdjPower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.InventoryAdjPower)));
                             break;
                         default:
-                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor(GlobalSettings.OperationPower)));
+                            reader.RF_SetRadioPowerState(Convert.ToInt32(Math.Floor((double)GlobalSettings.OperationPower)));
                             break;
                     }
                 }
@@ -302,7 +304,7 @@ namespace RenlaLor.BluebirdReader
                 {
                     // The barcode engine is driven by whoever subscribes to this message. Nothing
                     // is sent while disconnected.
-                    MessagingCenter.Send(this, "BluebirdBarcodeOpen");
+                    MessagingCenter.Send<object>(this, "BluebirdBarcodeOpen");
                 }
             }
             catch (Exception ex)
@@ -316,7 +318,7 @@ namespace RenlaLor.BluebirdReader
             {
                 if (reader.BT_GetConnectState() == 2)
                 {
-                    MessagingCenter.Send(this, "BluebirdBarcodeClose");
+                    MessagingCenter.Send<object>(this, "BluebirdBarcodeClose");
                 }
             }
             catch (Exception ex)
@@ -363,7 +365,7 @@ namespace RenlaLor.BluebirdReader
         {
             switch (m.What)
             {
-                case CO.KR.Bluebird.Sled.AbstractReader.MESSAGE_EVENT:
+                case AbstractReader.MESSAGE_EVENT:
                     switch (m.Arg1)
                     {
                         // Trigger press and release map to TriggerEvent true and false.
@@ -387,32 +389,33 @@ namespace RenlaLor.BluebirdReader
                     }
 
                     break;
-                case CO.KR.Bluebird.Sled.AbstractReader.MESSAGE_CONNECT: //MESSAGE 3
+                case AbstractReader.MESSAGE_CONNECT: //MESSAGE 3
                     switch (m.Arg1)
                     {
                        
                         // Marks the app as using this Bluetooth sled, so GlobalSettings and
                         // GlobalVariables now point at this reader.
-                        case CO.KR.Bluebird.Sled.AbstractReader.MESSAGE_CONNECTED://60
+                        case AbstractReader.MESSAGE_CONNECTED://60
                             GlobalVariables.ReaderConnected = true;
                             GlobalSettings.DeviceModel = DeviceModel.Bluebird.ToString();
                             GlobalVariables.DeviceModel = DeviceModel.Bluebird;
                             GlobalSettings.ConnectionMode = "bt";
-                            
+                            ConnectionEvent?.Invoke(true);
                             break;
-                        case CO.KR.Bluebird.Sled.AbstractReader.MESSAGE_DISCONNECT: //61
+                        case AbstractReader.MESSAGE_DISCONNECT: //61
                             GlobalVariables.ReaderConnected = false;
+                            ConnectionEvent?.Invoke(false);
                             break;
                     }
 
                     break;
-                case CO.KR.Bluebird.Sled.AbstractReader.MESSAGE_COMMAND: //MSG 0
+                case AbstractReader.MESSAGE_COMMAND: //MSG 0
                     switch (m.Arg1)
                     {
-                        case CO.KR.Bluebird.Sled.AbstractReader.MSG_COMMAND_ANTENNA_PERFORM_INVENTORY: //5
-                        case CO.KR.Bluebird.Sled.AbstractReader.MSG_COMMAND_PERFORM_INVENTORY: //7
+                        case AbstractReader.MSG_COMMAND_ANTENNA_PERFORM_INVENTORY: //5
+                        case AbstractReader.MSG_COMMAND_PERFORM_INVENTORY: //7
                             // Reads are taken only from inventory results flagged as success.
-                            if (m.Arg2 == CO.KR.Bluebird.Sled.AbstractReader.MSG_COMMAND_RESULT_SUCCESS)
+                            if (m.Arg2 == AbstractReader.MSG_COMMAND_RESULT_SUCCESS)
                             {
                                 // Only string payloads are parsed. A successful result carrying
                                 // any other object is ignored.
@@ -424,13 +427,13 @@ namespace RenlaLor.BluebirdReader
 
                             break;
 
-                        case CO.KR.Bluebird.Sled.AbstractReader.MSG_COMMAND_GET_RADIO_POWER_STATE: //17
+                        case AbstractReader.MSG_COMMAND_GET_RADIO_POWER_STATE: //17
                             break;
 
-                        case CO.KR.Bluebird.Sled.AbstractReader.MSG_COMMAND_SET_RADIO_POWER_STATE: //18
+                        case AbstractReader.MSG_COMMAND_SET_RADIO_POWER_STATE: //18
                             // Successful power-set results are passed on. ProcessReadDataCustom
                             // does not act on the data.
-                            if (m.Arg2 == CO.KR.Bluebird.Sled.AbstractReader.MSG_COMMAND_RESULT_SUCCESS)
+                            if (m.Arg2 == AbstractReader.MSG_COMMAND_RESULT_SUCCESS)
                             {
                                 string data = m.Obj.ToString();
                                 ProcessReadDataCustom(data);

@@ -7,6 +7,7 @@ namespace RenlaLor.Data
         Chainway,
         Bluebird,
         Zebra,
-        KCI
+        KCI,
+        ZT411
     }
 }

@@ -6,7 +6,7 @@ namespace RenlaLor.Data
     /// The session's state, shared by every page: the device kind, the signed-in user's session
     /// (LoginAuth, with the working location) and the function names the server gave at sign-in.
     /// </summary>
-    public static class GlobalVariables
+    public static partial class GlobalVariables
     {
         public static DeviceModel DeviceModel { get; set; }
         public static JsonAuth LoginAuth { get; set; } = new JsonAuth();

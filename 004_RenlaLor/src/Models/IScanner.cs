@@ -1,29 +1,41 @@
 using System;
+using RenlaLor.Models;
 
-namespace RenlaLor
+namespace RenlaLor.Services
 {
     /// <summary>
-    /// The barcode scanner as the pages use it (resolved from FreshIOC): enabled while a page
-    /// scans, its reads come as OnScanDataCollected.
+    /// The handheld's barcode scanner as the pages use it (resolved from FreshIOC): enabled while a
+    /// page scans, its reads come as OnScanDataCollected; SetConfig picks the symbologies it reads.
     /// </summary>
     public interface IScanner
     {
         event EventHandler<StatusEventArgs> OnScanDataCollected;
-        event EventHandler<StatusEventArgs> OnStatusChanged;
+        event EventHandler<string> OnStatusChanged;
         void Enable();
         void Disable();
+        void SetConfig(ZebraScannerConfig config);
     }
+}
 
-    /// <summary>A scanner read or status: the data and its label (symbology or status text).</summary>
+namespace RenlaLor.Models
+{
+    /// <summary>A scanner read: the data and its barcode type (symbology).</summary>
     public class StatusEventArgs : EventArgs
     {
-        public StatusEventArgs(string data, string label)
+        public StatusEventArgs(string data, string barcodeType)
         {
             Data = data;
-            Label = label;
+            BarcodeType = barcodeType;
         }
 
         public string Data { get; }
-        public string Label { get; }
+        public string BarcodeType { get; }
+    }
+
+    /// <summary>The symbologies the scanner reads; UPC-E0 and UPC-E1 are the ones pages switch off.</summary>
+    public class ZebraScannerConfig
+    {
+        public bool IsUPCE0 { get; set; } = true;
+        public bool IsUPCE1 { get; set; } = true;
     }
 }

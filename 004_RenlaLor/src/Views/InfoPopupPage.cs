@@ -8,16 +8,17 @@ namespace RenlaLor.Views
 {
     /// <summary>
     /// An information popup: the message and OK. A popup shown while waiting (login false) has no OK;
-    /// the code that opened it closes it.
+    /// the code that opened it closes it. A network warning (wifiError) shows its message in the warning colour.
     /// </summary>
     public class InfoPopupPage : PopupPage
     {
         readonly TaskCompletionSource<bool> _taskCompletionSource = new TaskCompletionSource<bool>();
 
-        public InfoPopupPage(string message, bool login = true)
+        public InfoPopupPage(string message, bool login = true, bool wifiError = false)
         {
             CloseWhenBackgroundIsClicked = login;
             var description = new Label { Text = message, HorizontalTextAlignment = TextAlignment.Center };
+            if (wifiError) description.SetDynamicResource(Label.TextColorProperty, "WarningLabel");
             var okButton = new Button { Text = "OK", IsVisible = login };
             okButton.SetDynamicResource(Button.BackgroundColorProperty, "NormalButton");
             okButton.SetDynamicResource(Button.TextColorProperty, "NormalButtonLabel");

@@ -1,3 +1,5 @@
+using Xamarin.Forms;
+
 namespace RenlaLor.Views
 {
 	public partial class ScanningPowerPage : global::Xamarin.Forms.ContentPage

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using Acr.UserDialogs;
 using Plugin.Connectivity;
 using RenlaLor.Helpers;
+using RenlaLor.Models;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
@@ -28,7 +30,7 @@ namespace RenlaLor.Views
         class SettingValues
         {
             public string FromPage => "Main Menu";
-            public string ReaderConnection => Text("NotConnectedText");
+            public string ReaderConnection => Text(ReaderModel.readerModel.isConnected ? "ConnectedText" : "NotConnectedText");
             public string BatteryAlertThresholdText => GlobalSettings.BatteryAlertThreshold + "%";
 
             public bool ScanSound
@@ -70,8 +72,23 @@ namespace RenlaLor.Views
 
         async void TestTapped(object sender, EventArgs e) => await DisplayAlert(Text("TestText"), Text("TestInfoText"), "OK");
 
-        void RfidReaderTapped(object sender, EventArgs e) => NotInBuild(sender, e);
-        void ScanningPowerTapped(object sender, EventArgs e) => NotInBuild(sender, e);
+        /// <summary>
+        /// The reader's settings popup (connect, scanning sound, power); as the scanning pages do, a
+        /// reconnect it hands back opens the reader list, else the power is set again.
+        /// </summary>
+        async void RfidReaderTapped(object sender, EventArgs e)
+        {
+            var popup = new SettingsPopupPage(ReaderModel.readerModel.isConnected);
+            await PopupNavigation.Instance.PushAsync(popup);
+            if (await popup.PagePopupTask != null)
+                await Navigation.PushAsync(new KCIReaderListPage());
+            else
+                using (UserDialogs.Instance.Loading(Text("ConnectingText")))
+                    await ReaderModel.readerModel.ConfigurePowerAsync();
+            BindingContext = new SettingValues();
+        }
+
+        async void ScanningPowerTapped(object sender, EventArgs e) => await Navigation.PushAsync(new ScanningPowerPage());
         void ContainerSettingsTapped(object sender, EventArgs e) => NotInBuild(sender, e);
         void PrefixTapped(object sender, EventArgs e) => NotInBuild(sender, e);
         void BatteryAlertThresholdTapped(object sender, EventArgs e) => NotInBuild(sender, e);

@@ -1,10 +1,8 @@
 using Acr.UserDialogs;
 using Rg.Plugins.Popup.Services;
-using Talvovex;
 using RenlaLor.Data;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
-using RenlaLor.Models.V2Api;
 using RenlaLor.ViewModels;
 using System;
 using System.Net.NetworkInformation;

@@ -33,6 +33,7 @@ namespace Android.Content
         /// <summary>Delivers the intent to each receiver whose filter matches it, on the main thread.</summary>
         public virtual void SendBroadcast(Intent intent)
         {
+            ScanService.Receive(intent);
             List<(BroadcastReceiver Receiver, IntentFilter Filter, Context Context)> matching;
             lock (receivers) matching = receivers.Where(r => r.Filter == null || r.Filter.Matches(intent)).ToList();
             foreach (var r in matching)

@@ -116,12 +116,12 @@ namespace Android.Content.Res
         public long Length { get; set; }
     }
 
-    /// <summary>The app package's assets: files under the data folder's "assets".</summary>
+    /// <summary>The app package's assets: files under "assets" beside the app (the build copies them there).</summary>
     public class AssetManager : Java.Lang.Object
     {
         public AssetFileDescriptor OpenFd(string fileName)
         {
-            var path = System.IO.Path.Combine(Context.DataDir, "assets", fileName);
+            var path = System.IO.Path.Combine(AppContext.BaseDirectory, "assets", fileName);
             if (!System.IO.File.Exists(path)) throw new Java.IO.FileNotFoundException(fileName);
             return new AssetFileDescriptor { FileDescriptor = new Java.IO.FileDescriptor(path), Length = new System.IO.FileInfo(path).Length };
         }

@@ -58,7 +58,11 @@ namespace Android.StandIn
             TriggerReleased?.Invoke();
         }
 
-        /// <summary>A barcode read by the engine.</summary>
-        public static void Scan(string data) => Scanned?.Invoke(data);
+        /// <summary>A barcode read by the engine: to those waiting for it, and out as the scanner's broadcast.</summary>
+        public static void Scan(string data)
+        {
+            Scanned?.Invoke(data);
+            ScanService.Deliver(data);
+        }
     }
 }
