@@ -20,6 +20,11 @@ namespace RenlaLor.Views
             BindingContext = _viewModel = new KCReaderListViewModel();
             Title = "Readers List";
         }
+
+        public KCIReaderListPage(string fromPage) : this()
+        {
+            _viewModel.FromPage = fromPage;
+        }
        
         private async void lvMenu_ItemTapped(object sender, ItemTappedEventArgs e)
         {

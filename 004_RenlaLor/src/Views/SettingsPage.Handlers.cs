@@ -81,7 +81,7 @@ namespace RenlaLor.Views
             var popup = new SettingsPopupPage(ReaderModel.readerModel.isConnected);
             await PopupNavigation.Instance.PushAsync(popup);
             if (await popup.PagePopupTask != null)
-                await Navigation.PushAsync(new KCIReaderListPage());
+                await Navigation.PushAsync(new KCIReaderListPage(Text("SettingsText")));
             else
                 using (UserDialogs.Instance.Loading(Text("ConnectingText")))
                     await ReaderModel.readerModel.ConfigurePowerAsync();
