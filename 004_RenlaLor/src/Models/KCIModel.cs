@@ -21,7 +21,6 @@ namespace RenlaLor.Models
         ICharacteristic command;
 
         public override bool isConnected => device != null;
-        public override string GetTransport() => "Bluetooth";
         public override List<string> GetAvailableReaders() => isConnected ? new List<string> { device.Name } : new List<string>();
 
         public async Task<List<IDevice>> GetDeviceList()

@@ -10,7 +10,7 @@ using XLabs;
 
 namespace RenlaLor.Models
 {
-    public class KCReaderListViewModel : ViewModels.TC20BaseViewModel
+    public class KCReaderListViewModel : ViewModels.TC20BaseViewModel, INotifyPropertyChanged
     {
         private ReaderItem _SelectedItem;
         private Boolean _readerListVisible;
