@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using JsonDataClass;
+using RenlaLor.Models;
 using System.Threading.Tasks;
 using Android.StandIn;
 using Microsoft.Extensions.DependencyInjection;
@@ -21,7 +24,11 @@ namespace RenlaLor.Tests
     {
         readonly ProgramSession session = new ProgramSession();
 
-        public void Dispose() => session.Dispose();
+        public void Dispose()
+        {
+            session.Dispose();
+            DeviceField.SetTags(null);
+        }
 
         T Open<T>(Func<T> create) where T : Xamarin.Forms.Page
         {
@@ -99,6 +106,34 @@ namespace RenlaLor.Tests
             Assert.True(new SyncService().StartSync().Result);
             Assert.Null(local.ReadItemMasterByCode("TS-RED-L"));
             Assert.Null(local.ReadSkuBarcode("955012340029"));
+        }
+
+        [Fact]
+        public void TheItemListShowsItsSerialsAndARowLocatesItsTagBySignal()
+        {
+            session.SignIn();
+            ChainwayModel.readerModel.Connect();
+            var serials = new List<JsonItemSerial>
+            {
+                new JsonItemSerial { SerialNo = "SN000001", EpcNo = "E28011000001000000000001", ItemMasterCode = "TS-BLU-M", Qty = 1 },
+                new JsonItemSerial { SerialNo = "SN000003", EpcNo = "E28011000002000000000003", ItemMasterCode = "TS-RED-L", Qty = 1 },
+            };
+            Open(() => new ItemListPage(serials, false));
+            Assert.Contains("E28011000001000000000001 | Item Code:  | TS-BLU-M", session.Host.Screen);
+
+            var screen = session.Send("tap SN000003");
+            Assert.Contains("== LocateTag", screen);
+            Assert.Contains("Item Code: TS-RED-L", screen);
+
+            session.Send("tags E28011000002000000000003:-70 E28011000001000000000001:-40");
+            session.Send("trigger");
+            Assert.True(session.Host.WaitFor("Signal: 14%", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("release");
+            session.Send("tags E28011000002000000000003:-50");
+            session.Send("trigger");
+            Assert.True(session.Host.WaitFor("Signal: 83%", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("release");
+            ChainwayModel.readerModel.Disconnect();
         }
     }
 }

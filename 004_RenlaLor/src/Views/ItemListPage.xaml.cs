@@ -1,5 +1,4 @@
 using JsonDataClass;
-using RenlaLor.ExtensionMethods;
 using RenlaLor.Models;
 using RenlaLor.Services;
 using RenlaLor.ViewModels;
