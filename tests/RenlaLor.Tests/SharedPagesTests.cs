@@ -106,6 +106,11 @@ namespace RenlaLor.Tests
             Assert.True(new SyncService().StartSync().Result);
             Assert.Null(local.ReadItemMasterByCode("TS-RED-L"));
             Assert.Null(local.ReadSkuBarcode("955012340029"));
+
+            // A refused sync (the session ended) says so and leaves the local store as it was.
+            lock (session.Store) session.Store.Sessions.Clear();
+            Assert.False(new SyncService().StartSync(false).Result);
+            Assert.NotNull(local.ReadItemMasterByCode("TS-BLU-M"));
         }
 
         [Fact]
