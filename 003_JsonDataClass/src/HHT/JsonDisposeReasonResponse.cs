@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Net;
 
 namespace JsonDataClass.HHT
@@ -7,5 +8,6 @@ namespace JsonDataClass.HHT
         public bool Success { get; set; }
         public HttpStatusCode StatusCode { get; set; }
         public string Message { get; set; }
+        public List<JsonReason> ReasonLists { get; set; } = new List<JsonReason>();
     }
 }

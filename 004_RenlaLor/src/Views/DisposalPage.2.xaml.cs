@@ -1,13 +1,7 @@
 using Plugin.FirebasePushNotification;
-using RenlaLor.APIServices;
-using RenlaLor.Entities;
 using RenlaLor.Services;
-using RenlaLor.Util;
-using RenlaLor.Util.Models;
-using RenlaLor.Util.Models.Response;
 
 using Xamarin.CommunityToolkit.Extensions;
-using Xamarin.CommunityToolkit.UI.Views;
 
 using Xamarin.Forms;
 

@@ -5,6 +5,7 @@ namespace RenlaLor.Views {
     public partial class DisposalPage {
 
         private sealed partial class lr {
+            internal DisposalPage root;
 
             /// <summary>
             /// Builds one list row per bound item and returns it wrapped in a ViewCell, so each

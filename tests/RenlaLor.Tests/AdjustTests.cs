@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.StandIn;
+using JsonDataClass;
+using RenlaLor.Views;
+using Xunit;
+using Application = Xamarin.Forms.Application;
+
+namespace RenlaLor.Tests
+{
+    /// <summary>
+    /// Adjustments, disposal, migration, transfers and pallets, done through the host on the seed's data.
+    /// </summary>
+    [Collection("DeviceField")]
+    public class AdjustTests : IDisposable
+    {
+        readonly ProgramSession session = new ProgramSession();
+
+        public void Dispose() => session.Dispose();
+
+        void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
+
+        [Fact]
+        public void DisposalPostsTheOrdersSerialsWithTheChosenReason()
+        {
+            session.SignIn();
+            UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(new DisposalPage("DP-0001",
+                new List<JsonItemSerial> { new JsonItemSerial { ItemSerialId = 6, SerialNo = "SN000006", ItemMasterCode = "JN-BLK-32", Qty = 1 } })));
+            WaitFor("== DisposalPage");
+            session.Send("tap Save");
+            WaitFor("? Dispose reason");
+            session.Send("answer Water damaged");
+            WaitFor("1 serial(s) of DP-0001 disposed");
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000006").IsDisposed);
+            Assert.True(session.Store.Orders.Single(o => o.OrderNo == "DP-0001").IsClosed);
+        }
+    }
+}
