@@ -145,6 +145,8 @@ namespace AndroidHost
                 if (shown is NavigationPage nav && nav.CurrentPage != null) shown = nav.CurrentPage;
                 else if (shown is MasterDetailPage md && md.Detail != null) shown = md.Detail;
                 else if (shown is TabbedPage tabs && tabs.CurrentPage != null) shown = tabs.CurrentPage;
+                else if (shown is Shell shell && (shell.CurrentPage ?? ((IShellContentController)shell.CurrentItem?.CurrentItem?.CurrentItem)?.GetOrCreateContent()) is Page content)
+                    shown = content;
                 else return shown;
             }
         }
@@ -158,6 +160,7 @@ namespace AndroidHost
                 NavigationPage nav => nav.Navigation.NavigationStack,
                 MasterDetailPage md => new[] { md.Master, md.Detail },
                 MultiPage<Page> multi => multi.Children,
+                Shell shell => shell.Items.SelectMany(i => i.Items).SelectMany(s => s.Items.Select(c => ((IShellContentController)c).Page).Concat(s.Stack)),
                 _ => Enumerable.Empty<Page>()
             };
             foreach (var child in children.Where(c => c != null)) foreach (var p in Pages(child)) yield return p;
@@ -174,6 +177,7 @@ namespace AndroidHost
             if (main == null) return "(no page)";
 
             Page shown = main;
+            Shell menu = null;
             var path = new List<string>();
             while (true)
             {
@@ -196,16 +200,21 @@ namespace AndroidHost
                 }
                 else if (shown is Shell shell)
                 {
-                    path.Add("shell" + (shell.FlyoutIsPresented ? ", menu open" : ""));
-                    var content = shell.CurrentItem?.CurrentItem?.CurrentItem;
-                    shown = (Page)((IShellContentController)content)?.GetOrCreateContent() ?? shell;
+                    var section = shell.CurrentItem?.CurrentItem;
+                    var root = (Page)((IShellContentController)section?.CurrentItem)?.GetOrCreateContent();
+                    path.Add(shell.FlyoutIsPresented ? "shell, menu open" : "shell ('menu' opens it)");
+                    if (root != null && section.Stack.Count > 1)
+                        path.Add("stack: " + string.Join(" > ", new[] { root }.Concat(section.Stack.Skip(1)).Select(Name)));
+                    if (shell.FlyoutIsPresented) { menu = shell; break; }
+                    shown = shell.CurrentPage ?? root ?? shell;
                     if (shown == shell) break;
                 }
                 else break;
             }
 
-            sb.AppendLine($"== {Name(shown)}" + (path.Count > 0 ? "  (" + string.Join("; ", path) + ")" : ""));
-            Walk(shown, sb, 0);
+            sb.AppendLine($"== {(menu != null ? "menu" : Name(shown))}" + (path.Count > 0 ? "  (" + string.Join("; ", path) + ")" : ""));
+            if (menu != null) WalkMenu(menu, sb);
+            else Walk(shown, sb, 0);
             foreach (var popup in PopupNavigation.Instance.PopupStack)
             {
                 sb.AppendLine($"-- popup {Name(popup)}");
@@ -218,6 +227,22 @@ namespace AndroidHost
             if (toast != null) sb.AppendLine("(toast) " + toast);
             foreach (var q in questions) sb.AppendLine("? " + q.Text);
             return sb.ToString().TrimEnd();
+        }
+
+        /// <summary>The shell's flyout: its header, an item per page it offers (the one shown marked), its footer.</summary>
+        void WalkMenu(Shell shell, StringBuilder sb)
+        {
+            if (shell.FlyoutHeader is Element header) Walk(header, sb, 0);
+            foreach (var content in shell.Items.SelectMany(i => i.Items).SelectMany(s => s.Items))
+                sb.AppendLine($"{Add(content.Title, new MenuRow(content))}. row: {content.Title}{(shell.CurrentItem?.CurrentItem?.CurrentItem == content ? " (shown)" : "")}");
+            if (shell.FlyoutFooter is Element footer) Walk(footer, sb, 0);
+        }
+
+        /// <summary>A page of the shell's flyout: tapping it shows that page and closes the flyout.</summary>
+        class MenuRow : Element
+        {
+            public MenuRow(ShellContent content) { Content = content; }
+            public ShellContent Content { get; }
         }
 
         static string Name(Page page) => string.IsNullOrEmpty(page.Title) ? page.GetType().Name : $"{page.GetType().Name} \"{page.Title}\"";
@@ -265,6 +290,13 @@ namespace AndroidHost
                 case Picker picker:
                     var items = picker.ItemsSource?.Cast<object>().Select(o => picker.ItemDisplayBinding == null ? o?.ToString() : Display(picker, o)) ?? picker.Items;
                     sb.AppendLine($"{indent}{Add(picker.Title, picker)}. picker [{picker.Title}]: {(picker.SelectedIndex >= 0 ? items.ElementAt(picker.SelectedIndex) : "")} ({string.Join(" / ", items)})");
+                    return;
+                case CarouselView carousel:
+                    var count = carousel.ItemsSource?.Cast<object>().Count() ?? 0;
+                    sb.AppendLine($"{indent}{Add("carousel", carousel)}. [tap] carousel: {(count == 0 ? "empty" : $"{carousel.Position + 1} of {count}")}");
+                    return;
+                case ProgressBar bar:
+                    sb.AppendLine($"{indent}{Add(null, bar)}. progress {bar.Progress * 100:0}%");
                     return;
                 case Image image when image.GestureRecognizers.Any() || (Tappable(image) && !HasText(image.Parent)):
                     sb.AppendLine($"{indent}{Add(Source(image), image)}. [tap] image {Source(image)}");
@@ -323,7 +355,7 @@ namespace AndroidHost
         static void Texts(Element element, List<string> texts)
         {
             if (element is VisualElement ve && !ve.IsVisible) return;
-            if (element is Label l && !string.IsNullOrEmpty(l.Text)) texts.Add(l.Text);
+            if (element is Label l && !string.IsNullOrEmpty(l.FormattedText?.ToString() ?? l.Text)) texts.Add(l.FormattedText?.ToString() ?? l.Text);
             foreach (var child in Children(element)) Texts(child, texts);
         }
 
@@ -403,7 +435,7 @@ namespace AndroidHost
             return match ?? throw new InvalidOperationException("nothing on screen called " + what);
         }
 
-        static bool CanTap(Element e) => e is Button || e is Switch || e is CheckBox || e is ToolbarItem || e is ListRow || Tappable(e);
+        static bool CanTap(Element e) => e is Button || e is Switch || e is CheckBox || e is ToolbarItem || e is ListRow || e is MenuRow || e is CarouselView || Tappable(e);
 
         static readonly MethodInfo sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 
@@ -437,7 +469,17 @@ namespace AndroidHost
                     return;
                 case Switch sw: sw.IsToggled = !sw.IsToggled; return;
                 case CheckBox box: box.IsChecked = !box.IsChecked; return;
+                // A carousel is swiped to its next item (after the last, the first).
+                case CarouselView carousel: carousel.Position = (carousel.Position + 1) % Math.Max(1, carousel.ItemsSource?.Cast<object>().Count() ?? 1); return;
                 case ToolbarItem item: ((IMenuItemController)item).Activate(); return;
+                case MenuRow entry:
+                    var section = (ShellSection)entry.Content.Parent;
+                    var shellItem = (ShellItem)section.Parent;
+                    section.CurrentItem = entry.Content;
+                    shellItem.CurrentItem = section;
+                    ((Shell)shellItem.Parent).CurrentItem = shellItem;
+                    ((Shell)shellItem.Parent).FlyoutIsPresented = false;
+                    return;
                 case ListRow row:
                     var tappable = row.Cell is ViewCell vc ? FirstTappable(vc.View) : null;
                     if (tappable != null) { SendTap(tappable); return; }
@@ -480,6 +522,7 @@ namespace AndroidHost
             }
             var md = Pages(Application.Current.MainPage).OfType<MasterDetailPage>().FirstOrDefault();
             if (md != null && md.IsPresented) { md.IsPresented = false; return; }
+            if (Application.Current.MainPage is Shell shell && shell.FlyoutIsPresented) { shell.FlyoutIsPresented = false; return; }
             activity.OnBackPressed();
         }
 

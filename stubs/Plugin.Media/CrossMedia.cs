@@ -1,4 +1,5 @@
-// Stand-in for Plugin.Media: there is no camera here; taking a photo comes back as cancelled (null).
+// Stand-in for Plugin.Media: there is no camera here; taking a photo gives a blank picture (a 1x1 white
+// PNG) saved as the file the options name, in a folder of its own under the temp folder.
 using System.IO;
 using System.Threading.Tasks;
 using Plugin.Media.Abstractions;
@@ -42,7 +43,15 @@ namespace Plugin.Media
     {
         public static IMedia Current { get; } = new CrossMedia();
         public Task<bool> Initialize() => Task.FromResult(true);
-        public bool IsCameraAvailable => false;
-        public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options) => Task.FromResult<MediaFile>(null);
+        public bool IsCameraAvailable => true;
+
+        public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options)
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "camera-" + System.Guid.NewGuid().ToString("N"), options?.Directory ?? "");
+            Directory.CreateDirectory(dir);
+            var path = Path.Combine(dir, string.IsNullOrEmpty(options?.Name) ? "photo.png" : options.Name);
+            File.WriteAllBytes(path, System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/x8AAwMCAO+ip1sAAAAASUVORK5CYII="));
+            return Task.FromResult(new MediaFile(path));
+        }
     }
 }

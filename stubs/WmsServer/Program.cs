@@ -38,6 +38,7 @@ namespace WmsServer
             app.MapLocations(store);
             app.MapSync(store);
             app.MapAdjust(store);
+            app.MapQuery(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -59,7 +59,7 @@ namespace WmsServer
         }
     }
 
-    public class Item
+    public partial class Item
     {
         public int ItemMasterId { get; set; }
         public string Code { get; set; }

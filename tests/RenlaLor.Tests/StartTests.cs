@@ -16,7 +16,7 @@ namespace RenlaLor.Tests
         {
             var screen = session.SignIn();
 
-            Assert.Contains("Main Menu - WH-CEN", screen);
+            Assert.StartsWith("== AboutPage \"Main Menu\"  (shell", screen);
             Assert.Contains("row: Receiving", screen);
         }
 

@@ -22,6 +22,8 @@ namespace JsonDataClass.V2
         public string Status { get; set; }
         public string Remarks { get; set; }
         public string Image { get; set; }
+        public string TransferOrder { get; set; }
+        public string TransferDate { get; set; }
     }
 
     public class JsonSingleSerialResponse

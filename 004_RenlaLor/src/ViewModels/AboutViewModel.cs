@@ -40,13 +40,15 @@ namespace RenlaLor.ViewModels
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, null),
             ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
             ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
-            ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, null),
+            ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, () => new RfidQueryPage()),
         };
 
         static JsonDataClass.JsonAuth Auth => GlobalVariables.LoginAuth;
 
         public ObservableCollection<FunctionItem> FunctionList { get; }
         public bool HasFunctions => FunctionList.Count > 0;
+        /// <summary>The choices SelectionPopupPage shows.</summary>
+        public ObservableCollection<Models.SelectionModel> SelectionSource { get; } = new ObservableCollection<Models.SelectionModel>();
 
         public AboutViewModel()
         {

@@ -53,8 +53,8 @@ namespace RenlaLor.ViewModels
 
         public void ReduceProgress()
         {
-            // Decays the bar by 0.01 per call only while scanning is stopped.
-            if (!_IsStarted)
+            // Decays the bar by 0.01 per call only while scanning is stopped, down to empty.
+            if (!_IsStarted && ScanningProgress > 0)
             {
                 ScanningProgress -= 0.01;
                 if (ScanningProgress < 0.4)

@@ -4,8 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
-using RenlaLor.Enum;
-using RenlaLor.Views.Customer;
 
 namespace RenlaLor.Views
 {

@@ -119,7 +119,10 @@ namespace RenlaLor.Views
             GlobalSettings.Location = location.Code;
             GlobalSettings.LocationId = location.WarehouseId;
 
-            Application.Current.MainPage = new NavigationPage(new MainMenuPage());
+            // The shell's menu opens on its main menu.
+            var shell = new AppShell();
+            shell.CurrentItem.CurrentItem = shell.CurrentItem.Items.First(s => s.Title == "Main Menu");
+            Application.Current.MainPage = shell;
         }
 
         async void TestTapped(object sender, EventArgs e)

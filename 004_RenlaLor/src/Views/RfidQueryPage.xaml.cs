@@ -3,7 +3,6 @@ using JsonDataClass;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using RenlaLor.CustomRenderer;
-using RenlaLor.Enumerations;
 using RenlaLor.Helpers;
 using RenlaLor.Services;
 using RenlaLor.ViewModels;
