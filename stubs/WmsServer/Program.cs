@@ -37,6 +37,7 @@ namespace WmsServer
             app.MapAuth(store);
             app.MapLocations(store);
             app.MapSync(store);
+            app.MapPutaway(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -8,7 +8,6 @@ using RenlaLor.Models;
 using RenlaLor.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ZXing.Mobile;
 using ZXing.Net.Mobile.Forms;
 
 namespace RenlaLor.Views
@@ -164,12 +163,15 @@ namespace RenlaLor.Views
         /// </summary>
         async void ConfirmClicked(object sender, EventArgs e)
         {
+            if (!await _viewModel.ConfirmAsync())
+                return;
             Serial = _viewModel.Serial;
+            Location = _viewModel.Location;
 
             // In putaway mode the page stays on the stack and the next step opens for the found
             // bin; this needs a location to have been found.
             if (Data.GlobalVariables.OpMode == OperationMode.Putaway)
-                await Navigation.PushAsync(new PutawayPage(_viewModel.Location.BinId.ToString()));
+                await Navigation.PushAsync(new PutawayPage(_viewModel.Location.BinId.ToString(), _viewModel.SerialList));
             else
             {
                 // For receiving-putaway the caller gets the bin id in Serial instead of the

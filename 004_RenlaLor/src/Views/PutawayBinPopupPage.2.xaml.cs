@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PutawayBinPopupPage : Rg.Plugins.Popup.Pages.PopupPage, INotifyPropertyChanged
     {
         /// <summary>

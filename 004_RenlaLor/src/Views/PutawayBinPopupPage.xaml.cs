@@ -7,7 +7,6 @@ using RenlaLor.Models;
 using Plugin.SimpleAudioPlayer;
 using Acr.UserDialogs;
 using Rg.Plugins.Popup.Extensions;
-using Rg.Plugins.Popup.Events;
 using Rg.Plugins.Popup.Services;
 using Rg.Plugins.Popup.Animations;
 using Rg.Plugins.Popup.Enums;
@@ -16,7 +15,6 @@ using Xamarin.CommunityToolkit.Effects;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PutawayBinPopupPage : Rg.Plugins.Popup.Pages.PopupPage, INotifyPropertyChanged
     {
         /// <summary>
@@ -195,7 +193,7 @@ namespace RenlaLor.Views
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 IsPullToRefreshEnabled = false,
                 VerticalScrollBarVisibility = ScrollBarVisibility.Always,
-                ItemTemplate = new DataTemplate(LoadDataTemplate)
+                ItemTemplate = new DataTemplate(new BinCellTemplate().LoadDataTemplate)
             };
             binList.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "BinDetailList");
             binList.SetBinding(VisualElement.IsVisibleProperty, "DetailListVisible");

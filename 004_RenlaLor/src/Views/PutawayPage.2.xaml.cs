@@ -1,8 +1,6 @@
 using Microsoft.AspNetCore.SignalR.Client;
 using Plugin.DeviceInfo;
-using RenlaLor.Api;
 using RenlaLor.Models;
-using RenlaLor.Repository;
 using RenlaLor.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;

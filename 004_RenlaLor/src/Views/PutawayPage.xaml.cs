@@ -1,12 +1,8 @@
 using Acr.UserDialogs;
 
-using RenlaLor.DataObject;
-using RenlaLor.Resx;
-using RenlaLor.Service;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static RenlaLor.InstanceClass;
 namespace RenlaLor.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
