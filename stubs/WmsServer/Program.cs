@@ -39,6 +39,7 @@ namespace WmsServer
             app.MapSync(store);
             app.MapAdjust(store);
             app.MapPicking(store);
+            app.MapPutaway(store);
             app.MapLogoutHub(store);
             return app;
         }
