@@ -37,6 +37,7 @@ namespace WmsServer
             app.MapAuth(store);
             app.MapLocations(store);
             app.MapSync(store);
+            app.MapStockCount(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -18,6 +18,12 @@ namespace Xamarin.CommunityToolkit.Effects
         public static Color GetTintColor(BindableObject element) => (Color)element.GetValue(TintColorProperty);
         public static void SetTintColor(BindableObject element, Color value) => element.SetValue(TintColorProperty, value);
     }
+
+    /// <summary>Removes an entry's native border; there is no native view here, so it only names the effect.</summary>
+    public class RemoveBorderEffect : RoutingEffect
+    {
+        public RemoveBorderEffect() : base("xamarinCommunityToolkit.RemoveBorderEffect") { }
+    }
 }
 
 namespace Xamarin.CommunityToolkit.Extensions

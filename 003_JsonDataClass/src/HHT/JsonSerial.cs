@@ -68,6 +68,7 @@ namespace JsonDataClass.HHT
 
         public bool IsTransferTransit { get; set; }
         public bool IsWriteOff { get; set; }
+        public bool IsPallet { get; set; }
 
         public string ReceivingOrderNo { get; set; }
         /// <summary>

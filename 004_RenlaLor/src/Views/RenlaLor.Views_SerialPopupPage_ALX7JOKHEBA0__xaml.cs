@@ -6,10 +6,10 @@ namespace RenlaLor.Views {
     
     public partial class SerialPopupPage : PopupPage {
         /// <summary>
-        /// Builds the row template for the serial list; the list calls this once per recycled cell,
+        /// Builds the row template for the SKU list; the list calls this once per recycled cell,
         /// so nothing here may depend on a particular item, only on bindings.
         /// </summary>
-        private ViewCell CreateSerialItemCell() {
+        private ViewCell CreateSkuItemCell() {
             ViewCell cell = new ViewCell();
 
             Frame outerFrame = new Frame();

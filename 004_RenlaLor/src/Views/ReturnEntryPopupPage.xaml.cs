@@ -1,5 +1,4 @@
 using Rg.Plugins.Popup.Services;
-using RenlaLor.DataClass;
 using RenlaLor.Models;
 using System;
 using System.Linq;

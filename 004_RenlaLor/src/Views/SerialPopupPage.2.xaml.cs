@@ -1,6 +1,4 @@
-using CircularProgressBar;
 using Rg.Plugins.Popup.Animations;
-using Rg.Plugins.Popup.Effects;
 using Rg.Plugins.Popup.Enums;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
@@ -14,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SerialPopupPage : PopupPage
     {       
         /// <summary>

@@ -9,14 +9,8 @@ using Xamarin.Forms.Xaml;
 using XLabs.Ioc;
 
 namespace RenlaLor.Views {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public  partial class SerialPopupPage : PopupPage
     {
-        public SerialPopupPage(string headerTxt, string subTxt, ItemSource _src, ObservableCollection<SerialSelectItems> lst)
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one list row. Bindings are resolved against each row's item, so "Serial",
         /// "IsAcceptInvalid" and "Remark" must match that item's property names.

@@ -2,8 +2,6 @@ using FreshMvvm;
 using JsonDataClass.HHT;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
-using RenlaLor.Dependencies;
-using RenlaLor.Dependencies.Toast;
 using RenlaLor.Models;
 using RenlaLor.ViewModels;
 using System;
