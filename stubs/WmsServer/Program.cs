@@ -40,6 +40,7 @@ namespace WmsServer
             app.MapAdjust(store);
             app.MapPicking(store);
             app.MapPutaway(store);
+            app.MapStockCount(store);
             app.MapLogoutHub(store);
             return app;
         }
