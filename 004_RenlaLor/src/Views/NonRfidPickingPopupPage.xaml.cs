@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using Prism.Navigation;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
-using RenlaLor.APICall;
-using RenlaLor.Common;
-using RenlaLor.Intefaces;
 using RenlaLor.Models;
 using RenlaLor.Services;
 using Xamarin.Essentials;

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using CyrivelIMS.ViewModels;
+using RenlaLor.ViewModels;
 using RenlaLor.Model;
 using Plugin.SimpleAudioPlayer;
 using ZXing.Net.Mobile.Forms;
@@ -10,7 +10,6 @@ using System.Threading;
 using RenlaLor.CustomRenderer;
 using ZXing.Common;
 using ZXing;
-using ZXing.Mobile;
 using Xamarin.CommunityToolkit.Effects;
 
 namespace RenlaLor.Views
@@ -34,7 +33,7 @@ namespace RenlaLor.Views
 			{
 				InitializeComponent();
 				skuSummaryList.ItemTemplate = CreateSkuSummaryItemTemplate();
-				_viewModel = viewModel;
+				BindingContext = _viewModel = viewModel;
 
 				audioFocus = new FormsAudioFocus();
 				// CrossSimpleAudioPlayer.Current is used for all three sounds, so each Load may
@@ -397,6 +396,7 @@ namespace RenlaLor.Views
 		{
 			var frame = sender as Frame;
 			var skuModel = frame.BindingContext as SkuItem;
+			_ = LineActions(skuModel);
 		}
 
 		/// <summary>
