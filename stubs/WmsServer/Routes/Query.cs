@@ -23,7 +23,7 @@ namespace WmsServer.Routes
             {
                 lock (store)
                 {
-                    var s = store.Serials.FirstOrDefault(x => Same(x.SerialNo, serial) || Same(x.Epc, serial));
+                    var s = store.FindSerial(serial);
                     if (s == null)
                         return new JsonSingleSerialResponse { Success = false, Message = $"Serial {serial} not found" };
                     var details = store.SkuDetails(store.Items.First(i => i.Code == s.ItemMasterCode));
@@ -76,7 +76,10 @@ namespace WmsServer.Routes
                         if (s == null)
                             resp.InvalidSerialNos.Add(new JsonItemSerial { EpcNo = epc });
                         else
+                        {
                             resp.SerialNos.Add(store.ItemSerial(s));
+                            resp.SerialNos.Last().Remarks = Store.StatusOf(s);
+                        }
                     }
                 return resp;
             });
@@ -101,14 +104,9 @@ namespace WmsServer.Routes
                     var container = store.Containers.FirstOrDefault(c => Same(c.Epc, epc));
                     if (container == null)
                         return new JsonSkuResponse { Success = false, Message = $"EPC {epc} is not a container" };
-                    var serials = store.Serials.Where(s => s.ContainerCode == container.Code).ToList();
                     var resp = new JsonSkuResponse { Success = true, OrderNo = container.Code };
-                    resp.Details.AddRange(serials.GroupBy(s => s.ItemMasterCode).Select(g => store.Items.First(i => i.Code == g.Key)).Select(i =>
-                        new JsonSKU { ItemMasterId = (ulong)i.ItemMasterId, ItemMasterCode = i.Code, ItemMasterDesc = i.Description, ScannedQty = serials.Count(s => s.ItemMasterCode == i.Code) }));
-                    resp.ContainerDetails.AddRange(serials.Select(s => new JsonOrderSerial
-                    {
-                        ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.Epc, ItemMasterCode = s.ItemMasterCode, Container = container.Code, Status = Store.StatusOf(s)
-                    }));
+                    resp.Details.AddRange(store.SkusOf(store.Serials.Where(s => s.ContainerCode == container.Code)));
+                    resp.ContainerDetails.AddRange(resp.Details.SelectMany(d => d.OrderSerialList));
                     return resp;
                 }
             });
@@ -147,12 +145,6 @@ namespace WmsServer
         {
             ItemMasterId = item.ItemMasterId, ItemMasterCode = item.Code, Description = item.Description, ItemCategory = item.ItemCategory,
             Size = item.Size, Color = item.Color, IsFA = item.IsFA, Remarks = item.IsRfid ? "Yes" : "No", Image = item.Image
-        };
-
-        public JsonItemSerial ItemSerial(Serial s) => new JsonItemSerial
-        {
-            ItemSerialId = s.ItemSerialId, SerialNo = s.SerialNo, EpcNo = s.Epc, ItemMasterCode = s.ItemMasterCode,
-            Description = Items.FirstOrDefault(i => i.Code == s.ItemMasterCode)?.Description, Qty = s.Qty, Remarks = StatusOf(s)
         };
     }
 }
