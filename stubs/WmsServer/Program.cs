@@ -37,6 +37,9 @@ namespace WmsServer
             app.MapAuth(store);
             app.MapLocations(store);
             app.MapSync(store);
+            app.MapOrders(store);
+            app.MapReceiving(store);
+            app.MapContainers(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -5,7 +5,7 @@ namespace JsonDataClass.HHT
 {
     /// <summary>
     /// An SKU line (an order line's item and UOM, or an SKU found in a container or bin) with its bins
-    /// and the serials scanned against it. ScannedQty and IsComplete change while the line is shown, so they notify.
+    /// and the serials scanned against it. PendingQty, ScannedQty and IsComplete change while the line is shown, so they notify.
     /// </summary>
     public class JsonSKU : INotifyPropertyChanged
     {
@@ -30,7 +30,12 @@ namespace JsonDataClass.HHT
         public string WarehouseCode { get; set; }
 
         public int OrderQty { get; set; }
-        public int PendingQty { get; set; }
+        private int _pendingQty;
+        public int PendingQty
+        {
+            get => _pendingQty;
+            set { _pendingQty = value; OnPropertyChanged("PendingQty"); }
+        }
 
         private int _scannedQty;
         public int ScannedQty

@@ -1,4 +1,4 @@
-using Prism.Mvvm;
+
 using RenlaLor.Data;
 using RenlaLor.Services;
 using System.Collections.Generic;
