@@ -483,7 +483,7 @@ namespace RenlaLor.Views {
 						else {
 							// In a mode that none of the branches above names, tapping a line
 							// opens the pairing step for that single line.
-							await this.Navigation.PushAsync(new global::RenlaLor.Views.PairingPage(detail, this._viewModel.OrderNos.FirstOrDefault()) {
+							await this.Navigation.PushAsync(new global::RenlaLor.Views.RfidPairingPage(detail, this._viewModel.OrderNos.FirstOrDefault()) {
 										Title = "Pairing"});
 						}
 					}
@@ -637,7 +637,7 @@ namespace RenlaLor.Views {
 				// unset and this lookup throws, and this method has no try block around it.
 				global::JsonDataClass.V2.JsonDetail itemDetail = this._viewModel.Details.FirstOrDefault((x) => (x.ItemMasterId == skuresp.Sku.ItemMasterId));
 				if ((itemDetail != null)) {
-					await this.Navigation.PushAsync(new global::RenlaLor.Views.PairingPage(itemDetail, this._viewModel.OrderNos.FirstOrDefault()) {
+					await this.Navigation.PushAsync(new global::RenlaLor.Views.RfidPairingPage(itemDetail, this._viewModel.OrderNos.FirstOrDefault()) {
 								Title = "Pairing"});
 				}
 			}
