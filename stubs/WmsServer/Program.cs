@@ -40,6 +40,7 @@ namespace WmsServer
             app.MapOrders(store);
             app.MapReceiving(store);
             app.MapContainers(store);
+            app.MapAdjust(store);
             app.MapLogoutHub(store);
             return app;
         }
