@@ -5,7 +5,7 @@ namespace JsonDataClass.V2
     /// <summary>
     /// An order line of the V2 order screens (order details, receiving, pairing, excess and carton
     /// summaries). DisplayQty is the line's quantity as the server words it for the list. The tick,
-    /// the quantities and the row colour change while the line is shown, so those notify.
+    /// the quantities (and DisplayQty) and the row colour change while the line is shown, so those notify.
     /// </summary>
     public class JsonDetail : INotifyPropertyChanged
     {
@@ -18,7 +18,12 @@ namespace JsonDataClass.V2
         public bool IsInvalid { get; set; }
         public bool IsExcess { get; set; }
         public decimal OrderQty { get; set; }
-        public string DisplayQty { get; set; }
+        private string _displayQty;
+        public string DisplayQty
+        {
+            get => _displayQty;
+            set { _displayQty = value; OnPropertyChanged("DisplayQty"); }
+        }
 
         private decimal _receivedQty;
         public decimal ReceivedQty
