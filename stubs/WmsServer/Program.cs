@@ -41,6 +41,9 @@ namespace WmsServer
             app.MapReceiving(store);
             app.MapContainers(store);
             app.MapAdjust(store);
+            app.MapPicking(store);
+            app.MapPutaway(store);
+            app.MapStockCount(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -2,14 +2,30 @@ using Xamarin.Forms;
 
 namespace RenlaLor.CustomRenderer
 {
-    /// <summary>
-    /// The toolbar item the pages' XAML names (a scan or view button); a ToolbarItem with no added
-    /// behaviour of its own but IsVisible, which the pages bind (a platform renderer hides it).
-    /// </summary>
+    /// <summary>A toolbar item that can be hidden: while IsVisible is false it is off its page's toolbar.</summary>
     public class CustomToolbarItem : ToolbarItem
     {
-        public static readonly BindableProperty IsVisibleProperty = BindableProperty.Create(nameof(IsVisible), typeof(bool), typeof(CustomToolbarItem), true);
+        public static readonly BindableProperty IsVisibleProperty =
+            BindableProperty.Create(nameof(IsVisible), typeof(bool), typeof(CustomToolbarItem), true, propertyChanged: OnIsVisibleChanged);
 
-        public bool IsVisible { get => (bool)GetValue(IsVisibleProperty); set => SetValue(IsVisibleProperty, value); }
+        Page _page;
+
+        public bool IsVisible
+        {
+            get => (bool)GetValue(IsVisibleProperty);
+            set => SetValue(IsVisibleProperty, value);
+        }
+
+        static void OnIsVisibleChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            var item = (CustomToolbarItem)bindable;
+            item._page = item._page ?? item.Parent as Page;
+            if (item._page == null)
+                return;
+            if ((bool)newValue && !item._page.ToolbarItems.Contains(item))
+                item._page.ToolbarItems.Add(item);
+            else if (!(bool)newValue)
+                item._page.ToolbarItems.Remove(item);
+        }
     }
 }

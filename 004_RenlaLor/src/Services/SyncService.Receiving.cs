@@ -114,14 +114,6 @@ namespace RenlaLor.Services
         public static Task<ResponseMessage> UpdateDeliveryOrderByDoc(string orderNo) =>
             OrderHubCall<ResponseMessage>("Issuance/UpdateDeliveryOrderByDoc", Method.Post, null, ("orderNo", orderNo), ("warehouseId", WarehouseId));
 
-        /// <summary>Gets the serials available to pick for the order lines (detail ids joined by commas).</summary>
-        public static Task<JsonItemSerialResponse> GetPickingOrderSerialsBySku(string detailIds, bool isPicked) =>
-            OrderHubCall<JsonItemSerialResponse>("Picking/GetPickingOrderSerialsBySku", Method.Get, null, ("detailIds", detailIds), ("isPicked", isPicked));
-
-        /// <summary>Gets the picking order lines (detail ids joined by commas).</summary>
-        public static Task<V2.JsonDetailResponse> GetPickingOrderDetailsBySku(string detailIds, bool isPicked) =>
-            OrderHubCall<V2.JsonDetailResponse>("Picking/GetPickingOrderDetailsBySku", Method.Get, null, ("detailIds", detailIds), ("isPicked", isPicked));
-
         /// <summary>Gets the item of a UPC barcode.</summary>
         public static Task<V2.JsonSkuResponse> GetUpcDetail(string upc) =>
             OrderHubCall<V2.JsonSkuResponse>("Item/GetUpcDetail", Method.Get, null, ("upc", upc));

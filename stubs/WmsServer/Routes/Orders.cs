@@ -76,30 +76,6 @@ namespace WmsServer.Routes
                     };
             });
 
-            app.MapGet("/Api/V2/HHT/Picking/GetPickingOrderDetailsBySku", (string detailIds) =>
-            {
-                var ids = Ids(detailIds);
-                lock (store)
-                    return new V2.JsonDetailResponse
-                    {
-                        Success = true,
-                        Details = ids.Select(store.LineOf).Where(x => x.Line != null).Select(x => store.ToJsonDetail(x.Line, x.Line.Serials.Count)).ToList()
-                    };
-            });
-
-            // The serials in stock that the picking lines may take: the line's item, put away at the
-            // order's warehouse and free.
-            app.MapGet("/Api/V2/HHT/Picking/GetPickingOrderSerialsBySku", (string detailIds) =>
-            {
-                var resp = new JsonItemSerialResponse { Success = true };
-                lock (store)
-                    foreach (var (order, line) in Ids(detailIds).Select(store.LineOf).Where(x => x.Line != null))
-                        resp.SerialNos.AddRange(store.Serials.Where(s => s.ItemMasterCode == line.ItemMasterCode && s.WarehouseId == order.WarehouseId && s.IsActive
-                                && s.IsPutaway && !s.IsPicked && !s.IsReserved && !s.IsIssued && !s.IsDisposed && !s.IsWriteOff && !s.IsSold && !s.IsMissing)
-                            .Select(s => store.ToItemSerial(s, line, order)));
-                return resp;
-            });
-
             // The serials picked on the orders (packing).
             app.MapPost("/Api/V2/HHT/Picking/GetMultiPickingOrderSerials", (List<string> orderNos) =>
             {
