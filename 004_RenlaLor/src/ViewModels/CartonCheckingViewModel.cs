@@ -1,10 +1,6 @@
 using System;
 using Acr.UserDialogs;
 using JsonDataClass.HHT;
-using Polly;
-using Polly.Retry;
-using Rg.Plugins.Popup.Extensions;
-using RenlaLor.Custom_Controls;
 using RenlaLor.Data;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
@@ -15,11 +11,6 @@ using System.Threading.Tasks;
 using JsonDataClass;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
-using RenlaLor.Pages;
-using Microcharts;
-using SkiaSharp;
-using JsonDataClass.Models;
-using ZXing.QrCode.Internal;
 
 namespace RenlaLor.ViewModels
 {

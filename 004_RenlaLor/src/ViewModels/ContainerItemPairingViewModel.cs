@@ -2,7 +2,7 @@ using JsonDataClass;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
 using RenlaLor.Helpers;
-using RenlaLor.Interfaces;
+
 using RenlaLor.Models;
 using RenlaLor.Services;
 using System;

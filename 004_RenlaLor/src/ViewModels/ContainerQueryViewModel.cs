@@ -1,8 +1,4 @@
 using System;
-using RenlaLor.Interfaces;
-using RenlaLor.Methods;
-using ObletixDTO;
-using ObletixDTO.DataClasses;
 using System.Text.Json;
 using Xamarin.Forms;
 using JsonDataClass;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using JsonDataClass.Database;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
 using RenlaLor.Helpers;

@@ -1,9 +1,5 @@
 using FreshMvvm;
-using Prism.Commands;
-using RestSharp;
-using RenlaLor.Config;
 using RenlaLor.ViewModels;
-using RenlaLor.ViewModels.Request;
 using System;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
