@@ -22,10 +22,14 @@ namespace RenlaLor.CustomRenderer
             item._page = item._page ?? item.Parent as Page;
             if (item._page == null)
                 return;
-            if ((bool)newValue && !item._page.ToolbarItems.Contains(item))
-                item._page.ToolbarItems.Add(item);
-            else if (!(bool)newValue)
-                item._page.ToolbarItems.Remove(item);
+            // Posted: a binding can set it while the page goes through its toolbar items.
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                if (item.IsVisible && !item._page.ToolbarItems.Contains(item))
+                    item._page.ToolbarItems.Add(item);
+                else if (!item.IsVisible)
+                    item._page.ToolbarItems.Remove(item);
+            });
         }
     }
 }
