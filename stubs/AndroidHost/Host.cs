@@ -66,6 +66,7 @@ namespace AndroidHost
                 MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.ActionSheetArguments>(this, Page.ActionSheetSignalName);
                 MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.PromptArguments>(this, Page.PromptSignalName);
             });
+            AppProcess.End();
         }
 
         /// <summary>Carries out one command and answers with the screen.</summary>

@@ -95,6 +95,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 if (!callback()) timer.Dispose();
             }), null, interval, interval);
+            AppProcess.Ended += () => timer.Dispose();
         }
     }
 

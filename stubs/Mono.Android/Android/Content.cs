@@ -25,6 +25,11 @@ namespace Android.Content
 
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter, int flags) => RegisterReceiver(receiver, filter);
 
+        internal static void DropReceivers()
+        {
+            lock (receivers) receivers.Clear();
+        }
+
         public virtual void UnregisterReceiver(BroadcastReceiver receiver)
         {
             lock (receivers) receivers.RemoveAll(r => r.Receiver == receiver);
