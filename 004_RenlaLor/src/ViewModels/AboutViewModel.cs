@@ -33,7 +33,7 @@ namespace RenlaLor.ViewModels
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, null),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, null),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, null),
-            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, null),
+            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, null),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),

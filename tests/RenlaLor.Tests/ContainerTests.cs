@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using Android.StandIn;
+using RenlaLor.Helpers;
+using RenlaLor.Models;
+using Xunit;
+
+namespace RenlaLor.Tests
+{
+    /// <summary>Containers from the main menu's Container Reg tile, against the server replacement.</summary>
+    [Collection("DeviceField")]
+    public class ContainerTests : IDisposable
+    {
+        readonly ProgramSession session = new ProgramSession();
+
+        public void Dispose()
+        {
+            session.Send("back");
+            ChainwayModel.readerModel.Disconnect();
+            DeviceField.SetTags(null);
+            session.Dispose();
+        }
+
+        string ReadTag(string epc)
+        {
+            session.Send("tags " + epc + ":-40");
+            session.Send("trigger");
+            session.Send("release");
+            return session.Host.Screen;
+        }
+
+        [Fact]
+        public void PairsItemsIntoTheContainerWhoseTagIsConfirmed()
+        {
+            session.SignIn();
+            GlobalSettings.ContainerConfirmDuration = 0;
+            ChainwayModel.readerModel.Connect();
+            session.Send("tap Container Reg");
+
+            ReadTag("E28011000001000000000001");
+            Assert.True(session.Host.WaitFor("No container found for this RFID EPC", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("answer OK");
+            ReadTag("E2C000000000000000000002");
+            Assert.True(session.Host.WaitFor("CTN-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+
+            session.Send("tap Input");
+            Assert.Contains("Invalid data scanned", session.Send("answer (90)TS-BLU-M(10)B01"));
+            session.Send("answer OK");
+            session.Send("tap Input");
+            Assert.Contains("row: B01 | TS-BLU-M | 12", session.Send("answer (90)TS-BLU-M(10)B01(30)12"));
+            session.Send("tap Enter.png");
+            Assert.True(session.Host.WaitFor("1 item lines paired to CTN-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains(session.Store.Serials, s => s.ContainerCode == "CTN-0001" && s.ItemMasterCode == "TS-BLU-M" && s.Qty == 12);
+        }
+    }
+}
