@@ -131,6 +131,55 @@ namespace RenlaLor.ViewModels
             return resp;
         }
 
+        static INavigation Navigation => Application.Current.MainPage.Navigation;
+
+        /// <summary>Back: leaves the page.</summary>
+        public async void LeftButtonAction() => await Navigation.PopAsync();
+
+        /// <summary>The reader's settings.</summary>
+        public async void RightButtonAction()
+        {
+            var popup = new Views.SettingsPopupPage(IsConnected);
+            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
+            if (await popup.PagePopupTask == null)
+                await ConfigurePower();
+        }
+
+        /// <summary>Next: unpairs (or decommissions) the confirmed container and shows the server's answer.</summary>
+        public async void ButtonActionOne()
+        {
+            var resp = string.IsNullOrEmpty(ContainerDetails.Serial) || ContainerDetails.ItemSerialId == 0
+                ? new JsonResponse { Message = "Please scan the container's RFID tag" }
+                : await Submit();
+            await Application.Current.MainPage.DisplayAlert(resp.Success ? "Success" : "Error", resp.Message, "OK");
+            if (resp.Success)
+                ClearAll();
+        }
+
+        public async void ChangeScanMode()
+        {
+            string message = SwitchMode();
+            if (!string.IsNullOrEmpty(message))
+                await Application.Current.MainPage.DisplayAlert("Error", message, "OK");
+        }
+
+        public async void ClearAllTapped()
+        {
+            if (await Application.Current.MainPage.DisplayAlert("Clear All", "Are you sure to clear?", "Yes", "No"))
+                ClearAll();
+        }
+
+        /// <summary>A confirmed tag must be a container holding items; else it is let go.</summary>
+        public async void OnEpcConfirmed(string epc)
+        {
+            var resp = await GetContainerSerial(epc);
+            if (!resp.Success)
+            {
+                Device.BeginInvokeOnMainThread(ClearEpc);
+                await Application.Current.MainPage.DisplayAlert("Error", resp.Message, "OK");
+            }
+        }
+
         public void ClearAll()
         {
             ClearEpc();

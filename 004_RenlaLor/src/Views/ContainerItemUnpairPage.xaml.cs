@@ -15,30 +15,12 @@ namespace RenlaLor.Views
         private Frame settingsButton;
         private ListView skuDetailList;
 
-        /// <summary>
-        /// Resolves the view model from either binding shape: hosted inside a
-        /// PageContainerWithBottomBarViewModel, the page's own model is its CurrentPage; otherwise
-        /// BindingContext itself. Either cast throws if the object is not a
-        /// ContainerItemUnpairPageViewModel.
-        /// </summary>
-        private ContainerItemUnpairPageViewModel ViewModel
-        {
-            get
-            {
-                if (BindingContext is PageContainerWithBottomBarViewModel masterPageViewModel)
-                {
-                    return (ContainerItemUnpairPageViewModel)masterPageViewModel.CurrentPage;
-                }
-                else
-                {
-                    return (ContainerItemUnpairPageViewModel)BindingContext;
-                }
-            }
-        }
+        private ContainerItemUnpairViewModel ViewModel => (ContainerItemUnpairViewModel)BindingContext;
 
         public ContainerItemUnpairPage()
         {
             InitializeComponent();
+            BindingContext = new ContainerItemUnpairViewModel();
         }
 
         private static Style GetStyle(string key)
