@@ -129,6 +129,10 @@ namespace RenlaLor.Services
         public static Task<JsonItemSerialResponse> QueryReceivingTags(List<string> tags) =>
             OrderHubCall<JsonItemSerialResponse>("Receiving/QueryReceivingTags", Method.Post, new JsonValidEpcListBody { WarehouseId = WarehouseId, NewEpcList = tags });
 
+        /// <summary>The active serials that scanned tags (EPCs or serial numbers) name; InvalidSerialNos the tags naming none.</summary>
+        public static Task<JsonItemSerialResponse> GetSerialsByTag(List<string> tags) =>
+            OrderHubCall<JsonItemSerialResponse>("Item/GetSerialsByTag", Method.Post, new JsonValidEpcListBody { WarehouseId = WarehouseId, NewEpcList = tags });
+
         /// <summary>
         /// Posts the serials received in an operation mode (Receiving, TransferReceiving,
         /// DiscrepancyReceiving, Pairing, AdHocPairing), each with its order line (DetailId) or,

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using JsonDataClass;
-using Prism.Events;
 using RenlaLor.Data;
 using RenlaLor.ViewModels;
 using Xamarin.Forms;

@@ -80,6 +80,21 @@ namespace WmsServer.Routes
                     };
             });
 
+            app.MapPost("/Api/V2/HHT/Item/GetSerialsByTag", (JsonValidEpcListBody body) =>
+            {
+                var resp = new JsonItemSerialResponse { Success = true };
+                lock (store)
+                    foreach (var tag in body.NewEpcList.Distinct(StringComparer.OrdinalIgnoreCase))
+                    {
+                        var serial = store.SerialOfTag(tag);
+                        if (serial == null || !serial.IsActive)
+                            resp.InvalidSerialNos.Add(new JsonItemSerial { SerialNo = tag, EpcNo = tag, Remarks = "Unknown tag" });
+                        else
+                            resp.SerialNos.Add(store.ToItemSerial(serial));
+                    }
+                return resp;
+            });
+
             app.MapGet("/Api/V2/HHT/Item/GetUpcDetail", (string upc) =>
             {
                 lock (store)
