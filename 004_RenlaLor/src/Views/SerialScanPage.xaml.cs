@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Linq;
 
-using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -13,7 +12,6 @@ using RenlaLor.Services;
 using RenlaLor.Models;
 
 using ZXing;
-using ZXing.Mobile;
 using ZXing.Common;
 using ZXing.Net.Mobile.Forms;
 
