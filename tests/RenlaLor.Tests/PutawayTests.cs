@@ -40,8 +40,7 @@ namespace RenlaLor.Tests
         {
             Open(OperationMode.DiscrepancyPutaway, () => new BarcodeScanPage(new List<string> { "PO-0002" }), "BarcodeScanPage");
 
-            session.Send("tap Key In");
-            session.Send("answer A-01-02");
+            KeyIn("A-01-02");
             Assert.True(session.Host.WaitFor("A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
             session.Send("tap Confirm");
 
@@ -50,13 +49,54 @@ namespace RenlaLor.Tests
             Assert.Equal("A-01-02", Bin("SN000012"));
         }
 
+        string KeyIn(string code)
+        {
+            session.Send("tap Key In");
+            return session.Send("answer " + code);
+        }
+
+        [Fact]
+        public void SerialsScannedFirstGoIntoTheirBinWithTheRecommendedBinShown()
+        {
+            Open(OperationMode.Putaway, () => new SerialScanPage(), "SerialScanPage");
+            KeyIn("SN000015");
+            Assert.True(session.Host.WaitFor("Scan Serial - 1 scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Confirm");
+            Assert.True(session.Host.WaitFor("Scan Bin - 1 serial(s)", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            KeyIn("A-01-02");
+            Assert.True(session.Host.WaitFor("A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Confirm");
+
+            // JN-BLK-32 already stands in A-01-01, so that bin is recommended.
+            Assert.True(session.Host.WaitFor("A-01-01", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("JN-BLK-32", session.Host.Screen);
+            session.Send("tap Confirm");
+
+            Assert.True(session.Host.WaitFor("1 serial(s) put away in A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Equal("A-01-02", Bin("SN000015"));
+        }
+
+        [Fact]
+        public void UnknownOrPutAwaySerialsAreRefusedAndConfirmWantsASerial()
+        {
+            Open(OperationMode.Putaway, () => new SerialScanPage(), "SerialScanPage");
+            KeyIn("SN999999");
+            Assert.True(session.Host.WaitFor("Serial SN999999 not found", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("back");
+            KeyIn("SN000001");
+            Assert.True(session.Host.WaitFor("Serial SN000001 is already put away in A-01-01", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("back");
+
+            session.Send("tap Confirm");
+            Assert.True(session.Host.WaitFor("Serial field cannot be empty!", TimeSpan.FromSeconds(10)), session.Host.Screen);
+        }
+
         [Fact]
         public void AnUnknownBinIsRefusedAndConfirmWantsABin()
         {
             Open(OperationMode.DiscrepancyPutaway, () => new BarcodeScanPage(new List<string> { "TO-0002" }), "BarcodeScanPage");
 
-            session.Send("tap Key In");
-            session.Send("answer ZZ-99");
+            KeyIn("ZZ-99");
             Assert.True(session.Host.WaitFor("Bin ZZ-99 not found", TimeSpan.FromSeconds(10)), session.Host.Screen);
             session.Send("back");
             session.Send("tap Confirm");
