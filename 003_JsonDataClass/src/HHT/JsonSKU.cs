@@ -5,7 +5,8 @@ namespace JsonDataClass.HHT
 {
     /// <summary>
     /// An SKU line (an order line's item and UOM, or an SKU found in a container or bin) with its bins
-    /// and the serials scanned against it. ScannedQty and IsComplete change while the line is shown, so they notify.
+    /// and the serials scanned against it. ScannedQty, IsComplete and BinCode (a refreshed bin suggestion) change while the line
+    /// is shown, so they notify.
     /// </summary>
     public class JsonSKU : INotifyPropertyChanged
     {
@@ -54,7 +55,13 @@ namespace JsonDataClass.HHT
         public int ScannedReservedQty { get; set; }
 
         public uint BinId { get; set; }
-        public string BinCode { get; set; }
+
+        private string _binCode;
+        public string BinCode
+        {
+            get => _binCode;
+            set { _binCode = value; OnPropertyChanged("BinCode"); }
+        }
         public List<JsonBin> BinList { get; set; }
 
         public string Remark { get; set; }

@@ -53,15 +53,8 @@ namespace RenlaLor.Views
                 await PopupNavigation.Instance.PushAsync(new ErrorPopupPage(resp.Message));
         }
 
-        async void SkuDetailTapped(object sender, EventArgs e)
-        {
-            var popup = new PutawayBinPopupPage((JsonSKU)((BindableObject)sender).BindingContext);
-            await PopupNavigation.Instance.PushAsync(popup);
-            await popup.PagePopupTask;
-            // A refresh in the popup may have changed the item's recommended bin.
-            SkuList.ItemsSource = null;
-            SkuList.ItemsSource = skus;
-        }
+        async void SkuDetailTapped(object sender, EventArgs e) =>
+            await PopupNavigation.Instance.PushAsync(new PutawayBinPopupPage((JsonSKU)((BindableObject)sender).BindingContext));
 
         async void EditSkuQtyTapped(object sender, EventArgs e)
         {
