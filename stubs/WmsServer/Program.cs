@@ -37,8 +37,10 @@ namespace WmsServer
             app.MapAuth(store);
             app.MapLocations(store);
             app.MapSync(store);
-            app.MapPutaway(store);
             app.MapAdjust(store);
+            app.MapPicking(store);
+            app.MapPutaway(store);
+            app.MapStockCount(store);
             app.MapLogoutHub(store);
             return app;
         }
