@@ -1,16 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Android.StandIn;
-using RenlaLor.Data;
 using RenlaLor.Models;
-using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
 
 namespace RenlaLor.Tests
 {
-    /// <summary>Putaway: serials received but not yet in a bin go into a scanned bin.</summary>
+    /// <summary>Putaway (the main menu's Putaway tile): serials received but not yet in a bin go into a scanned bin.</summary>
     [Collection("DeviceField")]
     public class PutawayTests : IDisposable
     {
@@ -26,12 +23,6 @@ namespace RenlaLor.Tests
             session.Dispose();
         }
 
-        void Open(OperationMode mode, Func<Xamarin.Forms.Page> create, string name)
-        {
-            UiThread.Run(() => { GlobalVariables.OpMode = mode; Application.Current.MainPage.Navigation.PushAsync(create()); });
-            Assert.True(session.Host.WaitFor("== " + name, TimeSpan.FromSeconds(10)), session.Host.Screen);
-        }
-
         string Bin(string serialNo)
         {
             lock (session.Store)
@@ -41,51 +32,74 @@ namespace RenlaLor.Tests
             }
         }
 
-        [Fact]
-        public void AnOrdersSerialsGoIntoTheScannedBin()
+        void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
+
+        string KeyIn(string code)
         {
-            Open(OperationMode.DiscrepancyPutaway, () => new BarcodeScanPage(new List<string> { "PO-0002" }), "BarcodeScanPage");
+            session.Send("tap Key In");
+            return session.Send("answer " + code);
+        }
 
-            KeyIn("A-01-02");
-            Assert.True(session.Host.WaitFor("A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+        /// <summary>Opens the tab's order list and confirms all its orders (the list's select-all box).</summary>
+        void ConfirmOrders(string tab)
+        {
+            session.Send("tap Putaway");
+            session.Send("tab " + tab);
+            session.Send("tap 1");
             session.Send("tap Confirm");
-
-            Assert.True(session.Host.WaitFor("2 serial(s) put away in A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
-            Assert.Equal("A-01-02", Bin("SN000011"));
-            Assert.Equal("A-01-02", Bin("SN000012"));
         }
 
         [Fact]
         public void AnOrdersReadAndScannedSerialsGoIntoTheBinAskedForAfterConfirm()
         {
-            var details = RenlaLor.Services.SyncService.GetPutawayOrderDetails(new List<ulong> { 2, 4 }).Result.Details;
             ChainwayModel.readerModel.Connect();
-            Open(OperationMode.ReceivingPutaway, () => new PutawayOrderPage(details), "PutawayOrderPage");
-            Assert.Contains("Bin: A-01-02", session.Host.Screen);
+            ConfirmOrders("Receiving");
+            WaitFor("PO-0002 | Bin: A-01-02 | TS-RED-L | PCS | 2 | Pending | 0 | Scanned");
 
-            session.Send("tags E2801100000200000000000B E2801100000300000000000F E28011000001000000000001");
+            session.Send("tags E2801100000200000000000B E28011000001000000000001");
             session.Send("trigger");
-            Assert.True(session.Host.WaitFor("JN-BLK-32 | PCS | 1 | Pending | 1 | Scanned", TimeSpan.FromSeconds(5)), session.Host.Screen);
+            WaitFor("2 | Pending | 1 | Scanned");
             session.Send("release");
             session.Send("scan SN000001");
-            Assert.True(session.Host.WaitFor("Serial SN000001 does not await putaway", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Serial SN000001 does not await putaway");
             session.Send("answer OK");
             session.Send("scan SN000012");
             session.Send("tap Confirm");
             KeyIn("A-01-02");
-            Assert.True(session.Host.WaitFor("A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("entry [Serial No.]: A-01-02");
             session.Send("tap Confirm");
 
-            Assert.True(session.Host.WaitFor("3 serial(s) put away in A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
-            Assert.Equal(new[] { "A-01-02", "A-01-02", "A-01-02" }, new[] { "SN000011", "SN000012", "SN000015" }.Select(Bin));
+            WaitFor("2 serial(s) put away in A-01-02");
+            Assert.Equal(new[] { "A-01-02", "A-01-02" }, new[] { "SN000011", "SN000012" }.Select(Bin));
             ChainwayModel.readerModel.Disconnect();
+        }
+
+        [Fact]
+        public void ADiscrepancyOrdersSerialsGoIntoTheScannedBin()
+        {
+            // DC-0001's missing serial, as discrepancy receiving leaves it: received at the warehouse.
+            lock (session.Store)
+            {
+                var serial = session.Store.Serials.Single(s => s.SerialNo == "SN000016");
+                serial.IsTransferTransit = serial.IsMissing = false;
+                serial.WarehouseId = 1;
+            }
+            ConfirmOrders("Discrepancy");
+            WaitFor("Scan Bin - DC-0001");
+
+            KeyIn("A-01-02");
+            WaitFor("entry [Serial No.]: A-01-02");
+            session.Send("tap Confirm");
+
+            WaitFor("1 serial(s) put away in A-01-02");
+            Assert.Equal("A-01-02", Bin("SN000016"));
         }
 
         [Fact]
         public void AnItemsBinSuggestionsShowTheBinsWithTheSameItemOrFreeSpace()
         {
-            var details = RenlaLor.Services.SyncService.GetPutawayOrderDetails(new List<ulong> { 2 }).Result.Details;
-            Open(OperationMode.ReceivingPutaway, () => new PutawayOrderPage(details), "PutawayOrderPage");
+            ConfirmOrders("Receiving");
+            WaitFor("PO-0002 | Bin: A-01-02");
             var screen = session.Send("tap TS-RED-L");
             Assert.Contains("TS-RED-L - Bin Suggestions", screen);
             Assert.Contains("A-01-02 | 2 same items | - | Max | 500 | Max | - | Space | 298 | Space", screen);
@@ -101,64 +115,62 @@ namespace RenlaLor.Tests
                 foreach (var serial in session.Store.Serials.Where(s => s.BinCode == "A-01-02" && s.ItemMasterCode == "TS-RED-L"))
                     serial.BinCode = "A-01-01";
             session.Send("tap Refresh");
-            Assert.True(session.Host.WaitFor("A-01-01 | 2 same items", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("A-01-01 | 2 same items");
             session.Send("back");
-            Assert.True(session.Host.WaitFor("Bin: A-01-01", TimeSpan.FromSeconds(10)), session.Host.Screen);
-        }
-
-        string KeyIn(string code)
-        {
-            session.Send("tap Key In");
-            return session.Send("answer " + code);
+            WaitFor("Bin: A-01-01");
         }
 
         [Fact]
         public void SerialsScannedFirstGoIntoTheirBinWithTheRecommendedBinShown()
         {
-            Open(OperationMode.Putaway, () => new SerialScanPage(), "SerialScanPage");
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
             KeyIn("SN000015");
-            Assert.True(session.Host.WaitFor("Scan Serial - 1 scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Scan Serial - 1 scanned");
             session.Send("tap Confirm");
-            Assert.True(session.Host.WaitFor("Scan Bin - 1 serial(s)", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Scan Bin - 1 serial(s)");
             KeyIn("A-01-02");
-            Assert.True(session.Host.WaitFor("A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("entry [Serial No.]: A-01-02");
             session.Send("tap Confirm");
 
             // JN-BLK-32 already stands in A-01-01, so that bin is recommended.
-            Assert.True(session.Host.WaitFor("A-01-01", TimeSpan.FromSeconds(10)), session.Host.Screen);
-            Assert.Contains("JN-BLK-32", session.Host.Screen);
+            WaitFor("Recommended Bin | A-01-01 | JN-BLK-32");
             session.Send("tap Confirm");
 
-            Assert.True(session.Host.WaitFor("1 serial(s) put away in A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("1 serial(s) put away in A-01-02");
             Assert.Equal("A-01-02", Bin("SN000015"));
         }
 
         [Fact]
         public void UnknownOrPutAwaySerialsAreRefusedAndConfirmWantsASerial()
         {
-            Open(OperationMode.Putaway, () => new SerialScanPage(), "SerialScanPage");
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
             KeyIn("SN999999");
-            Assert.True(session.Host.WaitFor("Serial SN999999 not found", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Serial SN999999 not found");
             session.Send("back");
             KeyIn("SN000001");
-            Assert.True(session.Host.WaitFor("Serial SN000001 is already put away in A-01-01", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Serial SN000001 is already put away in A-01-01");
             session.Send("back");
 
             session.Send("tap Confirm");
-            Assert.True(session.Host.WaitFor("Serial field cannot be empty!", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Serial field cannot be empty!");
         }
 
         [Fact]
         public void AnUnknownBinIsRefusedAndConfirmWantsABin()
         {
-            Open(OperationMode.DiscrepancyPutaway, () => new BarcodeScanPage(new List<string> { "TO-0002" }), "BarcodeScanPage");
-
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
+            KeyIn("SN000015");
+            WaitFor("Scan Serial - 1 scanned");
+            session.Send("tap Confirm");
             KeyIn("ZZ-99");
-            Assert.True(session.Host.WaitFor("Bin ZZ-99 not found", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Bin ZZ-99 not found");
             session.Send("back");
             session.Send("tap Confirm");
 
-            Assert.True(session.Host.WaitFor("Bin field cannot be empty!", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Bin field cannot be empty!");
             Assert.Null(Bin("SN000015"));
         }
     }

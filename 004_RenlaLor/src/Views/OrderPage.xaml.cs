@@ -358,6 +358,11 @@ namespace RenlaLor.Views
                         }
                         else if (GlobalVariables.OpMode == OperationMode.ReceivingPutaway || GlobalVariables.OpMode == OperationMode.TransferPutaway)
                         {
+                            var resp = await SyncService.GetPutawayOrderDetails(_viewModel.Orders.Where(x => x.RowCheck).Select(s => s.OrderId).ToList());
+                            if (resp.Success)
+                                await Navigation.PushAsync(new PutawayOrderPage(resp.Details));
+                            else
+                                await DisplayAlert("Error", resp.Message, "OK");
                         }
                         else if (GlobalVariables.OpMode == OperationMode.Packing)
                         {

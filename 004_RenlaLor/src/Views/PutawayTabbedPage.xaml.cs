@@ -10,8 +10,8 @@ namespace RenlaLor.Views
     public partial class PutawayTabbedPage : TabbedPage
     {
         /// <summary>
-        /// Tabs appear only for permissions the user holds. At least one must be enabled, because
-        /// CurrentPage is read below.
+        /// The order tabs appear only for permissions the user holds; the Putaway tab always does,
+        /// so CurrentPage, read below, is set.
         /// </summary>
         public PutawayTabbedPage()
         {
@@ -24,6 +24,8 @@ namespace RenlaLor.Views
                 Children.Add(new OrderPage(OperationMode.TransferPutaway) { Title = "Transfer" });
                 Children.Add(new OrderPage(OperationMode.DiscrepancyPutaway) { Title = "Discrepancy" });
             }
+            // Putaway by serial, whatever its order: the tab whose title sets OperationMode.Putaway.
+            Children.Add(new SerialScanPage { Title = "Putaway" });
             // Adding the first child selects it before the change handler is attached, so the
             // starting mode is set here directly.
             SetMode();
