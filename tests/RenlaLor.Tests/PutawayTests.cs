@@ -1,16 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Android.StandIn;
-using RenlaLor.Data;
 using RenlaLor.Models;
-using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
 
 namespace RenlaLor.Tests
 {
-    /// <summary>Putaway: serials received but not yet in a bin go into a scanned bin.</summary>
+    /// <summary>Putaway (the main menu's Putaway tile): serials received but not yet in a bin go into a scanned bin.</summary>
     [Collection("DeviceField")]
     public class PutawayTests : IDisposable
     {
@@ -18,12 +15,12 @@ namespace RenlaLor.Tests
 
         public PutawayTests() => session.SignIn();
 
-        public void Dispose() => session.Dispose();
-
-        void Open(OperationMode mode, Func<Xamarin.Forms.Page> create, string name)
+        /// <summary>The scanning pages are closed first, so that their scanner leaves the next test's scans alone.</summary>
+        public void Dispose()
         {
-            UiThread.Run(() => { GlobalVariables.OpMode = mode; Application.Current.MainPage.Navigation.PushAsync(create()); });
-            Assert.True(session.Host.WaitFor("== " + name, TimeSpan.FromSeconds(10)), session.Host.Screen);
+            UiThread.Run(() => Application.Current.MainPage.Navigation.PopToRootAsync());
+            session.Send("menu");
+            session.Dispose();
         }
 
         string Bin(string serialNo)
@@ -35,33 +32,145 @@ namespace RenlaLor.Tests
             }
         }
 
-        [Fact]
-        public void AnOrdersSerialsGoIntoTheScannedBin()
-        {
-            Open(OperationMode.DiscrepancyPutaway, () => new BarcodeScanPage(new List<string> { "PO-0002" }), "BarcodeScanPage");
+        void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
 
+        string KeyIn(string code)
+        {
             session.Send("tap Key In");
-            session.Send("answer A-01-02");
-            Assert.True(session.Host.WaitFor("A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            return session.Send("answer " + code);
+        }
+
+        /// <summary>Opens the tab's order list and confirms all its orders (the list's select-all box).</summary>
+        void ConfirmOrders(string tab)
+        {
+            session.Send("tap Putaway");
+            session.Send("tab " + tab);
+            session.Send("tap 1");
+            session.Send("tap Confirm");
+        }
+
+        [Fact]
+        public void AnOrdersReadAndScannedSerialsGoIntoTheBinAskedForAfterConfirm()
+        {
+            ChainwayModel.readerModel.Connect();
+            ConfirmOrders("Receiving");
+            WaitFor("PO-0002 | Bin: A-01-02 | TS-RED-L | PCS | 2 | Pending | 0 | Scanned");
+
+            session.Send("tags E2801100000200000000000B E28011000001000000000001");
+            session.Send("trigger");
+            WaitFor("2 | Pending | 1 | Scanned");
+            session.Send("release");
+            session.Send("scan SN000001");
+            WaitFor("Serial SN000001 does not await putaway");
+            session.Send("answer OK");
+            session.Send("scan SN000012");
+            session.Send("tap Confirm");
+            KeyIn("A-01-02");
+            WaitFor("entry [Serial No.]: A-01-02");
             session.Send("tap Confirm");
 
-            Assert.True(session.Host.WaitFor("2 serial(s) put away in A-01-02", TimeSpan.FromSeconds(10)), session.Host.Screen);
-            Assert.Equal("A-01-02", Bin("SN000011"));
-            Assert.Equal("A-01-02", Bin("SN000012"));
+            WaitFor("2 serial(s) put away in A-01-02");
+            Assert.Equal(new[] { "A-01-02", "A-01-02" }, new[] { "SN000011", "SN000012" }.Select(Bin));
+            ChainwayModel.readerModel.Disconnect();
+        }
+
+        [Fact]
+        public void ADiscrepancyOrdersSerialsGoIntoTheScannedBin()
+        {
+            // DC-0001's missing serial, as discrepancy receiving leaves it: received at the warehouse.
+            lock (session.Store)
+            {
+                var serial = session.Store.Serials.Single(s => s.SerialNo == "SN000016");
+                serial.IsTransferTransit = serial.IsMissing = false;
+                serial.WarehouseId = 1;
+            }
+            ConfirmOrders("Discrepancy");
+            WaitFor("Scan Bin - DC-0001");
+
+            KeyIn("A-01-02");
+            WaitFor("entry [Serial No.]: A-01-02");
+            session.Send("tap Confirm");
+
+            WaitFor("1 serial(s) put away in A-01-02");
+            Assert.Equal("A-01-02", Bin("SN000016"));
+        }
+
+        [Fact]
+        public void AnItemsBinSuggestionsShowTheBinsWithTheSameItemOrFreeSpace()
+        {
+            ConfirmOrders("Receiving");
+            WaitFor("PO-0002 | Bin: A-01-02");
+            var screen = session.Send("tap TS-RED-L");
+            Assert.Contains("TS-RED-L - Bin Suggestions", screen);
+            Assert.Contains("A-01-02 | 2 same items | - | Max | 500 | Max | - | Space | 298 | Space", screen);
+            Assert.Contains("A-01-01 | 0 same items", screen);
+
+            session.Send("tap All");
+            screen = session.Send("tap With Same Item");
+            Assert.Contains("A-01-02 | 2 same items", screen);
+            Assert.DoesNotContain("A-01-01", screen);
+
+            // Once the item stands only in A-01-01, a refresh suggests that bin first.
+            lock (session.Store)
+                foreach (var serial in session.Store.Serials.Where(s => s.BinCode == "A-01-02" && s.ItemMasterCode == "TS-RED-L"))
+                    serial.BinCode = "A-01-01";
+            session.Send("tap Refresh");
+            WaitFor("A-01-01 | 2 same items");
+            session.Send("back");
+            WaitFor("Bin: A-01-01");
+        }
+
+        [Fact]
+        public void SerialsScannedFirstGoIntoTheirBinWithTheRecommendedBinShown()
+        {
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
+            KeyIn("SN000015");
+            WaitFor("Scan Serial - 1 scanned");
+            session.Send("tap Confirm");
+            WaitFor("Scan Bin - 1 serial(s)");
+            KeyIn("A-01-02");
+            WaitFor("entry [Serial No.]: A-01-02");
+            session.Send("tap Confirm");
+
+            // JN-BLK-32 already stands in A-01-01, so that bin is recommended.
+            WaitFor("Recommended Bin | A-01-01 | JN-BLK-32");
+            session.Send("tap Confirm");
+
+            WaitFor("1 serial(s) put away in A-01-02");
+            Assert.Equal("A-01-02", Bin("SN000015"));
+        }
+
+        [Fact]
+        public void UnknownOrPutAwaySerialsAreRefusedAndConfirmWantsASerial()
+        {
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
+            KeyIn("SN999999");
+            WaitFor("Serial SN999999 not found");
+            session.Send("back");
+            KeyIn("SN000001");
+            WaitFor("Serial SN000001 is already put away in A-01-01");
+            session.Send("back");
+
+            session.Send("tap Confirm");
+            WaitFor("Serial field cannot be empty!");
         }
 
         [Fact]
         public void AnUnknownBinIsRefusedAndConfirmWantsABin()
         {
-            Open(OperationMode.DiscrepancyPutaway, () => new BarcodeScanPage(new List<string> { "TO-0002" }), "BarcodeScanPage");
-
-            session.Send("tap Key In");
-            session.Send("answer ZZ-99");
-            Assert.True(session.Host.WaitFor("Bin ZZ-99 not found", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
+            KeyIn("SN000015");
+            WaitFor("Scan Serial - 1 scanned");
+            session.Send("tap Confirm");
+            KeyIn("ZZ-99");
+            WaitFor("Bin ZZ-99 not found");
             session.Send("back");
             session.Send("tap Confirm");
 
-            Assert.True(session.Host.WaitFor("Bin field cannot be empty!", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            WaitFor("Bin field cannot be empty!");
             Assert.Null(Bin("SN000015"));
         }
     }
