@@ -31,9 +31,11 @@ namespace Xamarin.Forms.Platform.Android
             if (FormsApplication != null) FormsApplication.SendResume();
         }
 
+        /// <summary>As on Android (SendDisappearingEventOnPause, on by default), the page shown disappears, then the app sleeps.</summary>
         protected override void OnPause()
         {
             base.OnPause();
+            ((IPageController)FormsApplication?.MainPage)?.SendDisappearing();
             if (FormsApplication != null) FormsApplication.SendSleep();
         }
 
