@@ -323,7 +323,7 @@ namespace AndroidHost
         static void Texts(Element element, List<string> texts)
         {
             if (element is VisualElement ve && !ve.IsVisible) return;
-            if (element is Label l && !string.IsNullOrEmpty(l.Text)) texts.Add(l.Text);
+            if (element is Label l && !string.IsNullOrEmpty(l.FormattedText?.ToString() ?? l.Text)) texts.Add(l.FormattedText?.ToString() ?? l.Text);
             foreach (var child in Children(element)) Texts(child, texts);
         }
 

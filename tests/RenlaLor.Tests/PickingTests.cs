@@ -101,5 +101,35 @@ namespace RenlaLor.Tests
             Assert.Contains("SN000005", store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.Single(l => l.OrderDetailId == 8).Serials);
             Assert.Equal("SO-0001", store.PickingBins.Single(b => b.Code == "TRL-01").OrderNo);
         }
+    
+        [Fact]
+        public void UnpickPutsScannedSerialsAndKeyedQuantitiesBackOnTheShelf()
+        {
+            Start();
+            Open(() => new UnpickPage(new V2Order { OrderId = 61, OrderNo = "SO-0002" }));
+            Wait("TS-RED-L - Cotton T-Shirt Red L");
+            // A serial that is not picked for the order is refused.
+            session.Send("tap Key In");
+            session.Send("answer SN000001");
+            Wait("SN000001 is not picked for SO-0002");
+            session.Send("tap OK");
+            session.Send("tap Key In");
+            session.Send("answer SN000601");
+            Wait("Scanned: 1 / 21");
+            session.Send("tap BAG-PPR-S");
+            session.Send("tap Edit Picked Qty");
+            session.Send("type Input... 5");
+            session.Send("tap Confirm");
+            Wait("Scanned: 6 / 21");
+            session.Send("tap Submit");
+            session.Send("tap Yes");
+            Wait("2 unpicked");
+
+            var store = session.Store;
+            Assert.False(store.Serials.Single(s => s.SerialNo == "SN000601").IsPicked);
+            Assert.Equal(new[] { "SN000602" }, store.Orders.Single(o => o.OrderNo == "SO-0002").Lines.SelectMany(l => l.Serials));
+            Assert.Equal(15, store.Serials.Single(s => s.SerialNo == "SN000602").Qty);
+            Assert.Contains(store.Serials, s => s.ItemMasterCode == "BAG-PPR-S" && s.Qty == 5 && s.BinCode == "DSP-01" && !s.IsPicked);
+        }
     }
 }

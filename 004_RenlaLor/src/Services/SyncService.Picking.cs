@@ -155,5 +155,35 @@ namespace RenlaLor.Services
                 return new JsonResponse { Success = false, Message = ex.Message };
             }
         }
+        /// <summary>
+        /// The order's lines with what is picked on them: PendingQty the picked quantity and
+        /// OrderSerialList the picked serials (held for the order, IsReserved) not yet issued.
+        /// </summary>
+        public static async Task<JsonSkuResponse> GetPickingDetails(ulong orderId)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/GetPickingDetails", Method.Get, r => r.AddParameter("OrderId", orderId));
+                return ReadPicking(response, m => new JsonSkuResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonSkuResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>Posts an unpick: the picked serials, and the non-RFID lines' quantities, back to the shelf.</summary>
+        public static async Task<JsonResponse> UpdateUnpick(JsonDetailPosting posting)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/UpdateUnpick", Method.Post, r => r.AddJsonBody(posting));
+                return ReadPicking(response, m => new JsonResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonResponse { Success = false, Message = ex.Message };
+            }
+        }
     }
 }

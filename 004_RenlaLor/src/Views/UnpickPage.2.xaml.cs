@@ -150,7 +150,7 @@ namespace RenlaLor.Views
                         }
                         else if (result.ToString() == "Clear")
                         {
-                            var _ePopup = new RenlaLor.Models.ConfirmPopupPage($"Are you sure to clear scanning for {obj.ItemMasterCode}?", null);
+                            var _ePopup = new ConfirmPopupPage($"Are you sure to clear scanning for {obj.ItemMasterCode}?", null);
                             await PopupNavigation.Instance.PushAsync(_ePopup);
                             var _cResult = await _ePopup.PagePopupTask;
                             if (_cResult)
@@ -246,7 +246,7 @@ namespace RenlaLor.Views
                         }
                         else if (result.ToString() == "Clear")
                         {
-                            var _ePopup = new RenlaLor.Models.ConfirmPopupPage($"Are you sure to clear scanning for {obj.ItemMasterCode}?", null);
+                            var _ePopup = new ConfirmPopupPage($"Are you sure to clear scanning for {obj.ItemMasterCode}?", null);
                             await PopupNavigation.Instance.PushAsync(_ePopup);
                             var _cResult = await _ePopup.PagePopupTask;
                             if (_cResult)
@@ -298,7 +298,7 @@ namespace RenlaLor.Views
             {
                 // Any failure in the flow, including the cast and the popups, is reported to the
                 // user as its exception message instead of crashing the handler.
-                var _errPopup = new RenlaLor.Models.ErrorPopupPage(ex.Message);
+                var _errPopup = new ErrorPopupPage(ex.Message);
                 await PopupNavigation.Instance.PushAsync(_errPopup);
             }
             finally

@@ -1,12 +1,9 @@
 namespace RenlaLor.Views;
 
 using RenlaLor.CustomRenderer;
-using RenlaLor.DLLObjects;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
-[XamlFilePath("Views\\UnpickPage.xaml")]
 public partial class UnpickPage : ContentPage
 {
     private static DataTemplate CreateTextItemTemplate()

@@ -298,6 +298,87 @@ namespace WmsServer.Routes
                     return new JsonResponse { Success = true, Message = $"{packs.Count} packed" };
                 }
             });
+            // The order's lines with their picked serials (held for the order) not yet issued.
+            app.MapGet(Root + "GetPickingDetails", (ulong orderId) =>
+            {
+                lock (store)
+                {
+                    var order = store.Orders.FirstOrDefault(o => o.OrderId == orderId);
+                    if (order == null)
+                        return new JsonSkuResponse { Message = $"Order {orderId} not found" };
+                    var resp = new JsonSkuResponse { Success = true, OrderId = order.OrderId, OrderNo = order.OrderNo };
+                    foreach (var line in order.Lines)
+                    {
+                        var item = store.ItemOf(line.ItemMasterCode);
+                        var picked = line.Serials.Select(store.FindSerial).Where(s => s != null && s.IsPicked && !s.IsIssued).Select(store.ToOrderSerial).ToList();
+                        picked.ForEach(s => s.IsReserved = true);
+                        resp.Details.Add(new JsonSKU
+                        {
+                            OrderId = order.OrderId, OrderNo = order.OrderNo, DetailId = (long)line.OrderDetailId, ItemMasterId = (ulong)(item?.ItemMasterId ?? 0),
+                            ItemMasterCode = line.ItemMasterCode, ItemMasterDesc = item?.Description, ItemUomCode = line.Uom, IsNonRFID = !(item?.IsRfid ?? true),
+                            IsSkuActive = item?.IsActive ?? false, OrderQty = (int)line.OrderQty, PendingQty = picked.Sum(s => s.BaseQty),
+                            HasReserved = picked.Any(), ReservedQty = picked.Count, OrderSerialList = picked
+                        });
+                    }
+                    return resp;
+                }
+            });
+
+            // The unpick: serials picked on the order go back to the shelf (their bin); a non-RFID
+            // line's quantity comes off its picked lots, all or nothing.
+            app.MapPost(Root + "UpdateUnpick", (JsonDetailPosting posting) =>
+            {
+                lock (store)
+                {
+                    var unpicks = new List<(Serial serial, OrderLine line, decimal qty)>();
+                    foreach (var posted in posting.SerialDetailList ?? new List<JsonOrderSerial>())
+                    {
+                        var s = store.Serials.FirstOrDefault(x => x.ItemSerialId == (long)posted.ItemSerialId);
+                        var (order, line) = s == null ? (null, null) : store.LineOf(s.SerialNo);
+                        if (s == null || line == null || !s.IsPicked)
+                            return new JsonResponse { Message = $"Serial {posted.Serial ?? posted.EPC} is not picked" };
+                        if (s.IsIssued)
+                            return new JsonResponse { Message = $"Serial {s.SerialNo} is issued" };
+                        unpicks.Add((s, line, s.Qty));
+                    }
+                    foreach (var sku in (posting.SkuDetailList ?? new List<JsonSKU>()).Where(x => x.ScannedQty > 0))
+                    {
+                        var (order, line) = store.LineById((ulong)sku.DetailId);
+                        if (line == null)
+                            return new JsonResponse { Message = $"Order line {sku.DetailId} not found" };
+                        decimal want = sku.ScannedQty;
+                        foreach (var lot in line.Serials.Select(store.FindSerial).Where(s => s != null && s.IsPicked && !s.IsIssued).ToList())
+                        {
+                            var take = Math.Min(want, lot.Qty);
+                            if (take > 0) { unpicks.Add((lot, line, take)); want -= take; }
+                        }
+                        if (want > 0)
+                            return new JsonResponse { Message = $"Only {sku.ScannedQty - want} of {line.ItemMasterCode} picked on {order.OrderNo}" };
+                    }
+                    if (!unpicks.Any())
+                        return new JsonResponse { Message = "Nothing to post" };
+                    foreach (var (s, line, qty) in unpicks)
+                    {
+                        if (qty < s.Qty)
+                        {
+                            // Part of a picked lot: that part goes back to the shelf as a lot of its own.
+                            var back = new Serial
+                            {
+                                ItemSerialId = store.Serials.Max(x => x.ItemSerialId) + 1, ItemMasterCode = s.ItemMasterCode, Uom = s.Uom, Qty = qty,
+                                WarehouseId = s.WarehouseId, BinCode = s.BinCode, IsActive = true, IsReceived = true, IsPutaway = true
+                            };
+                            back.SerialNo = $"SN{back.ItemSerialId:000000}";
+                            s.Qty -= qty;
+                            store.Serials.Add(back);
+                            continue;
+                        }
+                        s.IsPicked = false;
+                        line.Serials.Remove(s.SerialNo);
+                        store.Packings.RemoveAll(p => p.SerialNo == s.SerialNo);
+                    }
+                    return new JsonResponse { Success = true, Message = $"{unpicks.Count} unpicked" };
+                }
+            });
         }
     }
 }
