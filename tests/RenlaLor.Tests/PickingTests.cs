@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Android.StandIn;
 using RenlaLor.Services;
 using RenlaLor.Views;
@@ -130,6 +131,33 @@ namespace RenlaLor.Tests
             Assert.Equal(new[] { "SN000602" }, store.Orders.Single(o => o.OrderNo == "SO-0002").Lines.SelectMany(l => l.Serials));
             Assert.Equal(15, store.Serials.Single(s => s.SerialNo == "SN000602").Qty);
             Assert.Contains(store.Serials, s => s.ItemMasterCode == "BAG-PPR-S" && s.Qty == 5 && s.BinCode == "DSP-01" && !s.IsPicked);
+        }
+    
+        [Fact]
+        public void CartonAmendmentConfirmsTheCartonsItemsAndAddsNewOnesOfTheOrder()
+        {
+            Start();
+            RenlaLor.Data.GlobalVariables.OpMode = RenlaLor.Models.OperationMode.STOCartonAmend;
+            Open(() => new OutboundCartonAmendmentPage());
+            session.Send("tap Key In");
+            session.Send("answer CTN-0601");
+            Wait("Order: TP-0601");
+            foreach (var epc in new[] { "E28011000001000000000603", "E28011000001000000000001", "E28011000003000000000012" })
+            {
+                session.Send("tap Key In");
+                session.Send("answer " + epc);
+            }
+            // SN000018 is of an item the order does not have: invalid.
+            Wait("Invalid: 1");
+            // The carton's SN000603 confirmed and SN000001 new: both lists show one TS-BLU-M scanned.
+            Assert.True(SpinWait.SpinUntil(() => session.Host.Screen.Split("TS-BLU-M | ( | PCS | ) | 1 | Scanned").Length == 3, 10000), session.Host.Screen);
+            session.Send("tap Submit");
+            Wait("TP-0601: 2 item(s) in CTN-0601");
+
+            var added = session.Store.Serials.Single(s => s.SerialNo == "SN000001");
+            Assert.True(added.IsPicked);
+            Assert.Equal("CTN-0601", added.ContainerCode);
+            Assert.Contains("SN000001", session.Store.Orders.Single(o => o.OrderNo == "TP-0601").Lines[0].Serials);
         }
     }
 }

@@ -185,5 +185,123 @@ namespace RenlaLor.Services
                 return new JsonResponse { Success = false, Message = ex.Message };
             }
         }
+        /// <summary>An outbound order (by its number, for an order amendment) with what is picked on it.</summary>
+        public static async Task<JsonSkuResponse> QueryPickingOrder(string containerId, string orderType)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/QueryPickingOrder", Method.Get, r => r.AddParameter("ContainerId", containerId).AddParameter("OrderType", orderType));
+                return ReadPicking(response, m => new JsonSkuResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonSkuResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>The picked items in the container (by code or tag) and the order they are picked on.</summary>
+        public static async Task<JsonSkuResponse> QueryPickingContainer(string containerId, string orderType)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/QueryPickingContainer", Method.Get, r => r.AddParameter("ContainerId", containerId).AddParameter("OrderType", orderType));
+                return ReadPicking(response, m => new JsonSkuResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonSkuResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>The lines of the order whose picked items are in the container.</summary>
+        public static async Task<JsonSkuResponse> QueryPickingSkuByContainer(string containerId)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/QueryPickingSkuByContainer", Method.Get, r => r.AddParameter("ContainerId", containerId));
+                return ReadPicking(response, m => new JsonSkuResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonSkuResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>Posts an outbound amendment: the serials of the order now in the container (none: the order only); new ones are picked onto it.</summary>
+        public static async Task<JsonResponse> UpdatePickingOrderContainer(int warehouseId, ulong orderId, string containerId, List<JsonOrderSerial> serialList)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/UpdatePickingOrderContainer", Method.Post, r => r.AddJsonBody(new { WarehouseId = warehouseId, OrderId = orderId, ContainerId = containerId, SerialList = serialList }));
+                return ReadPicking(response, m => new JsonResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>Posts an outlet (GI, RDO) outbound amendment, as UpdatePickingOrderContainer.</summary>
+        public static async Task<JsonResponse> UpdateOutletPickingOrderContainer(int warehouseId, ulong orderId, string containerId, List<JsonOrderSerial> serialList)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/UpdateOutletPickingOrderContainer", Method.Post, r => r.AddJsonBody(new { WarehouseId = warehouseId, OrderId = orderId, ContainerId = containerId, SerialList = serialList }));
+                return ReadPicking(response, m => new JsonResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>A carton (by code or tag) for a transfer: itself (ContainerDetails) and what it holds (Details).</summary>
+        public static async Task<JsonSkuResponse> GetCartonTransferContainer(string containerCode)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/GetCartonTransferContainer", Method.Get, r => r.AddParameter("ContainerCode", containerCode));
+                return ReadPicking(response, m => new JsonSkuResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonSkuResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>Posts a carton transfer: the serials move from the origin carton into the destination.</summary>
+        public static async Task<JsonResponse> UpdateContainerTransfer(List<long> serialIds, long originCartonId, string destinationCarton)
+        {
+            try
+            {
+                var response = await ExecutePicking("Picking/UpdateContainerTransfer", Method.Post, r => r.AddJsonBody(new { SerialIds = serialIds, OriginCartonId = originCartonId, DestinationCarton = destinationCarton }));
+                return ReadPicking(response, m => new JsonResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonResponse { Success = false, Message = ex.Message };
+            }
+        }
+
+        /// <summary>The scanned codes the server knows, for an outbound amendment (blocking, for the scan queue's worker).</summary>
+        public static JsonSerialResponse CheckAmendementPickingEpc(List<string> epcList) =>
+            Task.Run(() => CheckEpcList("Picking/CheckAmendementPickingEpc", epcList)).GetAwaiter().GetResult();
+
+        /// <summary>The scanned codes the server knows, with their carton, for a carton transfer (blocking).</summary>
+        public static JsonSerialResponse CheckCartonTransferEpc(List<string> epcList) =>
+            Task.Run(() => CheckEpcList("Picking/CheckCartonTransferEpc", epcList)).GetAwaiter().GetResult();
+
+        static async Task<JsonSerialResponse> CheckEpcList(string path, List<string> epcList)
+        {
+            try
+            {
+                var response = await ExecutePicking(path, Method.Post, r => r.AddJsonBody(epcList));
+                return ReadPicking(response, m => new JsonSerialResponse { Success = false, StatusCode = response.StatusCode, Message = m });
+            }
+            catch (Exception ex)
+            {
+                return new JsonSerialResponse { Success = false, Message = ex.Message };
+            }
+        }
     }
 }

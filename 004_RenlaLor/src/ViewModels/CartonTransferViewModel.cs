@@ -1,6 +1,7 @@
 using Acr.UserDialogs;
 using JsonDataClass.HHT;
 using JsonDataClass.Dorvanix.V2;
+using JsonResponse = JsonDataClass.HHT.JsonResponse;
 using Plugin.Connectivity;
 using Polly;
 using RenlaLor.Data;

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using Com.Zebra.Rfid.Api3;
 using JsonDataClass.HHT;
 using JsonDataClass.Dorvanix.V2;
+using JsonResponse = JsonDataClass.HHT.JsonResponse;
 using Plugin.Connectivity;
 using Polly;
 using RenlaLor.Data;
@@ -15,7 +16,6 @@ using RenlaLor.Helpers;
 using RenlaLor.Models;
 using RenlaLor.Services;
 using RenlaLor.Views;
-using RenlaLor.Data.Entities;
 using Xamarin.Forms;
 
 #if __ANDROID__

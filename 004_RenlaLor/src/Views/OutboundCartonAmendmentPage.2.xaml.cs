@@ -1,11 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Prism.Navigation;
-using PCLStorage;
 using RenlaLor.Data;
-using RenlaLor.Class;
-using RenlaLor.Popup;
-using ZXing.Net.Mobile.Android;
 
 namespace RenlaLor.Views
 {

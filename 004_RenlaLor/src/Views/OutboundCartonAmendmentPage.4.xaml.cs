@@ -1,6 +1,4 @@
 using FreshMvvm;
-using Prism.Navigation;
-using RenlaLor.Helpers.Extensions;
 using RenlaLor.Models;
 using RenlaLor.Services;
 using System;
@@ -10,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OutboundCartonAmendmentPage : ContentPage
     {
         /// <summary>

@@ -7,14 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OutboundCartonAmendmentPage : ContentPage
     {
-        public OutboundCartonAmendmentPage()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreateDetailItemTemplate()
         {
             // The factory runs once per realized cell, so each row gets its own grid, labels and

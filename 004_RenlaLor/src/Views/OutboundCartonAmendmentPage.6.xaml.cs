@@ -1,10 +1,7 @@
 using RenlaLor.Model;
 using Xamarin.Forms;
-using Xamarin.CommunityToolkit.UI.Views;
 using RenlaLor.Helpers;
-using RenlaLor.API;
 using Acr.UserDialogs;
-using RenlaLor.Master;
 using RenlaLor.Converter;
 using Xamarin.Essentials;
 
@@ -19,6 +16,7 @@ namespace RenlaLor.Views
         public OutboundCartonAmendmentPage()
         {
             InitializeComponent();
+            BindingContext = _viewModel = new ViewModels.OutboundCartonAmendmentViewModel();
 
             // The factory runs once per realised row, so each row gets its own views, gesture
             // recognizer and bindings against that row's item.

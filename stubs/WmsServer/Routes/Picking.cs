@@ -42,6 +42,23 @@ namespace WmsServer
         public List<string> SerialNos { get; set; } = new();
     }
 
+    /// <summary>An outbound amendment: the order's serials (new ones picked onto it) now in the container.</summary>
+    public class ContainerPosting
+    {
+        public int WarehouseId { get; set; }
+        public ulong OrderId { get; set; }
+        public string ContainerId { get; set; }
+        public List<JsonOrderSerial> SerialList { get; set; } = new();
+    }
+
+    /// <summary>A carton transfer: the serials moved from the origin carton into the destination.</summary>
+    public class CartonTransferPosting
+    {
+        public List<long> SerialIds { get; set; } = new();
+        public long OriginCartonId { get; set; }
+        public string DestinationCarton { get; set; }
+    }
+
     /// <summary>The picking check: the scanned EPCs or serial numbers.</summary>
     public class PickingEpcCheck
     {
@@ -107,6 +124,36 @@ namespace WmsServer.Routes
 
         /// <summary>The quantity picked on a line so far: its serials (or lots) that are picked.</summary>
         static decimal PickedQty(this Store store, OrderLine line) => line.Serials.Select(store.FindSerial).Where(s => s != null && s.IsPicked).Sum(s => s.Qty);
+
+        static Container FindContainer(this Store store, string code) => store.Containers.FirstOrDefault(c =>
+            string.Equals(c.Code, code, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Epc, code, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>The order's lines with their picked serials not yet issued (held for the order).</summary>
+        static JsonSkuResponse PickedLines(this Store store, Order order)
+        {
+            var resp = new JsonSkuResponse { Success = true, OrderId = order.OrderId, OrderNo = order.OrderNo };
+            foreach (var line in order.Lines)
+            {
+                var item = store.ItemOf(line.ItemMasterCode);
+                var picked = line.Serials.Select(store.FindSerial).Where(s => s != null && s.IsPicked && !s.IsIssued).Select(store.ToOrderSerial).ToList();
+                picked.ForEach(s => s.IsReserved = true);
+                resp.Details.Add(new JsonSKU
+                {
+                    OrderId = order.OrderId, OrderNo = order.OrderNo, DetailId = (long)line.OrderDetailId, ItemMasterId = (ulong)(item?.ItemMasterId ?? 0),
+                    ItemMasterCode = line.ItemMasterCode, ItemMasterDesc = item?.Description, ItemUomCode = line.Uom, IsNonRFID = !(item?.IsRfid ?? true),
+                    IsSkuActive = item?.IsActive ?? false, OrderQty = (int)line.OrderQty, PendingQty = picked.Sum(s => s.BaseQty),
+                    HasReserved = picked.Any(), ReservedQty = picked.Count, OrderSerialList = picked
+                });
+            }
+            return resp;
+        }
+
+        /// <summary>Serials as SKU lines, one line an item.</summary>
+        static List<JsonSKU> BySku(IEnumerable<JsonOrderSerial> serials) => serials.GroupBy(s => s.ItemMasterId).Select(g => new JsonSKU
+        {
+            ItemMasterId = g.Key, ItemMasterCode = g.First().ItemMasterCode, ItemUomId = g.First().ItemUomId, ItemUomCode = g.First().ItemUomCode,
+            OrderId = (ulong)g.First().OrderId, DetailId = g.First().DetailId, PendingQty = g.Count(), OrderSerialList = g.ToList()
+        }).ToList();
 
         public static void MapPicking(this WebApplication app, Store store)
         {
@@ -304,23 +351,7 @@ namespace WmsServer.Routes
                 lock (store)
                 {
                     var order = store.Orders.FirstOrDefault(o => o.OrderId == orderId);
-                    if (order == null)
-                        return new JsonSkuResponse { Message = $"Order {orderId} not found" };
-                    var resp = new JsonSkuResponse { Success = true, OrderId = order.OrderId, OrderNo = order.OrderNo };
-                    foreach (var line in order.Lines)
-                    {
-                        var item = store.ItemOf(line.ItemMasterCode);
-                        var picked = line.Serials.Select(store.FindSerial).Where(s => s != null && s.IsPicked && !s.IsIssued).Select(store.ToOrderSerial).ToList();
-                        picked.ForEach(s => s.IsReserved = true);
-                        resp.Details.Add(new JsonSKU
-                        {
-                            OrderId = order.OrderId, OrderNo = order.OrderNo, DetailId = (long)line.OrderDetailId, ItemMasterId = (ulong)(item?.ItemMasterId ?? 0),
-                            ItemMasterCode = line.ItemMasterCode, ItemMasterDesc = item?.Description, ItemUomCode = line.Uom, IsNonRFID = !(item?.IsRfid ?? true),
-                            IsSkuActive = item?.IsActive ?? false, OrderQty = (int)line.OrderQty, PendingQty = picked.Sum(s => s.BaseQty),
-                            HasReserved = picked.Any(), ReservedQty = picked.Count, OrderSerialList = picked
-                        });
-                    }
-                    return resp;
+                    return order == null ? new JsonSkuResponse { Message = $"Order {orderId} not found" } : store.PickedLines(order);
                 }
             });
 
@@ -377,6 +408,145 @@ namespace WmsServer.Routes
                         store.Packings.RemoveAll(p => p.SerialNo == s.SerialNo);
                     }
                     return new JsonResponse { Success = true, Message = $"{unpicks.Count} unpicked" };
+                }
+            });
+            // Outbound amendment: the order (by its number) with what is picked on it.
+            app.MapGet(Root + "QueryPickingOrder", (string containerId, string orderType) =>
+            {
+                lock (store)
+                {
+                    var order = store.Orders.FirstOrDefault(o => !o.IsClosed && string.Equals(o.OrderNo, containerId, StringComparison.OrdinalIgnoreCase));
+                    return order == null ? new JsonSkuResponse { Message = $"Order {containerId} not found" } : store.PickedLines(order);
+                }
+            });
+
+            // Outbound amendment: the picked items in the container, with the order they are picked on.
+            app.MapGet(Root + "QueryPickingContainer", (string containerId, string orderType) =>
+            {
+                lock (store)
+                {
+                    var container = store.FindContainer(containerId);
+                    if (container == null)
+                        return new JsonSkuResponse { Message = $"Container {containerId} not found" };
+                    var serials = store.Serials.Where(s => s.ContainerCode == container.Code && s.IsPicked && !s.IsIssued).Select(store.ToOrderSerial).Where(s => s.OrderId != 0).ToList();
+                    if (!serials.Any())
+                        return new JsonSkuResponse { Message = $"Container {container.Code} holds no picked items" };
+                    return new JsonSkuResponse { Success = true, OrderId = (ulong)serials[0].OrderId, OrderNo = serials[0].Remark2, Details = BySku(serials) };
+                }
+            });
+
+            // Outbound amendment: the lines of the order whose items are in the container.
+            app.MapGet(Root + "QueryPickingSkuByContainer", (string containerId) =>
+            {
+                lock (store)
+                {
+                    var container = store.FindContainer(containerId);
+                    var serial = container == null ? null : store.Serials.FirstOrDefault(s => s.ContainerCode == container.Code && s.IsPicked && store.LineOf(s.SerialNo).Item1 != null);
+                    return serial == null ? new JsonSkuResponse { Message = $"Container {containerId} holds no picked items" } : store.PickedLines(store.LineOf(serial.SerialNo).Item1);
+                }
+            });
+
+            // The amendment: the posted serials are the order's in the container; new ones are picked
+            // onto the order (refused when on the shelf no more or on another order), the order's
+            // serials not posted leave the container; all or nothing.
+            Func<ContainerPosting, JsonResponse> amend = posting =>
+            {
+                lock (store)
+                {
+                    var order = store.Orders.FirstOrDefault(o => o.OrderId == posting.OrderId);
+                    var container = posting.ContainerId == null ? null : store.FindContainer(posting.ContainerId);
+                    if (order == null)
+                        return new JsonResponse { Message = $"Order {posting.OrderId} not found" };
+                    if (posting.ContainerId != null && container == null)
+                        return new JsonResponse { Message = $"Container {posting.ContainerId} not found" };
+                    var moves = new List<(Serial serial, OrderLine line)>();
+                    foreach (var posted in posting.SerialList)
+                    {
+                        var s = store.Serials.FirstOrDefault(x => x.ItemSerialId == (long)posted.ItemSerialId);
+                        if (s == null)
+                            return new JsonResponse { Message = $"Serial {posted.Serial ?? posted.EPC} not found" };
+                        var (onOrder, line) = store.LineOf(s.SerialNo);
+                        if (onOrder != null && onOrder != order)
+                            return new JsonResponse { Message = $"Serial {s.SerialNo} belongs to order {onOrder.OrderNo}" };
+                        if (onOrder == null)
+                        {
+                            line = order.Lines.FirstOrDefault(l => l.ItemMasterCode == s.ItemMasterCode);
+                            if (line == null)
+                                return new JsonResponse { Message = $"{s.ItemMasterCode} is not in order {order.OrderNo}" };
+                            if (!IsAvailable(s) || s.WarehouseId != posting.WarehouseId)
+                                return new JsonResponse { Message = $"Serial {s.SerialNo} is not available for picking" };
+                        }
+                        moves.Add((s, line));
+                    }
+                    if (!moves.Any())
+                        return new JsonResponse { Message = "Nothing to post" };
+                    if (container != null)
+                        foreach (var s in store.Serials.Where(x => x.ContainerCode == container.Code && store.LineOf(x.SerialNo).Item1 == order && moves.All(m => m.serial != x)))
+                            s.ContainerCode = null;
+                    foreach (var (s, line) in moves)
+                    {
+                        s.IsPicked = true;
+                        if (!line.Serials.Contains(s.SerialNo))
+                            line.Serials.Add(s.SerialNo);
+                        if (container != null)
+                            s.ContainerCode = container.Code;
+                    }
+                    return new JsonResponse { Success = true, Message = $"{order.OrderNo}: {moves.Count} item(s) in {container?.Code ?? "the order"}" };
+                }
+            };
+            app.MapPost(Root + "UpdatePickingOrderContainer", amend);
+            app.MapPost(Root + "UpdateOutletPickingOrderContainer", amend);
+
+            // The scanned codes the server knows, with their state, order and carton.
+            Func<List<string>, JsonSerialResponse> check = codes =>
+            {
+                var resp = new JsonSerialResponse { Success = true };
+                lock (store)
+                    foreach (var code in codes.Distinct())
+                        if (store.FindSerial(code) is Serial s)
+                            resp.Serials.Add(store.ToOrderSerial(s));
+                return resp;
+            };
+            app.MapPost(Root + "CheckAmendementPickingEpc", check);
+            app.MapPost(Root + "CheckCartonTransferEpc", check);
+
+            // A carton (by code or tag) for a transfer: itself, and what it holds.
+            app.MapGet(Root + "GetCartonTransferContainer", (string containerCode) =>
+            {
+                lock (store)
+                {
+                    var container = store.FindContainer(containerCode);
+                    if (container == null)
+                        return new JsonSkuResponse { Message = $"Container {containerCode} not found" };
+                    var resp = new JsonSkuResponse { Success = true, Details = BySku(store.Serials.Where(s => s.ContainerCode == container.Code).Select(store.ToOrderSerial)) };
+                    resp.ContainerDetails.Add(new JsonOrderSerial { CartonId = container.ContainerId, Container = container.Code, EPC = container.Epc, WarehouseId = container.WarehouseId, Remark = container.BinCode });
+                    return resp;
+                }
+            });
+
+            // The carton transfer: every serial must be in the origin carton; they go into the destination (and its bin).
+            app.MapPost(Root + "UpdateContainerTransfer", (CartonTransferPosting posting) =>
+            {
+                lock (store)
+                {
+                    var origin = store.Containers.FirstOrDefault(c => c.ContainerId == posting.OriginCartonId);
+                    var destination = store.FindContainer(posting.DestinationCarton ?? "");
+                    if (origin == null || destination == null)
+                        return new JsonResponse { Message = $"Container {(origin == null ? posting.OriginCartonId.ToString() : posting.DestinationCarton)} not found" };
+                    if (origin == destination)
+                        return new JsonResponse { Message = "The destination is the origin carton" };
+                    var serials = posting.SerialIds.Select(id => store.Serials.FirstOrDefault(s => s.ItemSerialId == id)).ToList();
+                    if (!serials.Any())
+                        return new JsonResponse { Message = "Nothing to post" };
+                    int stray = serials.FindIndex(s => s == null || s.ContainerCode != origin.Code);
+                    if (stray >= 0)
+                        return new JsonResponse { Message = $"Serial {serials[stray]?.SerialNo ?? posting.SerialIds[stray].ToString()} is not in {origin.Code}" };
+                    foreach (var s in serials)
+                    {
+                        s.ContainerCode = destination.Code;
+                        s.BinCode = destination.BinCode ?? s.BinCode;
+                    }
+                    return new JsonResponse { Success = true, Message = $"{serials.Count} moved from {origin.Code} to {destination.Code}" };
                 }
             });
         }
