@@ -159,5 +159,36 @@ namespace RenlaLor.Tests
             Assert.Equal("CTN-0601", added.ContainerCode);
             Assert.Contains("SN000001", session.Store.Orders.Single(o => o.OrderNo == "TP-0601").Lines[0].Serials);
         }
+
+        [Fact]
+        public void CartonTransferMovesTheOriginsScannedItemsIntoTheDestination()
+        {
+            Start();
+            Open(() => new CartonTransferPage());
+            // Before the origin carton is known a scan is turned away.
+            session.Send("tap Key In");
+            session.Send("answer E28011000002000000000003");
+            Wait("(toast) Please scan origin carton id to proceed");
+            session.Send("tap Origin");
+            session.Send("answer PLT-0001");
+            session.Send("tap Destination");
+            session.Send("answer CTN-0001");
+            Wait("To: CTN-0001");
+            foreach (var epc in new[] { "E28011000002000000000003", "E28011000001000000000001" })
+            {
+                session.Send("tap Key In");
+                session.Send("answer " + epc);
+            }
+            // SN000001 is in no carton: invalid.
+            Wait("Invalid: 1");
+            Wait("Scanned: 1");
+            session.Send("tap Submit");
+            Wait("1 moved from PLT-0001 to CTN-0001");
+
+            var moved = session.Store.Serials.Single(s => s.SerialNo == "SN000003");
+            Assert.Equal("CTN-0001", moved.ContainerCode);
+            Assert.Equal("RCV-01", moved.BinCode);
+            Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
+        }
     }
 }
