@@ -1,33 +1,21 @@
 using Acr.UserDialogs;
-using DLToolkit.Forms.Controls;
-using FormsVideoLibrary;
 using Newtonsoft.Json;
 using Plugin.DownloadManager;
 using Plugin.DownloadManager.Abstractions;
 using Plugin.Settings;
 using PropertyChanged;
-using Realm;
 using SignaturePad.Forms;
-using RenlaLor.Classes;
 using RenlaLor.CustomRenderer;
-using RenlaLor.Enum;
-using RenlaLor.Settings;
-using RenlaLor.Views.Popup;
 using System;
 using System.IO.Compression;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Runtime.CompilerServices;
-using FormsPlugin.Iconize;
 using RenlaLor.ViewModels;
-using RenlaLor.Common;
-using RenlaLor.Dependency;
 using Plugin.DeviceInfo;
 using Plugin.DeviceInfo.Abstractions;
 using Rg.Plugins.Popup.Services;
-using CircularProgressBar;
-using Warnings = RenlaLor.Classes.Warnings;
 
 namespace RenlaLor.Views
 {

@@ -1,7 +1,6 @@
 using Acr.UserDialogs;
 using FreshMvvm;
 using RenlaLor.ViewModels;
-using RenlaLor.Views.EventDialog;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

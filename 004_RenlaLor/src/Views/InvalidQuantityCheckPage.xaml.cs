@@ -1,8 +1,5 @@
-using RenlaLor.API.Services;
 using RenlaLor.Controls;
-using RenlaLor.Dependencies;
 using RenlaLor.Model;
-using RenlaLor.Resources;
 using RenlaLor.ViewModels;
 
 using Xamarin.Forms;

@@ -15,11 +15,6 @@ namespace RenlaLor.Views
     public partial class OutletOutboundPage : ContentPage
     {
 
-        public OutletOutboundPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the row template for the scanned item list. Each row is a two-column card: item
         /// code with unit of measure on the left, scanned quantity on the right.

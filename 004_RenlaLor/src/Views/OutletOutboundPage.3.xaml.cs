@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using Acr.UserDialogs;
-using RenlaLor.Common;
 using RenlaLor.Models;
 using RenlaLor.ViewModels;
 using Xamarin.Forms;
@@ -10,14 +9,8 @@ using ZXing.Net.Mobile.Forms;
 
 namespace RenlaLor.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class OutletOutboundPage : ContentPage
 	{
-		public OutletOutboundPage ()
-		{
-			InitializeComponent ();
-		}
-
 		private static DataTemplate CreateTextItemTemplate ()
 		{
 			// The factory runs once per row, so every cell gets its own label.

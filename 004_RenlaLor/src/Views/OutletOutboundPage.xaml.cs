@@ -1,12 +1,10 @@
 using RestSharp;
 using RenlaLor.Model;
 using RenlaLor.Services;
-using RenlaLor.Utils;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using XLabs;
-using XLabs.Forms.Controls;
 
 namespace RenlaLor.Views
 {

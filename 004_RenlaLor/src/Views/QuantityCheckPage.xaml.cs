@@ -1,5 +1,4 @@
 using FreshMvvm;
-using PopupPlugin;
 using Rg.Plugins.Popup.Extensions;
 using RenlaLor.Models;
 using RenlaLor.ViewModels;
