@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.StandIn;
 using RenlaLor.Services;
 using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
-using V2Order = JsonDataClass.V2.JsonOrder;
 
 namespace RenlaLor.Tests
 {
@@ -45,12 +45,25 @@ namespace RenlaLor.Tests
             return session.Host.Screen;
         }
 
-        /// <summary>The picking page of SO-0001's lines (TS-BLU-M and JN-BLK-32, one each), as OrderDetailsPage opens it.</summary>
-        void OpenPickingOfSO0001()
+        /// <summary>From the main menu's Picking tile: the order's line, as a user opens its picking.</summary>
+        void OpenPicking(string orderNo, string item)
         {
-            var details = SyncService.GetPickingOrderDetailsBySku("7,8", false).Result.Details;
-            Open(() => new PickingPage(details, new V2Order { OrderId = 6, OrderNo = "SO-0001" }));
-            Wait("Bin: A-01-01");
+            session.Send("tap Picking");
+            session.Send("tap " + orderNo);
+            session.Send("tap " + item);
+            Wait("Bin: ");
+            if (session.Host.Screen.Contains("toolbar [RFID]"))
+                session.Send("tap RFID");
+        }
+
+        /// <summary>What's next, while the order has no trolley: its trolley.</summary>
+        void AssignTrolley(string trolley)
+        {
+            session.Send("tap Next");
+            Wait("Trolley Assignment");
+            session.Send("scan " + trolley);
+            Wait("| " + trolley + " |");
+            session.Send("tap OK");
         }
 
         [Fact]
@@ -74,40 +87,110 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void PickingByBarcodeFillsTheOrdersLinesIntoATrolleyAndPostsThePick()
+        public void PickingByBarcodeTakesTheLineIntoATrolleyAndPostsThePick()
         {
             Start("zebra");
-            OpenPickingOfSO0001();
-            if (session.Host.Screen.Contains("toolbar [RFID]"))
-                session.Send("tap RFID");
+            OpenPicking("SO-0001", "TS-BLU-M");
+            // The line's bin suggestions: the bins holding the item, most first.
+            session.Send("tap TS-BLU-M");
+            session.Send("tap Bin Suggestion");
+            Wait("TS-BLU-M - Bin Suggestions");
+            Assert.Contains("A-01-01", session.Host.Screen);
+            session.Send("back");
             // A serial of another order is refused.
             session.Send("scan SN000017");
             Wait("SN000017: belongs to order DO-0001");
             session.Send("tap OK");
             session.Send("scan SN000001");
-            session.Send("scan SN000005");
-            Wait("Completed | JN-BLK-32");
-
-            session.Send("tap Next");
-            Wait("Trolley Assignment");
-            session.Send("scan TRL-01");
-            Wait("SO-0001 | OrderNo | TRL-01");
-            session.Send("tap OK");
+            Wait("Completed | TS-BLU-M");
+            AssignTrolley("TRL-01");
             session.Send("tap Next");
             session.Send("tap Yes");
-            Wait("2 picked");
+            Wait("1 picked");
 
             var store = session.Store;
             Assert.True(store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
-            Assert.Contains("SN000005", store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.Single(l => l.OrderDetailId == 8).Serials);
+            Assert.Contains("SN000001", store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.Single(l => l.OrderDetailId == 7).Serials);
             Assert.Equal("SO-0001", store.PickingBins.Single(b => b.Code == "TRL-01").OrderNo);
         }
-    
+
+        [Fact]
+        public void PickingByRfidTakesTheTagsOfTheLinesItem()
+        {
+            Start("zebra");
+            RenlaLor.Models.ReaderModel.readerModel.Connect();
+            session.Send("tap Picking");
+            session.Send("tap SO-0001");
+            session.Send("tap JN-BLK-32");
+            Wait("toolbar [RFID]");
+            // SN000005 is the line's item; SN000001 is not on this picking list.
+            session.Send("tags E28011000003000000000005 E28011000001000000000001");
+            session.Send("trigger");
+            Wait("SN000001: TS-BLU-M is not on the picking list of SO-0001");
+            session.Send("release");
+            Wait("Completed | JN-BLK-32");
+            session.Send("tap OK");
+            session.Send("tap RFID");
+            AssignTrolley("TRL-02");
+            session.Send("tap Next");
+            session.Send("tap Yes");
+            Wait("1 picked");
+            RenlaLor.Models.ReaderModel.readerModel.Disconnect();
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
+            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
+        }
+
+        [Fact]
+        public void NonRfidPickingTakesTheQuantityFromTheBinsLots()
+        {
+            Start("zebra");
+            OpenPicking("SO-0603", "BAG-PPR-S");
+            session.Send("tap BAG-PPR-S");
+            session.Send("tap Edit Picked Qty");
+            var entry = Regex.Matches(Wait("Edit Qty - BAG-PPR-S"), @"(\d+)\. entry \[").Last().Groups[1].Value;
+            session.Send($"type {entry} 30");
+            session.Send("tap OK");
+            Wait("Submit Quantity");
+            Assert.Contains("row: A-01-02 | 30", session.Host.Screen);
+            session.Send("tap Submit");
+            Wait("Completed | BAG-PPR-S");
+            AssignTrolley("TRL-03");
+            session.Send("tap Next");
+            session.Send("tap Yes");
+            Wait("1 picked");
+
+            var lot = session.Store.Serials.Single(s => s.SerialNo == "SN000007");
+            Assert.Equal(170, lot.Qty);
+            var picked = session.Store.Orders.Single(o => o.OrderNo == "SO-0603").Lines[0].Serials.Select(n => session.Store.Serials.Single(s => s.SerialNo == n)).Single();
+            Assert.True(picked.IsPicked);
+            Assert.Equal(30, picked.Qty);
+        }
+
+        [Fact]
+        public void APickIsRefusedWithNothingPickedOrASurplus()
+        {
+            Start("zebra");
+            OpenPicking("SO-0001", "TS-BLU-M");
+            AssignTrolley("TRL-01");
+            session.Send("tap Next");
+            session.Send("tap Submit");
+            Wait("No item has been picked");
+            session.Send("tap OK");
+            session.Send("scan SN000001");
+            session.Send("scan SN000002");
+            Wait("Pending | 2 | Scanned");
+            session.Send("tap Next");
+            Wait("Surplus of TS-BLU-M: 2 scanned, 1 to pick");
+            Assert.DoesNotContain(session.Store.Serials, s => (s.SerialNo == "SN000001" || s.SerialNo == "SN000002") && s.IsPicked);
+        }
+
         [Fact]
         public void UnpickPutsScannedSerialsAndKeyedQuantitiesBackOnTheShelf()
         {
             Start();
-            Open(() => new UnpickPage(new V2Order { OrderId = 61, OrderNo = "SO-0002" }));
+            session.Send("tap Picking");
+            session.Send("tab Unpick");
+            session.Send("tap SO-0002");
             Wait("TS-RED-L - Cotton T-Shirt Red L");
             // A serial that is not picked for the order is refused.
             session.Send("tap Key In");

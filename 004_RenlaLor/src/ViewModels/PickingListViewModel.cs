@@ -153,7 +153,7 @@ namespace RenlaLor.ViewModels
             if (!serial.IsSkuActive)
                 return $"{serial.Serial}: {serial.ItemMasterCode} is inactive";
             if (!lines.Any())
-                return $"{serial.Serial}: {serial.ItemMasterCode} is not in order {Order.OrderNo}";
+                return $"{serial.Serial}: {serial.ItemMasterCode} is not on the picking list of {Order.OrderNo}";
             if (serial.OrderId != 0 && serial.OrderId != (long)Order.OrderId)
                 return $"{serial.Serial}: belongs to order {serial.Remark2}";
             if (serial.WarehouseId != GlobalVariables.LoginAuth.Location.WarehouseId)
@@ -235,6 +235,8 @@ namespace RenlaLor.ViewModels
                 var trolleyPopup = new TrolleyAssignmentPopup(this);
                 await PopupNavigation.Instance.PushAsync(trolleyPopup);
                 await trolleyPopup.PagePopupTask;
+                // The popup turns the handheld's scanner off as it closes; the list reads barcodes again.
+                FreshMvvm.FreshIOC.Container.Resolve<IScanner>().Enable();
                 return;
             }
             if (SkuDetailList.Any(x => x.ScannedQty < x.PendingQty))

@@ -575,6 +575,7 @@ namespace RenlaLor.Views
                 }
                 else if (GlobalVariables.OpMode == OperationMode.Unpick)
                 {
+                    await Navigation.PushAsync(new UnpickPage(item));
                 }
                 else if (GlobalVariables.OpMode == OperationMode.Pairing ||
                     GlobalVariables.OpMode == OperationMode.TransferPairing ||
