@@ -273,5 +273,29 @@ namespace RenlaLor.Tests
             Assert.Equal("RCV-01", moved.BinCode);
             Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
         }
+
+        [Fact]
+        public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
+        {
+            Start();
+            RenlaLor.Data.GlobalVariables.OpMode = RenlaLor.Models.OperationMode.GIOrderAmend;
+            Open(() => new OutboundCartonAmendmentPage());
+            session.Send("tap Key In");
+            session.Send("answer DO-0001");
+            Wait("Order: DO-0001");
+            // SN000017 is the order's; SN000005 (JN-BLK-32) an item it does not list.
+            foreach (var epc in new[] { "E28011000001000000000011", "E28011000003000000000005" })
+            {
+                session.Send("tap Key In");
+                session.Send("answer " + epc);
+            }
+            Wait("row: JN-BLK-32");
+            session.Send("tap Submit");
+            Wait("DO-0001: 2 item(s) in the order");
+
+            var order = session.Store.Orders.Single(o => o.OrderNo == "DO-0001");
+            Assert.Equal(new[] { "SN000005" }, order.Lines.Single(l => l.ItemMasterCode == "JN-BLK-32").Serials);
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
+        }
     }
 }

@@ -449,7 +449,8 @@ namespace WmsServer.Routes
             // The amendment: the posted serials are the order's in the container; new ones are picked
             // onto the order (refused when on the shelf no more or on another order), the order's
             // serials not posted leave the container; all or nothing.
-            Func<ContainerPosting, JsonResponse> amend = posting =>
+            // An outlet's (goods issue) order takes items it does not list yet, each on a new line.
+            Func<ContainerPosting, bool, JsonResponse> amend = (posting, outlet) =>
             {
                 lock (store)
                 {
@@ -470,9 +471,10 @@ namespace WmsServer.Routes
                             return new JsonResponse { Message = $"Serial {s.SerialNo} belongs to order {onOrder.OrderNo}" };
                         if (onOrder == null)
                         {
-                            line = order.Lines.FirstOrDefault(l => l.ItemMasterCode == s.ItemMasterCode);
-                            if (line == null)
+                            line = order.Lines.FirstOrDefault(l => l.ItemMasterCode == s.ItemMasterCode) ?? moves.FirstOrDefault(m => m.serial.ItemMasterCode == s.ItemMasterCode).line;
+                            if (line == null && !outlet)
                                 return new JsonResponse { Message = $"{s.ItemMasterCode} is not in order {order.OrderNo}" };
+                            line ??= new OrderLine { OrderDetailId = store.Orders.SelectMany(o => o.Lines).Max(l => l.OrderDetailId) + 1, ItemMasterCode = s.ItemMasterCode, Uom = s.Uom };
                             if (!IsAvailable(s) || s.WarehouseId != posting.WarehouseId)
                                 return new JsonResponse { Message = $"Serial {s.SerialNo} is not available for picking" };
                         }
@@ -485,6 +487,8 @@ namespace WmsServer.Routes
                             s.ContainerCode = null;
                     foreach (var (s, line) in moves)
                     {
+                        if (!order.Lines.Contains(line))
+                            order.Lines.Add(line);
                         s.IsPicked = true;
                         if (!line.Serials.Contains(s.SerialNo))
                             line.Serials.Add(s.SerialNo);
@@ -494,8 +498,8 @@ namespace WmsServer.Routes
                     return new JsonResponse { Success = true, Message = $"{order.OrderNo}: {moves.Count} item(s) in {container?.Code ?? "the order"}" };
                 }
             };
-            app.MapPost(Root + "UpdatePickingOrderContainer", amend);
-            app.MapPost(Root + "UpdateOutletPickingOrderContainer", amend);
+            app.MapPost(Root + "UpdatePickingOrderContainer", (ContainerPosting posting) => amend(posting, false));
+            app.MapPost(Root + "UpdateOutletPickingOrderContainer", (ContainerPosting posting) => amend(posting, true));
 
             // The scanned codes the server knows, with their state, order and carton.
             Func<List<string>, JsonSerialResponse> check = codes =>
