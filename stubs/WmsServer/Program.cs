@@ -37,6 +37,7 @@ namespace WmsServer
             app.MapAuth(store);
             app.MapLocations(store);
             app.MapSync(store);
+            app.MapIssuance(store);
             app.MapLogoutHub(store);
             return app;
         }

@@ -58,6 +58,7 @@ namespace JsonDataClass.HHT
         public List<JsonBin> BinList { get; set; }
 
         public string Remark { get; set; }
+        public string Remark2 { get; set; }
 
         public List<JsonOrderSerial> OrderSerialList { get; set; }
         public List<JsonOrderSerial> OrderSerialsForReturn { get; set; }

@@ -19,7 +19,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Timers;
 using Xamarin.Forms;
-using static RenlaLor.Data.Params;
+using JsonResponse = JsonDataClass.HHT.JsonResponse;
 
 namespace RenlaLor.ViewModels
 {

@@ -1,8 +1,5 @@
 using Acr.UserDialogs;
 using JsonDataClass.HHT;
-using Talvovex.Android.Models;
-using Talvovex.RFID;
-using Talvovex.RFID.Models;
 using RenlaLor.Data;
 using RenlaLor.Helpers;
 using RenlaLor.Models;

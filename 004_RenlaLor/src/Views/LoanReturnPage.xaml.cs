@@ -1,12 +1,6 @@
 using System;
 using System.Threading.Tasks;
 
-using Prism;
-using Prism.Ioc;
-using Prism.Behaviors;
-using Prism.Commands;
-using Prism.Navigation;
-using Prism.AppModel;
 using Xamarin.Essentials;
 
 using Xamarin.Forms;
@@ -16,6 +10,7 @@ using Rg.Plugins.Popup.Services;
 using RenlaLor.Services;
 using RenlaLor.Models;
 using RenlaLor.Views;
+using RenlaLor.Views.Popups;
 using RenlaLor.ViewModels;
 using RenlaLor.Data;
 

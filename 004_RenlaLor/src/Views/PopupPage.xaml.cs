@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace RenlaLor.Views
+namespace RenlaLor.Views.Popups
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PopupPage : Rg.Plugins.Popup.Pages.PopupPage
