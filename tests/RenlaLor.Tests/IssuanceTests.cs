@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.StandIn;
 using RenlaLor.Data;
 using RenlaLor.Models;
+using RenlaLor.Services;
 using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
@@ -23,6 +25,7 @@ namespace RenlaLor.Tests
         void Open(Func<Xamarin.Forms.Page> create, string name)
         {
             UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(create()));
+            session.Send("tags"); // the host shows the page (it appears) as after any command
             Assert.True(session.Host.WaitFor("== " + name, TimeSpan.FromSeconds(10)), session.Host.Screen);
         }
 
@@ -40,6 +43,59 @@ namespace RenlaLor.Tests
             Assert.Equal(new byte[] { 137, 80, 78, 71 }, saved[..4]);
             session.Send("answer OK");
             Assert.DoesNotContain("SignaturePage", session.Host.Screen);
+        }
+
+        [Fact]
+        public void IssuingAnOrderChecksEachSerialThenPostsItWithTheVehicle()
+        {
+            session.SignIn();
+            UiThread.Run(() => GlobalVariables.OpMode = OperationMode.Issuance);
+            Open(() => new IssuancePage(new List<JsonDataClass.V2.JsonOrder> { new JsonDataClass.V2.JsonOrder { OrderId = 8, OrderNo = "DO-0001" } }), "IssuancePage");
+            Assert.True(session.Host.WaitFor("row: DO-0001 | TS-BLU-M | PCS | 1 | Pending | 0 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("? Error: SN000001 is not on the selected orders", KeyIn("SN000001"));
+            session.Send("answer OK");
+            Assert.Contains("? Error: NOSUCHTAG cannot be issued", KeyIn("NOSUCHTAG"));
+            session.Send("answer OK");
+            Assert.Contains("row: DO-0001 | TS-BLU-M | PCS | 1 | Pending | 1 | Scanned", KeyIn("E28011000001000000000011"));
+
+            var screen = session.Send("tap Confirm");
+            session.Send("type " + Numbered(screen, "entry")[0] + " WXY 1234");
+            session.Send("type " + Numbered(screen, "entry")[1] + " 2");
+            Assert.Contains("? Success: 1 serial(s) issued for DO-0001", session.Send("tap " + Numbered(screen, "button \\[Confirm\\]").Last()));
+            session.Send("answer OK");
+            Assert.DoesNotContain("IssuancePage", session.Host.Screen);
+            var order = session.Store.Orders.First(o => o.OrderNo == "DO-0001");
+            Assert.True(order.IsClosed);
+            Assert.Equal("Vehicle WXY 1234, 2 label(s)", order.Remark);
+            Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000017").IsIssued);
+        }
+
+        [Fact]
+        public void ATransferIssuanceSendsTheSerialsInTransit()
+        {
+            session.SignIn();
+            UiThread.Run(() => GlobalVariables.OpMode = OperationMode.TransferIssuance);
+            Open(() => new IssuancePage(new List<JsonDataClass.V2.JsonOrder> { new JsonDataClass.V2.JsonOrder { OrderId = 9, OrderNo = "TI-0001" } }), "IssuancePage \"Transfer Issuance\"");
+            KeyIn("SN000018");
+            var screen = session.Send("tap Confirm");
+            Assert.Contains("? Success: 1 serial(s) sent on transfer for TI-0001", session.Send("tap " + Numbered(screen, "button \\[Confirm\\]").Last()));
+            Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000018").IsTransferTransit);
+        }
+
+        [Fact]
+        public void AdHocIssuanceGroupsTheScannedStockBySkuAndIssuesIt()
+        {
+            session.SignIn();
+            Open(() => new AdhocIssuancePage(), "AdhocIssuancePage");
+            Assert.Contains("? Error: No item has been scanned", session.Send("tap Confirm"));
+            session.Send("answer OK");
+            KeyIn("SN000001");
+            Assert.Contains("row: TS-BLU-M | PCS | 2 | Scanned", KeyIn("SN000002"));
+            Assert.Contains("? Error: SN000021 cannot be issued", KeyIn("SN000021"));
+            session.Send("answer OK");
+            var screen = session.Send("tap Confirm");
+            Assert.Contains("? Success: 2 serial(s) issued", session.Send("tap " + Numbered(screen, "button \\[Confirm\\]").Last()));
+            Assert.True(session.Store.Serials.Where(s => s.SerialNo == "SN000001" || s.SerialNo == "SN000002").All(s => s.IsIssued));
         }
 
         /// <summary>Keys a serial in through the page's Key In prompt; answers the screen.</summary>
@@ -75,6 +131,35 @@ namespace RenlaLor.Tests
             Assert.Contains("? Success: 1 serial(s) returned from loan", session.Send("tap Confirm"));
             Assert.False(lent.IsIssued);
             Assert.True(session.Store.Loans.Single(l => l.SerialNo == "SN000001").IsReturned);
+        }
+
+        [Fact]
+        public void AReturnOrderIsPickedThenIssuedAndCloses()
+        {
+            session.SignIn();
+            var details = SyncService.GetReturnOrderDetails("RT-0001").Result.Details;
+            Open(() => new ReturnPickingPage(details, "RT-0001"), "ReturnPickingPage");
+            Assert.Contains("row: TS-RED-L | 2 | 1", session.Host.Screen);
+            Assert.Contains("SN000001 (TS-BLU-M) is not on order RT-0001", KeyIn("SN000001"));
+            session.Send("answer OK");
+            Assert.Contains("row: TS-RED-L | 2 | 2", KeyIn("E2801100000200000000000B"));
+            Assert.Contains("SN000012: TS-RED-L is already fully picked (surplus)", KeyIn("SN000012"));
+            session.Send("answer OK");
+            Assert.Contains("? Success: 1 serial(s) picked for RT-0001", session.Send("tap Confirm"));
+            Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000011").IsPicked);
+            session.Send("answer OK");
+            session.Send("back");
+
+            var serials = SyncService.GetReturnOrderSerials(new List<string> { "RT-0001" }).Result.SerialNos;
+            Open(() => new ReturnIssuancePage(serials, new List<string> { "RT-0001" }), "ReturnIssuancePage");
+            Assert.Contains("Not picked for these orders: SN000005", KeyIn("SN000005"));
+            session.Send("answer OK");
+            KeyIn("SN000019");
+            Assert.DoesNotContain("SN000019", KeyIn("SN000011"));
+            Assert.Contains("? Success: 2 serial(s) issued", session.Send("tap Confirm"));
+            session.Send("answer OK");
+            Assert.DoesNotContain("ReturnIssuancePage", session.Host.Screen);
+            Assert.True(session.Store.Orders.First(o => o.OrderNo == "RT-0001").IsClosed);
         }
 
         /// <summary>The numbers of the screen's elements that match the pattern.</summary>

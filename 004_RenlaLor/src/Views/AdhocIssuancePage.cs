@@ -1,8 +1,5 @@
 using Acr.UserDialogs;
-using RenlaLor.CustomEntryRenderer;
-using RenlaLor.Service;
 using RenlaLor.ViewModels;
-using RenlaLor.ViewPopups.SubPopups;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,10 +1,6 @@
 using Acr.UserDialogs;
-using DeviceAPI;
 using RenlaLor.CustomRenderer;
-using RenlaLor.Models.Masters;
 using RenlaLor.Services;
-using RenlaLor.Views.Forms;
-using RenlaLor.Models.Zebra;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using XLabs.Ioc;
@@ -18,15 +14,11 @@ using RenlaLor.Models;
 using Xamarin.Forms.Internals;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
-using Microcharts;
-using Entry = Microcharts.Entry;
-using SkiaSharp;
 using Realms;
 using Xamarin.Forms.Xaml.Internals;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IssuancePage : ContentPage
     {
         private DataTemplate CreateListItemTemplate()

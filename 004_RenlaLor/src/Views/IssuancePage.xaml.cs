@@ -9,7 +9,6 @@ using JsonDataClass;
 using RenlaLor.CustomRenderer;
 using RenlaLor.Helpers;
 using RenlaLor.Views;
-using RenlaLor.PopupModels;
 using RenlaLor.ViewModels;
 
 namespace RenlaLor.Views

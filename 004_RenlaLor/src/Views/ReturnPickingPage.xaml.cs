@@ -1,5 +1,4 @@
 using Acr.UserDialogs;
-using ESCPOS.Commands;
 using FreshMvvm;
 using JsonDataClass;
 using RenlaLor.CustomRenderer;
@@ -9,7 +8,6 @@ using RenlaLor.Services;
 using RenlaLor.ViewModels;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
