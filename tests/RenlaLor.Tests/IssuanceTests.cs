@@ -98,6 +98,68 @@ namespace RenlaLor.Tests
             Assert.True(session.Store.Serials.Where(s => s.SerialNo == "SN000001" || s.SerialNo == "SN000002").All(s => s.IsIssued));
         }
 
+        [Fact]
+        public void ASalesReturnTakesASoldItemBackIntoStock()
+        {
+            session.SignIn();
+            Open(() => new SalesReturnPage(), "SalesReturnPage");
+            Assert.Contains("? Error: SN000005 cannot be returned", KeyIn("SN000005"));
+            session.Send("answer OK");
+            Assert.Contains("row: TS-BLU-M | PCS | 1 | Scanned", KeyIn("SN000024"));
+            Assert.Contains("? Success: 1 serial(s) taken back on sales return", session.Send("tap Submit"));
+            var serial = session.Store.Serials.First(s => s.SerialNo == "SN000024");
+            Assert.False(serial.IsSold || serial.IsIssued);
+            Assert.Equal(1, serial.WarehouseId);
+        }
+
+        [Fact]
+        public void AnECommerceReturnQueuesTheEpcsThenTakesThemBack()
+        {
+            session.SignIn();
+            Open(() => new EcommSalesReturnPage(), "EcommSalesReturnPage");
+            Assert.Contains("? Error: Invalid EPC SN000020", KeyIn("SN000020"));
+            session.Send("answer OK");
+            KeyIn("E28011000001000000000014");
+            Assert.True(session.Host.WaitFor("row: TS-BLU-M | ( | PCS | ) | 1 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("? Success: 1 serial(s) taken back on e-commerce return", session.Send("tap Submit"));
+            Assert.False(session.Store.Serials.First(s => s.SerialNo == "SN000020").IsIssued);
+        }
+
+        [Fact]
+        public void ATransferReturnSendsStockToTheChosenWarehouse()
+        {
+            session.SignIn();
+            Open(() => new TransferReturnPage(), "TransferReturnPage");
+            KeyIn("SN000005");
+            Assert.Contains("? Error: Please choose the warehouse to return to", session.Send("tap Submit"));
+            session.Send("answer OK");
+            session.Send("pick " + Numbered(session.Host.Screen, "picker")[0] + " North Outlet");
+            Assert.Contains("? Success: 1 serial(s) sent back on TR-0012", session.Send("tap Submit"));
+            Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000005").IsTransferTransit);
+            Assert.Equal(2, session.Store.Orders.Single(o => o.OrderNo == "TR-0012").ToWarehouseId);
+        }
+
+        [Fact]
+        public void AnItemRequestIsCreatedShowsInTheHistoryAndIsCancelled()
+        {
+            session.SignIn();
+            session.Send("tap Item Request");
+            Assert.True(session.Host.WaitFor("row: 2 | Quantity | clerk | Picked By | admin | Fulfilled By", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("? Error: Please key in an item code or barcode", session.Send("tap Search"));
+            session.Send("answer OK");
+            session.Send("type 1 955012340012");
+            Assert.Contains("row: BOH | 2", session.Send("tap Search"));
+            session.Send("type Quantity 3");
+            Assert.Contains("? Success: 1 item request(s) created", session.Send("tap Request"));
+            Assert.Contains("row: 3 | Quantity", session.Send("answer OK"));
+            Assert.Contains("Requests not fulfilled: 1", session.Host.Screen);
+
+            Assert.Contains("? Cancel Request: Cancel the request for 3 TS-BLU-M?", session.Send("tap 3 | Quantity"));
+            Assert.Contains("? Success: 1 item request(s) cancelled", session.Send("answer Yes"));
+            Assert.True(session.Store.ItemRequests.Single(r => r.ItemMasterCode == "TS-BLU-M").IsCancelled);
+            Assert.DoesNotContain("row: 3 | Quantity", session.Send("answer OK"));
+        }
+
         /// <summary>Keys a serial in through the page's Key In prompt; answers the screen.</summary>
         string KeyIn(string serial)
         {

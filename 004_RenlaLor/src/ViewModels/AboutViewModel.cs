@@ -39,7 +39,7 @@ namespace RenlaLor.ViewModels
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, null),
             ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
-            ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
+            ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, () => new ItemRequestPage()),
             ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, null),
         };
 

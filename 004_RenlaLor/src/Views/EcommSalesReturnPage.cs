@@ -3,8 +3,6 @@
 using Xamarin.Forms;
 
 namespace RenlaLor.Views {
-	[global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-	[global::Xamarin.Forms.Xaml.XamlFilePathAttribute("C:\\Users\\User\\source\\repos\\ZennoFen\\DorvanixMobileApp\\RenlaLor\\Views\\EcommSalesReturnPage.xaml")]
 	public partial class EcommSalesReturnPage : global::Xamarin.Forms.ContentPage {
 		global::Xamarin.Forms.CollectionView searchResult;
 		public EcommSalesReturnPage () => this.InitializeComponent ();

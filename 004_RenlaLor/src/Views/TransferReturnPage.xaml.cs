@@ -4,7 +4,6 @@ using RenlaLor.Helpers;
 using RenlaLor.Controls;
 using RenlaLor.Views;
 using RenlaLor.ViewModels;
-using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing.Net.Mobile.Forms;
