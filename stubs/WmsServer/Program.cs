@@ -39,6 +39,9 @@ namespace WmsServer
             app.MapSync(store);
             app.MapIssuance(store);
             app.MapAdjust(store);
+            app.MapPicking(store);
+            app.MapPutaway(store);
+            app.MapStockCount(store);
             app.MapLogoutHub(store);
             return app;
         }

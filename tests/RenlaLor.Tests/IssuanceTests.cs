@@ -103,7 +103,7 @@ namespace RenlaLor.Tests
         {
             session.SignIn();
             Open(() => new SalesReturnPage(), "SalesReturnPage");
-            Assert.Contains("? Error: SN000005 cannot be returned", KeyIn("SN000005"));
+            Assert.Contains("? Error: NOSUCHTAG cannot be returned", KeyIn("NOSUCHTAG"));
             session.Send("answer OK");
             Assert.Contains("row: TS-BLU-M | PCS | 1 | Scanned", KeyIn("SN000024"));
             Assert.Contains("? Success: 1 serial(s) taken back on sales return", session.Send("tap Submit"));
@@ -214,9 +214,10 @@ namespace RenlaLor.Tests
 
             var serials = SyncService.GetReturnOrderSerials(new List<string> { "RT-0001" }).Result.SerialNos;
             Open(() => new ReturnIssuancePage(serials, new List<string> { "RT-0001" }), "ReturnIssuancePage");
+            Assert.DoesNotContain("View Scanned", session.Host.Screen);
             Assert.Contains("Not picked for these orders: SN000005", KeyIn("SN000005"));
             session.Send("answer OK");
-            KeyIn("SN000019");
+            Assert.Contains("toolbar [View Scanned]", KeyIn("SN000019"));
             Assert.DoesNotContain("SN000019", KeyIn("SN000011"));
             Assert.Contains("? Success: 2 serial(s) issued", session.Send("tap Confirm"));
             session.Send("answer OK");

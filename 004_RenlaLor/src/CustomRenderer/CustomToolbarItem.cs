@@ -2,19 +2,35 @@ using Xamarin.Forms;
 
 namespace RenlaLor.CustomRenderer
 {
-    /// <summary>
-    /// The toolbar item the pages' XAML names (a scan or view button); a ToolbarItem with no added
-    /// behaviour of its own but IsVisible, which the platform's toolbar honours.
-    /// </summary>
+    /// <summary>A toolbar item that can be hidden: while IsVisible is false it is off its page's toolbar.</summary>
     public class CustomToolbarItem : ToolbarItem
     {
         public static readonly BindableProperty IsVisibleProperty =
-            BindableProperty.Create(nameof(IsVisible), typeof(bool), typeof(CustomToolbarItem), true);
+            BindableProperty.Create(nameof(IsVisible), typeof(bool), typeof(CustomToolbarItem), true, propertyChanged: OnIsVisibleChanged);
+
+        Page _page;
 
         public bool IsVisible
         {
             get => (bool)GetValue(IsVisibleProperty);
             set => SetValue(IsVisibleProperty, value);
+        }
+
+        static void OnIsVisibleChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            var item = (CustomToolbarItem)bindable;
+            item._page = item._page ?? item.Parent as Page;
+            if (item._page == null)
+                return;
+            // After the change that raised it: a binding set while the page hands its toolbar items
+            // their binding context must not change the toolbar under that loop.
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                if (item.IsVisible && !item._page.ToolbarItems.Contains(item))
+                    item._page.ToolbarItems.Add(item);
+                else if (!item.IsVisible)
+                    item._page.ToolbarItems.Remove(item);
+            });
         }
     }
 }

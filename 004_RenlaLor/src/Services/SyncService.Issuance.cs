@@ -17,16 +17,6 @@ namespace RenlaLor.Services
     /// </summary>
     public partial class SyncService
     {
-        /// <summary>
-        /// The scanned serials (EPCs or serial numbers) that may be picked, or with isReturn, that
-        /// have left the warehouse and may be taken back. Blocks; call it off the UI thread.
-        /// </summary>
-        public static JsonSerialResponse CheckPickingEpc(List<string> epcList, bool isReturn) =>
-            CheckPickingEpcAsync(epcList, isReturn).GetAwaiter().GetResult();
-
-        public static Task<JsonSerialResponse> CheckPickingEpcAsync(List<string> epcList, bool isReturn) =>
-            IssuanceRequest<JsonSerialResponse>("Picking/CheckPickingEpc", Method.Get, epcList, ("IsReturn", isReturn.ToString()));
-
         public static Task<JsonResponse> UpdateEcommSalesReturn(int warehouseId, List<JsonSKU> detailList, string containerId) =>
             IssuanceRequest<JsonResponse>("SalesReturn/UpdateEcommSalesReturn", Method.Post,
                 new JsonSerialAdjustPosting { WarehouseId = warehouseId, SkuDetailList = detailList, Remark = containerId });

@@ -42,7 +42,7 @@ namespace RenlaLor.ViewModels
             else
             {
                 var resp = await SyncService.CheckPickingEpcAsync(codes, true);
-                found.AddRange(resp.Serials);
+                found.AddRange(resp.Serials.Where(s => s.IsIssued));
                 error = resp.Success ? null : resp.Message;
             }
             var refused = codes.Where(c => !found.Any(s => s.Serial == c || s.EPC == c)).ToList();

@@ -80,6 +80,7 @@ namespace RenlaLor.ViewModels
             var resp = await SyncService.CheckPickingEpcAsync(codes, false);
             if (!resp.Success)
                 return (found, resp.Message);
+            resp.Serials.RemoveAll(s => !s.IsActive || !s.IsReceived || s.IsPicked || s.IsIssued || s.IsTransferTransit || s.IsMissing || s.IsSold);
             var errors = new List<string>();
             foreach (var serial in resp.Serials)
             {

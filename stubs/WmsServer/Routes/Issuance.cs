@@ -140,18 +140,6 @@ namespace WmsServer.Routes
                 }
             });
 
-            // The serials that may be picked, or (isReturn) that have left the warehouse, as a return takes them back.
-            app.MapGet(Route + "Picking/CheckPickingEpc", async (HttpRequest request, bool isReturn) =>
-            {
-                var codes = await Codes(request);
-                lock (store)
-                    return new JsonSerialResponse
-                    {
-                        Success = true,
-                        Serials = codes.Select(store.SerialOf).Where(s => s != null && (isReturn ? s.IsIssued : store.Issuable(s) && !s.IsPicked)).Select(store.OrderSerial).ToList()
-                    };
-            });
-
             app.MapPost(Route + "SalesReturn/UpdateSalesReturn", (JsonSerialAdjustPosting posting) => Return(store, posting.WarehouseId, posting.SkuDetailList, "sales return"));
             app.MapPost(Route + "SalesReturn/UpdateEcommSalesReturn", (JsonSerialAdjustPosting posting) => Return(store, posting.WarehouseId, posting.SkuDetailList, "e-commerce return"));
 
