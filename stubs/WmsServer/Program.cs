@@ -38,6 +38,9 @@ namespace WmsServer
             app.MapLocations(store);
             app.MapSync(store);
             app.MapIssuance(store);
+            app.MapOrders(store);
+            app.MapReceiving(store);
+            app.MapContainers(store);
             app.MapAdjust(store);
             app.MapPicking(store);
             app.MapPutaway(store);

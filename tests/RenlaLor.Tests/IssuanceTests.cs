@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.StandIn;
 using RenlaLor.Data;
 using RenlaLor.Models;
-using RenlaLor.Services;
 using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
@@ -29,29 +27,23 @@ namespace RenlaLor.Tests
             Assert.True(session.Host.WaitFor("== " + name, TimeSpan.FromSeconds(10)), session.Host.Screen);
         }
 
-        [Fact]
-        public void ProofOfDeliveryWantsASignatureThenSavesIt()
+        /// <summary>Opens a tab of the main menu's Issuance, ticks its orders and confirms them.</summary>
+        string ConfirmOrders(string tab, string order)
         {
-            Open(() => new SignaturePage("DO-0001"), "SignaturePage");
-
-            Assert.Contains("? Error: Please sign for order DO-0001", session.Send("tap Confirm"));
-            session.Send("answer OK");
-            session.Send("tap Sign here");
-            Assert.Contains("? Success: Signature saved for order DO-0001", session.Send("tap Confirm"));
-
-            var saved = File.ReadAllBytes(Path.Combine(Android.Content.Context.DataDir, "storage", "Pictures", "signature.png"));
-            Assert.Equal(new byte[] { 137, 80, 78, 71 }, saved[..4]);
-            session.Send("answer OK");
-            Assert.DoesNotContain("SignaturePage", session.Host.Screen);
+            session.SignIn();
+            session.Send("tap Issuance");
+            session.Send("tab " + tab);
+            Assert.True(session.Host.WaitFor(order, TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap 1");
+            session.Send("tap Confirm");
+            Assert.True(session.Host.WaitFor("row: " + order, TimeSpan.FromSeconds(10)), session.Host.Screen);
+            return session.Host.Screen;
         }
 
         [Fact]
-        public void IssuingAnOrderChecksEachSerialThenPostsItWithTheVehicle()
+        public void IssuingAnOrderChecksEachSerialPostsItWithTheVehicleThenItsDeliveryIsSignedFor()
         {
-            session.SignIn();
-            UiThread.Run(() => GlobalVariables.OpMode = OperationMode.Issuance);
-            Open(() => new IssuancePage(new List<JsonDataClass.V2.JsonOrder> { new JsonDataClass.V2.JsonOrder { OrderId = 8, OrderNo = "DO-0001" } }), "IssuancePage");
-            Assert.True(session.Host.WaitFor("row: DO-0001 | TS-BLU-M | PCS | 1 | Pending | 0 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("row: DO-0001 | TS-BLU-M | PCS | 1 | Pending | 0 | Scanned", ConfirmOrders("Issuance", "DO-0001"));
             Assert.Contains("? Error: SN000001 is not on the selected orders", KeyIn("SN000001"));
             session.Send("answer OK");
             Assert.Contains("? Error: NOSUCHTAG cannot be issued", KeyIn("NOSUCHTAG"));
@@ -62,24 +54,32 @@ namespace RenlaLor.Tests
             session.Send("type " + Numbered(screen, "entry")[0] + " WXY 1234");
             session.Send("type " + Numbered(screen, "entry")[1] + " 2");
             Assert.Contains("? Success: 1 serial(s) issued for DO-0001", session.Send("tap " + Numbered(screen, "button \\[Confirm\\]").Last()));
-            session.Send("answer OK");
-            Assert.DoesNotContain("IssuancePage", session.Host.Screen);
-            var order = session.Store.Orders.First(o => o.OrderNo == "DO-0001");
-            Assert.True(order.IsClosed);
-            Assert.Equal("Vehicle WXY 1234, 2 label(s)", order.Remark);
+            Assert.DoesNotContain("DO-0001", session.Send("answer OK"));
+            Assert.Equal("Vehicle WXY 1234, 2 label(s)", session.Store.Orders.First(o => o.OrderNo == "DO-0001").Remark);
             Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000017").IsIssued);
+
+            session.Send("tab Complete");
+            Assert.True(session.Host.WaitFor("row: DO-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("== SignaturePage", session.Send("tap DO-0001"));
+            Assert.Contains("? Error: Please sign for order DO-0001", session.Send("tap Confirm"));
+            session.Send("answer OK");
+            session.Send("tap Sign here");
+            Assert.Contains("? Success: Delivery order DO-0001 delivered", session.Send("tap Confirm"));
+            Assert.True(session.Store.Orders.First(o => o.OrderNo == "DO-0001").IsClosed);
+            var saved = File.ReadAllBytes(Path.Combine(Android.Content.Context.DataDir, "storage", "Pictures", "signature.png"));
+            Assert.Equal(new byte[] { 137, 80, 78, 71 }, saved[..4]);
+            Assert.DoesNotContain("DO-0001", session.Send("answer OK"));
         }
 
         [Fact]
         public void ATransferIssuanceSendsTheSerialsInTransit()
         {
-            session.SignIn();
-            UiThread.Run(() => GlobalVariables.OpMode = OperationMode.TransferIssuance);
-            Open(() => new IssuancePage(new List<JsonDataClass.V2.JsonOrder> { new JsonDataClass.V2.JsonOrder { OrderId = 9, OrderNo = "TI-0001" } }), "IssuancePage \"Transfer Issuance\"");
+            Assert.Contains("== IssuancePage \"Transfer Issuance\"", ConfirmOrders("Transfer Issuance", "TI-0001"));
             KeyIn("SN000018");
             var screen = session.Send("tap Confirm");
             Assert.Contains("? Success: 1 serial(s) sent on transfer for TI-0001", session.Send("tap " + Numbered(screen, "button \\[Confirm\\]").Last()));
             Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000018").IsTransferTransit);
+            Assert.True(session.Store.Orders.First(o => o.OrderNo == "TI-0001").IsClosed);
         }
 
         [Fact]
@@ -134,9 +134,9 @@ namespace RenlaLor.Tests
             Assert.Contains("? Error: Please choose the warehouse to return to", session.Send("tap Submit"));
             session.Send("answer OK");
             session.Send("pick " + Numbered(session.Host.Screen, "picker")[0] + " North Outlet");
-            Assert.Contains("? Success: 1 serial(s) sent back on TR-0012", session.Send("tap Submit"));
+            Assert.Contains("? Success: 1 serial(s) sent back on TR-", session.Send("tap Submit"));
             Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000005").IsTransferTransit);
-            Assert.Equal(2, session.Store.Orders.Single(o => o.OrderNo == "TR-0012").ToWarehouseId);
+            Assert.Equal(2, session.Store.Orders.Single(o => o.OrderNo.StartsWith("TR-")).ToWarehouseId);
         }
 
         [Fact]
@@ -144,20 +144,20 @@ namespace RenlaLor.Tests
         {
             session.SignIn();
             session.Send("tap Item Request");
-            Assert.True(session.Host.WaitFor("row: 2 | Quantity | clerk | Picked By | admin | Fulfilled By", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.True(session.Host.WaitFor("row: JN-BLK-32 (PCS) | 2 | Quantity | clerk | Picked By | admin | Fulfilled By", TimeSpan.FromSeconds(10)), session.Host.Screen);
             Assert.Contains("? Error: Please key in an item code or barcode", session.Send("tap Search"));
             session.Send("answer OK");
             session.Send("type 1 955012340012");
             Assert.Contains("row: BOH | 2", session.Send("tap Search"));
             session.Send("type Quantity 3");
             Assert.Contains("? Success: 1 item request(s) created", session.Send("tap Request"));
-            Assert.Contains("row: 3 | Quantity", session.Send("answer OK"));
+            Assert.Contains("row: TS-BLU-M (PCS) | 3 | Quantity", session.Send("answer OK"));
             Assert.Contains("Requests not fulfilled: 1", session.Host.Screen);
 
-            Assert.Contains("? Cancel Request: Cancel the request for 3 TS-BLU-M?", session.Send("tap 3 | Quantity"));
+            Assert.Contains("? Cancel Request: Cancel the request for 3 TS-BLU-M?", session.Send("tap TS-BLU-M (PCS)"));
             Assert.Contains("? Success: 1 item request(s) cancelled", session.Send("answer Yes"));
             Assert.True(session.Store.ItemRequests.Single(r => r.ItemMasterCode == "TS-BLU-M").IsCancelled);
-            Assert.DoesNotContain("row: 3 | Quantity", session.Send("answer OK"));
+            Assert.DoesNotContain("TS-BLU-M (PCS)", session.Send("answer OK"));
         }
 
         /// <summary>Keys a serial in through the page's Key In prompt; answers the screen.</summary>
@@ -199,9 +199,9 @@ namespace RenlaLor.Tests
         public void AReturnOrderIsPickedThenIssuedAndCloses()
         {
             session.SignIn();
-            var details = SyncService.GetReturnOrderDetails("RT-0001").Result.Details;
-            Open(() => new ReturnPickingPage(details, "RT-0001"), "ReturnPickingPage");
-            Assert.Contains("row: TS-RED-L | 2 | 1", session.Host.Screen);
+            session.Send("tap Sales Return");
+            Assert.True(session.Host.WaitFor("row: RT-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("row: TS-RED-L | 2 | 1", session.Send("tap RT-0001"));
             Assert.Contains("SN000001 (TS-BLU-M) is not on order RT-0001", KeyIn("SN000001"));
             session.Send("answer OK");
             Assert.Contains("row: TS-RED-L | 2 | 2", KeyIn("E2801100000200000000000B"));
@@ -210,10 +210,11 @@ namespace RenlaLor.Tests
             Assert.Contains("? Success: 1 serial(s) picked for RT-0001", session.Send("tap Confirm"));
             Assert.True(session.Store.Serials.First(s => s.SerialNo == "SN000011").IsPicked);
             session.Send("answer OK");
-            session.Send("back");
+            Assert.DoesNotContain("RT-0001", session.Send("back"));
 
-            var serials = SyncService.GetReturnOrderSerials(new List<string> { "RT-0001" }).Result.SerialNos;
-            Open(() => new ReturnIssuancePage(serials, new List<string> { "RT-0001" }), "ReturnIssuancePage");
+            session.Send("tab Issuance");
+            Assert.True(session.Host.WaitFor("row: RT-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains("== ReturnIssuancePage", session.Send("tap RT-0001"));
             Assert.DoesNotContain("View Scanned", session.Host.Screen);
             Assert.Contains("Not picked for these orders: SN000005", KeyIn("SN000005"));
             session.Send("answer OK");

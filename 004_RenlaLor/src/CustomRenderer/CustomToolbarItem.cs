@@ -22,8 +22,7 @@ namespace RenlaLor.CustomRenderer
             item._page = item._page ?? item.Parent as Page;
             if (item._page == null)
                 return;
-            // After the change that raised it: a binding set while the page hands its toolbar items
-            // their binding context must not change the toolbar under that loop.
+            // Posted: a binding can set it while the page goes through its toolbar items.
             Device.BeginInvokeOnMainThread(() =>
             {
                 if (item.IsVisible && !item._page.ToolbarItems.Contains(item))

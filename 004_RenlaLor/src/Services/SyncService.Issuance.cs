@@ -17,6 +17,10 @@ namespace RenlaLor.Services
     /// </summary>
     public partial class SyncService
     {
+        /// <summary>The receiver has signed for the issued delivery order (SignaturePage).</summary>
+        public static Task<JsonResponse> UpdateProofOfDelivery(string orderNo) =>
+            IssuanceRequest<JsonResponse>("Issuance/UpdateProofOfDelivery", Method.Post, null, ("OrderNo", orderNo));
+
         public static Task<JsonResponse> UpdateEcommSalesReturn(int warehouseId, List<JsonSKU> detailList, string containerId) =>
             IssuanceRequest<JsonResponse>("SalesReturn/UpdateEcommSalesReturn", Method.Post,
                 new JsonSerialAdjustPosting { WarehouseId = warehouseId, SkuDetailList = detailList, Remark = containerId });

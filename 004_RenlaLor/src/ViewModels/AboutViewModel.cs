@@ -24,16 +24,16 @@ namespace RenlaLor.ViewModels
         public static readonly List<(string Name, string Logo, Func<bool> Enabled, Func<Page> RootPage)> Functions =
             new List<(string, string, Func<bool>, Func<Page>)>
         {
-            ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), null),
-            ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, null),
+            ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), () => new ReceivingTabbedPage()),
+            ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, () => new PutawayTabbedPage()),
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), null),
-            ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, null),
-            ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, null),
+            ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, () => new IssuanceTabbedPage()),
+            ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, () => new ReturnTabbedPage()),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, null),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, null),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, null),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, null),
-            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, null),
+            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, null),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),

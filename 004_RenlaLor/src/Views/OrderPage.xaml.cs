@@ -358,6 +358,11 @@ namespace RenlaLor.Views
                         }
                         else if (GlobalVariables.OpMode == OperationMode.ReceivingPutaway || GlobalVariables.OpMode == OperationMode.TransferPutaway)
                         {
+                            var resp = await SyncService.GetPutawayOrderDetails(_viewModel.Orders.Where(x => x.RowCheck).Select(s => s.OrderId).ToList());
+                            if (resp.Success)
+                                await Navigation.PushAsync(new PutawayOrderPage(resp.Details));
+                            else
+                                await DisplayAlert("Error", resp.Message, "OK");
                         }
                         else if (GlobalVariables.OpMode == OperationMode.Packing)
                         {
@@ -383,6 +388,7 @@ namespace RenlaLor.Views
                         }
                         else if (GlobalVariables.OpMode == OperationMode.Issuance || GlobalVariables.OpMode == OperationMode.TransferIssuance)
                         {
+                            await Navigation.PushAsync(new IssuancePage(_viewModel.Orders.Where(x => x.RowCheck).ToList()));
                         }
                         else if (GlobalVariables.OpMode == OperationMode.TransferReceiving)
                         {
@@ -601,6 +607,22 @@ namespace RenlaLor.Views
                     {
                         await DisplayAlert("Error", resp.Message, "OK");
                     }
+                }
+                else if (GlobalVariables.OpMode == OperationMode.ReturnPicking)
+                {
+                    var resp = await SyncService.GetReturnOrderDetails(item.OrderNo);
+                    if (resp.Success)
+                        await Navigation.PushAsync(new ReturnPickingPage(resp.Details, item.OrderNo));
+                    else
+                        await DisplayAlert("Error", resp.Message, "OK");
+                }
+                else if (GlobalVariables.OpMode == OperationMode.ReturnIssuance)
+                {
+                    var resp = await SyncService.GetReturnOrderSerials(new List<string> { item.OrderNo });
+                    if (resp.Success)
+                        await Navigation.PushAsync(new ReturnIssuancePage(resp.SerialNos, new List<string> { item.OrderNo }));
+                    else
+                        await DisplayAlert("Error", resp.Message, "OK");
                 }
                 else if (GlobalVariables.OpMode == OperationMode.Issuance)
                 {

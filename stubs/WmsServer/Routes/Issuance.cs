@@ -54,7 +54,7 @@ namespace WmsServer.Routes
                 lock (store)
                 {
                     var resp = new JsonSkuResponse { Success = true };
-                    foreach (var serial in codes.Select(store.SerialOf).Where(s => s != null && store.Issuable(s)))
+                    foreach (var serial in codes.Select(store.SerialOfTag).Where(s => s != null && store.Issuable(s)))
                     {
                         var order = store.Orders.FirstOrDefault(o => IssuanceKinds.Contains(o.Kind) && !o.IsClosed && o.Lines.Any(l => l.Serials.Contains(serial.SerialNo)));
                         var sku = store.Sku(serial.ItemMasterCode, serial.Uom);
@@ -68,6 +68,18 @@ namespace WmsServer.Routes
                 }
             });
 
+            // The receiver has signed for an issued delivery order: it is complete.
+            app.MapPost(Route + "Issuance/UpdateProofOfDelivery", (string orderNo) =>
+            {
+                lock (store)
+                {
+                    var order = store.Orders.FirstOrDefault(o => o.OrderNo == orderNo && o.Kind == "Issuance" && !o.IsClosed);
+                    if (order == null || !order.Lines.SelectMany(l => l.Serials).Any(no => store.SerialOf(no)?.IsIssued == true))
+                        return Refused($"Delivery order {orderNo} has not been issued");
+                    order.IsClosed = true;
+                    return new JsonResponse { Success = true, Message = $"Delivery order {orderNo} delivered" };
+                }
+            });
             app.MapPost(Route + "Issuance/UpdateIssuance", (JsonIssuancePosting posting) => Issue(store, posting, false));
             app.MapPost(Route + "Issuance/UpdateTransferIssuance", (JsonIssuancePosting posting) => Issue(store, posting, true));
 
@@ -84,7 +96,7 @@ namespace WmsServer.Routes
                     {
                         DetailId = (long)l.OrderDetailId, ItemMasterCode = l.ItemMasterCode, Description = store.Items.First(i => i.Code == l.ItemMasterCode).Description,
                         IsRfid = store.Items.First(i => i.Code == l.ItemMasterCode).IsRfid, Qty = l.OrderQty, ReceivedQty = l.Serials.Count,
-                        SuggestedSerials = l.Serials.Select(no => store.ItemSerial(store.SerialOf(no), l)).ToList()
+                        SuggestedSerials = l.Serials.Select(no => store.ToItemSerial(store.SerialOf(no), l)).ToList()
                     }));
                     return resp;
                 }
@@ -97,7 +109,7 @@ namespace WmsServer.Routes
                     if (orders.Count == 0)
                         return new JsonItemSerialResponse { Message = "Return order not found" };
                     var resp = new JsonItemSerialResponse { Success = true };
-                    resp.SerialNos.AddRange(orders.SelectMany(o => o.Lines).SelectMany(l => l.Serials.Select(store.SerialOf).Where(s => s.IsPicked && !s.IsIssued).Select(s => store.ItemSerial(s, l))));
+                    resp.SerialNos.AddRange(orders.SelectMany(o => o.Lines).SelectMany(l => l.Serials.Select(store.SerialOf).Where(s => s.IsPicked && !s.IsIssued).Select(s => store.ToItemSerial(s, l))));
                     return resp;
                 }
             });
@@ -295,7 +307,8 @@ namespace WmsServer.Routes
                 lots.ForEach(l => l.Lot.Qty -= l.Detail.ScannedQty);
                 if (order != null)
                 {
-                    order.IsClosed = order.Lines.SelectMany(l => l.Serials).All(no => store.Serials.Any(s => s.SerialNo == no && (s.IsIssued || s.IsTransferTransit)));
+                    // A delivery stays open for its proof of delivery (UpdateProofOfDelivery); a transfer is done once all is sent.
+                    order.IsClosed = transfer && order.Lines.SelectMany(l => l.Serials).All(no => store.Serials.Any(s => s.SerialNo == no && s.IsTransferTransit));
                     order.Remark = $"Vehicle {posting.Vehicle}, {posting.LabelCount} label(s)";
                     resp.Message += $" for {order.OrderNo}";
                 }
@@ -310,7 +323,7 @@ namespace WmsServer.Routes
         }
 
         static List<Serial> Serials(Store store, List<JsonSKU> details) =>
-            (details ?? new List<JsonSKU>()).SelectMany(d => d.OrderSerialList).Select(o => store.SerialOf(o.Serial ?? o.EPC)).ToList();
+            (details ?? new List<JsonSKU>()).SelectMany(d => d.OrderSerialList).Select(o => store.SerialOfTag(o.Serial ?? o.EPC)).ToList();
 
         static JsonResponse Change(Store store, List<Serial> serials, Func<Serial, bool> may, Action<Serial> change, string done)
         {
@@ -331,7 +344,7 @@ namespace WmsServer.Routes
             {
                 if (allowNone && !(posted?.Count > 0))
                     return new JsonResponse { Success = true, Message = "Quantities " + done };
-                return Change(store, (posted ?? new List<JsonOrderSerial>()).Select(o => store.SerialOf(o.Serial ?? o.EPC)).ToList(), may, change, done);
+                return Change(store, (posted ?? new List<JsonOrderSerial>()).Select(o => store.SerialOfTag(o.Serial ?? o.EPC)).ToList(), may, change, done);
             }
         }
 
@@ -348,10 +361,6 @@ namespace WmsServer
     {
         public List<Loan> Loans { get; set; } = new();
         public List<ItemRequest> ItemRequests { get; set; } = new();
-
-        /// <summary>The serial with that serial number or EPC, or null.</summary>
-        public Serial SerialOf(string code) =>
-            Serials.FirstOrDefault(s => string.Equals(s.SerialNo, code, StringComparison.OrdinalIgnoreCase) || string.Equals(s.Epc, code, StringComparison.OrdinalIgnoreCase));
 
         /// <summary>Whether the serial may leave its warehouse: active, received, and not issued,
         /// in transit, missing, disposed, written off or sold.</summary>
@@ -382,12 +391,6 @@ namespace WmsServer
                 ItemUomId = (ulong)u.ItemUomId, ItemUomCode = u.Code, IsNonRFID = !item.IsRfid, IsSkuActive = item.IsActive
             };
         }
-
-        public JsonItemSerial ItemSerial(Serial s, OrderLine line) => new JsonItemSerial
-        {
-            ItemSerialId = s.ItemSerialId, SerialNo = s.SerialNo, EpcNo = s.Epc, DetailId = (long)line.OrderDetailId, ItemMasterCode = s.ItemMasterCode,
-            Description = Items.First(i => i.Code == s.ItemMasterCode).Description, Qty = s.Qty
-        };
 
         public JsonOrderSerial OrderSerial(Serial s)
         {
