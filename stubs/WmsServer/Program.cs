@@ -37,6 +37,7 @@ namespace WmsServer
             app.MapAuth(store);
             app.MapLocations(store);
             app.MapSync(store);
+            app.MapIssuance(store);
             app.MapOrders(store);
             app.MapReceiving(store);
             app.MapContainers(store);

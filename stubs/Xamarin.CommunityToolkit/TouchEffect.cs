@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.CommunityToolkit: TouchEffect's attached properties (the press feedback and the
-// long-press command a card carries) and AsyncCommand, as the picking pages use them. There is no touch
-// screen here, so a long press is never raised; the properties keep their values.
+// long-press command a card carries) and AsyncCommand, as the picking and item request pages use them.
+// There is no touch screen here: a view given a long-press command gets a tap that stands for its long
+// press (the host's tap reaches a view's first tap, so a tap the view had already stays its tap).
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -11,7 +12,20 @@ namespace Xamarin.CommunityToolkit.Effects
     public static class TouchEffect
     {
         public static readonly BindableProperty LongPressCommandProperty =
-            BindableProperty.CreateAttached("LongPressCommand", typeof(ICommand), typeof(TouchEffect), null);
+            BindableProperty.CreateAttached("LongPressCommand", typeof(ICommand), typeof(TouchEffect), null, propertyChanged: (b, o, n) =>
+            {
+                if (b is View view && o == null && n != null)
+                {
+                    var press = new TapGestureRecognizer();
+                    press.Tapped += (s, e) =>
+                    {
+                        var parameter = GetLongPressCommandParameter(view);
+                        if (GetLongPressCommand(view)?.CanExecute(parameter) == true)
+                            GetLongPressCommand(view).Execute(parameter);
+                    };
+                    view.GestureRecognizers.Add(press);
+                }
+            });
         public static readonly BindableProperty LongPressCommandParameterProperty =
             BindableProperty.CreateAttached("LongPressCommandParameter", typeof(object), typeof(TouchEffect), null);
         public static readonly BindableProperty LongPressDurationProperty =

@@ -27,8 +27,8 @@ namespace RenlaLor.ViewModels
             ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), () => new ReceivingTabbedPage()),
             ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, () => new PutawayTabbedPage()),
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), () => new PickingTabbedPage()),
-            ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, null),
-            ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, null),
+            ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, () => new IssuanceTabbedPage()),
+            ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, () => new ReturnTabbedPage()),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, null),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, null),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, null),
@@ -39,7 +39,7 @@ namespace RenlaLor.ViewModels
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, null),
             ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
-            ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
+            ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, () => new ItemRequestPage()),
             ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, () => new RfidQueryPage()),
         };
 

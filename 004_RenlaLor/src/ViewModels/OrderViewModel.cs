@@ -34,6 +34,8 @@ namespace RenlaLor.ViewModels
         {
             OpMode = mode;
             RefreshCommand = new Command(async () => await RefreshData());
+            // The first load; OrderPage reloads some modes' lists each time it appears.
+            Device.BeginInvokeOnMainThread(() => RefreshCommand.Execute(null));
         }
 
         /// <summary>A list already known: shown as it is, in the mode the app is in.</summary>

@@ -388,6 +388,7 @@ namespace RenlaLor.Views
                         }
                         else if (GlobalVariables.OpMode == OperationMode.Issuance || GlobalVariables.OpMode == OperationMode.TransferIssuance)
                         {
+                            await Navigation.PushAsync(new IssuancePage(_viewModel.Orders.Where(x => x.RowCheck).ToList()));
                         }
                         else if (GlobalVariables.OpMode == OperationMode.TransferReceiving)
                         {
@@ -607,6 +608,22 @@ namespace RenlaLor.Views
                     {
                         await DisplayAlert("Error", resp.Message, "OK");
                     }
+                }
+                else if (GlobalVariables.OpMode == OperationMode.ReturnPicking)
+                {
+                    var resp = await SyncService.GetReturnOrderDetails(item.OrderNo);
+                    if (resp.Success)
+                        await Navigation.PushAsync(new ReturnPickingPage(resp.Details, item.OrderNo));
+                    else
+                        await DisplayAlert("Error", resp.Message, "OK");
+                }
+                else if (GlobalVariables.OpMode == OperationMode.ReturnIssuance)
+                {
+                    var resp = await SyncService.GetReturnOrderSerials(new List<string> { item.OrderNo });
+                    if (resp.Success)
+                        await Navigation.PushAsync(new ReturnIssuancePage(resp.SerialNos, new List<string> { item.OrderNo }));
+                    else
+                        await DisplayAlert("Error", resp.Message, "OK");
                 }
                 else if (GlobalVariables.OpMode == OperationMode.Issuance)
                 {

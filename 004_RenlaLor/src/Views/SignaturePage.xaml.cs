@@ -1,4 +1,6 @@
 using System;
+using JsonDataClass.HHT;
+using RenlaLor.Services;
 using SignaturePad.Forms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -6,8 +8,9 @@ using Xamarin.Forms.Xaml;
 namespace RenlaLor.Views
 {
     /// <summary>
-    /// Proof of delivery (OrderPage, Complete tab): the receiver signs for the order, and the
-    /// signature is saved through App.SaveSignature, the callback MainActivity gave App.
+    /// Proof of delivery (OrderPage, Complete tab): the receiver signs for the issued order, the
+    /// signature is saved through App.SaveSignature (the callback MainActivity gave App), and the
+    /// order is complete on the server (UpdateProofOfDelivery).
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SignaturePage : ContentPage
@@ -41,15 +44,10 @@ namespace RenlaLor.Views
                 {
                     saved = await App.SaveSignature(image, _orderNo + ".png");
                 }
-                if (saved)
-                {
-                    await DisplayAlert("Success", "Signature saved for order " + _orderNo, "OK");
+                var resp = saved ? await SyncService.UpdateProofOfDelivery(_orderNo) : new JsonResponse { Message = "Signature not saved" };
+                await DisplayAlert(resp.Success ? "Success" : "Error", resp.Message, "OK");
+                if (resp.Success)
                     await Navigation.PopAsync();
-                }
-                else
-                {
-                    await DisplayAlert("Error", "Signature not saved", "OK");
-                }
             }
             catch (Exception ex)
             {

@@ -29,8 +29,8 @@ namespace WmsServer.Routes
             ["Issuance"] = (s, o, wh) => o.Kind == "Issuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
             ["TransferIssuance"] = (s, o, wh) => o.Kind == "TransferIssuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
             ["CompleteIssuance"] = (s, o, wh) => o.Kind == "Issuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsIssued),
-            ["ReturnPicking"] = (s, o, wh) => o.Kind == "Return" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
-            ["ReturnIssuance"] = (s, o, wh) => o.Kind == "Return" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsIssued),
+            ["ReturnPicking"] = (s, o, wh) => o.Kind == "Return" && o.WarehouseId == wh && o.Lines.Any(l => l.Serials.Count < l.OrderQty),
+            ["ReturnIssuance"] = (s, o, wh) => o.Kind == "Return" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
             ["UpdateDisposal"] = (s, o, wh) => o.Kind == "Disposal" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => !x.IsDisposed),
         };
 
