@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Text.Json;
 using System.Threading.Tasks;
+using JsonDataClass;
 using JsonDataClass.HHT;
+using RenlaLor.Data;
 using RestSharp;
 using Xamarin.Forms;
 
@@ -27,6 +30,38 @@ namespace RenlaLor.Services
 
         static JsonSerialQueryResponse QueryFailed(HttpStatusCode code, string message) =>
             new JsonSerialQueryResponse { StatusCode = code, Message = message };
+
+        /// <summary>The bins of the warehouse's active stock count (DocType "SelectedBin"), with its RefNo and attempts.</summary>
+        public static Task<JsonItemLocationResponse> GetStockCount(JsonOrderQuery query) =>
+            SendAsync(route => new RestRequest($"V2/{route}/StockCount/GetStockCount", Method.Post).AddJsonBody(query),
+                (code, message) => new JsonItemLocationResponse { Message = message });
+
+        /// <summary>The serials the server holds in the bin that query names.</summary>
+        public static Task<JsonStockCountItemSerialResponse> GetAllSerialsByBin(JsonOrderQuery query) =>
+            SendAsync(route => new RestRequest($"V2/{route}/StockCount/GetAllSerialsByBin", Method.Post).AddJsonBody(query),
+                (code, message) => new JsonStockCountItemSerialResponse { Message = message });
+
+        /// <summary>Each EPC's serial and its state (Status) at the warehouse.</summary>
+        public static Task<JsonSerialResponse> CheckSerialByEpcListObratro(JsonSerialRequest request) =>
+            SendAsync(route => new RestRequest($"V2/{route}/StockCount/CheckSerialByEpcList", Method.Post).AddJsonBody(request),
+                (code, message) => new JsonSerialResponse { StatusCode = code, Message = message });
+
+        /// <summary>Posts a bin's count: its counted serials and the invalid ones.</summary>
+        public static Task<JsonBatchResponse> UpdateStockCountObratro(JsonItemSerialList serialList) =>
+            SendAsync(route => new RestRequest($"V2/{route}/StockCount/UpdateStockCount", Method.Post).AddJsonBody(serialList),
+                (code, message) => new JsonBatchResponse { StatusCode = code, Message = message });
+
+        /// <summary>An SKU by its code or barcode.</summary>
+        public static Task<JsonSkuQueryResponse> QuerySkuDetailsByCode(string code) =>
+            SendAsync(route => new RestRequest($"V2/{route}/Query/QuerySkuDetailsByCode", Method.Get).AddQueryParameter("code", code),
+                (status, message) => new JsonSkuQueryResponse { StatusCode = status, Message = message });
+
+        /// <summary>The stock count's progress for an SKU at the working location: its serials and those not counted yet.</summary>
+        public static Task<JsonStockCountProgressResponse> CheckStockCountProgress(long stockCountId, ulong itemMasterId, List<ulong> scannedEpcDetails) =>
+            SendAsync(route => new RestRequest($"V2/{route}/StockCount/CheckStockCountProgress", Method.Post).AddJsonBody(new JsonStockCountProgressRequest
+            {
+                WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId, StockCountId = stockCountId, ItemMasterId = itemMasterId, ScannedEpcDetails = scannedEpcDetails
+            }), (code, message) => new JsonStockCountProgressResponse { StatusCode = code, Message = message });
 
         /// <summary>
         /// Sends the request that build makes for a route and reads the answer as T; any other

@@ -29,7 +29,7 @@ namespace RenlaLor.ViewModels
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), null),
             ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, null),
             ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, null),
-            ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, null),
+            ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, () => { GlobalVariables.OpMode = Models.OperationMode.StockTake; return new OrderStockCountPage("Main Menu"); }),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, null),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, null),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, null),

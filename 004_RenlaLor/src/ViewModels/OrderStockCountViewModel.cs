@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using JsonDataClass;
 using JsonDataClass.HHT;
-using RenlaLor.Version.Core.ViewModels;
 using RenlaLor.Models;
 using RenlaLor.Services;
 using RenlaLor.Views;

@@ -6,15 +6,12 @@ using RenlaLor.Services;
 using JsonDataClass;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
-using RenlaLor.Enums;
 using Acr.UserDialogs;
 using Xamarin.Forms;
 using RenlaLor.Models;
 using Plugin.DownloadManager.Abstractions;
 using System.Collections.Generic;
-using Xamarin.CommunityToolkit.Core;
 using System.Threading.Tasks;
-using RenlaLorProj.CrossPlatform.ViewModels;
 using Rg.Plugins.Popup.Services;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
@@ -1535,7 +1532,7 @@ namespace RenlaLor.ViewModels
         }
 
         public long StockCountId { get; set; }
-        public List<ulong> TargetItemMasterIdList { get; set; }
+        public List<ulong> TargetItemMasterIdList { get; set; } = new List<ulong>();
 
         public FasterObservableCollection<string> InvalidNotRegisterList
         {

@@ -16,11 +16,9 @@ using System.Timers;
 using Plugin.Connectivity;
 using Xamarin.Essentials;
 using Plugin.Media;
-using Xamarin.CommunityToolkit.UI.Views;
 using Android.Net;
 using RenlaLor.Models;
 using RenlaLor.Helpers;
-using Android.Util;
 using JsonDataClass;
 using JsonDataClass.HHT;
 
@@ -249,7 +247,7 @@ namespace RenlaLor.Views
                     {
                         // TotalAttempts and RefNo are handed to the count page as they stand when
                         // navigation starts.
-                        await Navigation.PushAsync(new StockCountObratroPage(TotalAttempts, RefNo, jsonOrderQuery), false);
+                        await Navigation.PushAsync(new StockCountObratroPage(_viewModel.TotalAttempts, _viewModel.RefNo, jsonOrderQuery), false);
 
                     }
                 }
@@ -292,7 +290,7 @@ namespace RenlaLor.Views
 
                     using (_Dialogs.Loading(loadingText.ToString()))
                     {
-                        await Navigation.PushAsync(new StockCountObratroPage(TotalAttempts, RefNo, jsonOrderQuery), false);
+                        await Navigation.PushAsync(new StockCountObratroPage(_viewModel.TotalAttempts, _viewModel.RefNo, jsonOrderQuery), false);
                     }
                 }
             }

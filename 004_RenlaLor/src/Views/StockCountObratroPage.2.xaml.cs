@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using RenlaLor.ViewModels;
 using Xamarin.Forms;
-using Shared;
 using RenlaLor.Services;
+using RenlaLor.Data;
 using RenlaLor.Helpers;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -20,12 +20,9 @@ using Com.Zebra.Rfid.Api3;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using JsonDataClass.HHT;
-using com.page42developers.Barcoding;
 using RenlaLor.Models;
-using static RenlaLor.Services.StockCountService;
 using ZXing;
 using ZXing.QrCode;
-using ZXing.Mobile;
 using JsonDataClass;
 
 namespace RenlaLor.Views
@@ -126,7 +123,7 @@ namespace RenlaLor.Views
                     }
                     // Only the SKU query response is checked for Unauthorized. A progress call
                     // that fails for that reason just shows its message as an info popup.
-                    if (!resp.Success && resp.StatusCode == Shared.StatusCode.Unauthorized)
+                    if (!resp.Success && resp.StatusCode == ResponseStatus.UnAuthorized)
                     {
                         ErrorPopupPage errorPopupView = new ErrorPopupPage(resp.Message, true);
                         await PopupNavigation.Instance.PushAsync(errorPopupView);

@@ -171,7 +171,7 @@ namespace RenlaLor.Views
                 var feedback = await popupView.PagePopupTask;
                 if (feedback != null)
                 {
-                    await Navigation.PushAsync(new ReaderList(""), false);
+                    await Navigation.PushAsync(new KCIReaderListPage(""), false);
                 }
                 else
                 {
@@ -720,19 +720,21 @@ namespace RenlaLor.Views
                 }
 
                 var grid = sender as Grid;
-                // The tapped row's BindingContext is expected to be a JsonSKU. A null context
-                // skips the popup but still restarts the scanner.
-                var sku = (JsonSKU)grid.BindingContext;
+                // The tapped row's BindingContext is a GroupedScannedItem: its scanned serials and
+                // its missing ones, which the status filter tells apart. A null context skips the
+                // popup but still restarts the scanner.
+                var sku = (GroupedScannedItem)grid.BindingContext;
                 if (sku != null)
                 {
                     var popupView = new SerialPopupPage(
                         sku.ItemMasterCode,
                         sku.ItemMasterDesc,
                         string.Empty,
-                        sku.OrderSerialList.Select(x => new JsonOrderSerial { Serial = x.Serial,EPC = x.EPC, Remark = x.EPC }).ToList(),
+                        sku.ScannedItems.Select(x => new JsonOrderSerial { Serial = x.SerialNo, EPC = x.EpcNo, Remark = x.EpcNo, IsScan = true })
+                            .Concat(sku.MissingItems.Select(x => new JsonOrderSerial { Serial = x.SerialNo, EPC = x.EpcNo, Remark = x.EpcNo })).ToList(),
                         _viewModel.TransportType,
                         _viewModel,
-                        false,
+                        true,
                         PopupMode.Search,
                         false,
                         false

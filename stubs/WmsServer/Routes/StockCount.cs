@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using JsonDataClass;
 using JsonDataClass.HHT;
 using Microsoft.AspNetCore.Builder;
 
@@ -14,6 +15,7 @@ namespace WmsServer.Routes
     {
         public static void MapStockCount(this WebApplication app, Store store)
         {
+            MapCounts(app, store);
             // A serial's number or EPC, or a container's code or EPC; an unknown one answers without Detail.
             app.MapGet("/Api/V2/HHT/Query/QuerySerial", (string serial, bool withTransaction) =>
             {
@@ -44,6 +46,135 @@ namespace WmsServer.Routes
             });
         }
 
+        static void MapCounts(WebApplication app, Store store)
+        {
+            // The warehouse's open stock count: its bins (Code, Details: the bin's description), RefNo,
+            // attempts and the bins' zones; none open answers an empty list.
+            app.MapPost("/Api/V2/HHT/StockCount/GetStockCount", (JsonOrderQuery query) =>
+            {
+                var resp = new JsonItemLocationResponse { Success = true };
+                lock (store)
+                {
+                    var count = store.OpenCount(query.Warehouse?.WarehouseId ?? 0, 0);
+                    if (count == null)
+                        return resp;
+                    var bins = store.Bins.Where(b => b.WarehouseId == count.WarehouseId && count.BinCodes.Contains(b.Code)).ToList();
+                    resp.Locations = bins.Select(b => new JsonLocation { WarehouseId = b.WarehouseId, Code = b.Code, Description = b.Description, Details = b.Description, BinId = b.BinId }).ToList();
+                    resp.VirtualZones = bins.Select(b => b.ZoneCode).Distinct().ToList();
+                    resp.StockCountId = count.StockCountId;
+                    resp.RefNo = count.RefNo;
+                    resp.Attempts = count.Attempts;
+                }
+                return resp;
+            });
+
+            // The serials the store holds in the bin (Details: its code) at the warehouse.
+            app.MapPost("/Api/V2/HHT/StockCount/GetAllSerialsByBin", (JsonOrderQuery query) =>
+            {
+                var resp = new JsonStockCountItemSerialResponse { Success = true };
+                lock (store)
+                    resp.SerialNos = store.SerialsIn(query.Warehouse?.WarehouseId ?? 0, query.Details)
+                        .Select(s => new JsonStockCountItemSerial { ItemSerialId = s.ItemSerialId, SerialNo = s.SerialNo, EpcNo = s.Epc, ItemMasterCode = s.ItemMasterCode }).ToList();
+                return resp;
+            });
+
+            // Each EPC's serial with its state as Status: a state the count does not take, "Invalid
+            // Location (code)" at another warehouse, "Not Registered" when unknown, else "Available".
+            app.MapPost("/Api/V2/HHT/StockCount/CheckSerialByEpcList", (JsonSerialRequest request) =>
+            {
+                var resp = new JsonSerialResponse { Success = true, StatusCode = HttpStatusCode.OK };
+                lock (store)
+                    foreach (var epc in request.EpcList.Distinct())
+                    {
+                        var s = store.Serials.FirstOrDefault(x => Same(x.Epc, epc));
+                        resp.Serials.Add(s == null
+                            ? new JsonOrderSerial { EPC = epc, Serial = "-", Status = "Not Registered" }
+                            : new JsonOrderSerial { ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.Epc, ItemMasterCode = s.ItemMasterCode, Status = store.CountStatusOf(s, request.WarehouseId) });
+                    }
+                return resp;
+            });
+
+            // A bin's count: counted serials (no Remarks) and invalid ones. The bin's tagged serials not
+            // counted become missing, the counted ones are found; the result is kept and the attempt counted.
+            app.MapPost("/Api/V2/HHT/StockCount/UpdateStockCount", (JsonItemSerialList posting) =>
+            {
+                var resp = new JsonBatchResponse { StatusCode = HttpStatusCode.OK };
+                lock (store)
+                {
+                    var bin = store.Bins.FirstOrDefault(b => b.BinId == posting.BinId);
+                    var count = bin == null ? null : store.OpenCount(bin.WarehouseId, 0);
+                    if (count == null || !count.BinCodes.Contains(bin.Code))
+                    {
+                        resp.Message = "No active stock count for this bin";
+                        return resp;
+                    }
+                    var counted = posting.ItemSerialList.Where(i => string.IsNullOrEmpty(i.Remarks)).Select(i => i.ItemSerialId).ToHashSet();
+                    var missing = store.SerialsIn(bin.WarehouseId, bin.Code).Where(s => !string.IsNullOrEmpty(s.Epc) && !counted.Contains(s.ItemSerialId)).ToList();
+                    foreach (var s in store.Serials.Where(s => counted.Contains(s.ItemSerialId)))
+                        s.IsMissing = false;
+                    missing.ForEach(s => s.IsMissing = true);
+                    count.Attempts++;
+                    store.StockCountResults.Add(new StockCountResult
+                    {
+                        StockCountId = count.StockCountId, BinCode = bin.Code, Attempt = count.Attempts,
+                        Counted = store.Serials.Where(s => counted.Contains(s.ItemSerialId)).Select(s => s.SerialNo).ToList(),
+                        Missing = missing.Select(s => s.SerialNo).ToList(),
+                        Invalid = posting.ItemSerialList.Where(i => !string.IsNullOrEmpty(i.Remarks)).ToList()
+                    });
+                    resp.Success = true;
+                    resp.Message = $"{count.RefNo} {bin.Code}: {counted.Count} counted, {missing.Count} missing";
+                }
+                return resp;
+            });
+
+            // An SKU by its code or one of its barcodes.
+            app.MapGet("/Api/V2/HHT/Query/QuerySkuDetailsByCode", (string code) =>
+            {
+                var resp = new JsonSkuQueryResponse { StatusCode = HttpStatusCode.OK };
+                lock (store)
+                {
+                    var item = store.Items.FirstOrDefault(i => Same(i.Code, code) || i.Barcodes.Any(b => Same(b.Code, code)));
+                    if (item == null)
+                    {
+                        resp.Message = $"SKU {code} not found";
+                        return resp;
+                    }
+                    resp.Success = true;
+                    resp.Detail = new JsonSKU
+                    {
+                        ItemMasterId = (ulong)item.ItemMasterId, ItemMasterCode = item.Code, ItemMasterDesc = item.Description, IsNonRFID = !item.IsRfid,
+                        ItemUomCode = item.Barcodes.FirstOrDefault(b => Same(b.Code, code))?.Uom ?? item.Uoms.FirstOrDefault(u => u.IsBase)?.Code
+                    };
+                }
+                return resp;
+            });
+
+            // An SKU's tagged serials in the count's bins, and those no submitted result (nor the
+            // handheld's ScannedEpcDetails) has counted. StockCountId 0 is the warehouse's open count.
+            app.MapPost("/Api/V2/HHT/StockCount/CheckStockCountProgress", (JsonStockCountProgressRequest request) =>
+            {
+                var resp = new JsonStockCountProgressResponse { StatusCode = HttpStatusCode.OK };
+                lock (store)
+                {
+                    var count = store.OpenCount(request.WarehouseId, request.StockCountId);
+                    var item = store.Items.FirstOrDefault(i => (ulong)i.ItemMasterId == request.ItemMasterId);
+                    if (count == null || item == null)
+                    {
+                        resp.Message = count == null ? "No active stock count" : "SKU not found";
+                        return resp;
+                    }
+                    var counted = store.StockCountResults.Where(r => r.StockCountId == count.StockCountId).SelectMany(r => r.Counted).ToHashSet();
+                    var serials = count.BinCodes.SelectMany(bin => store.SerialsIn(count.WarehouseId, bin)).Where(s => s.ItemMasterCode == item.Code && !string.IsNullOrEmpty(s.Epc)).ToList();
+                    var pending = serials.Where(s => !counted.Contains(s.SerialNo) && !request.ScannedEpcDetails.Contains((ulong)s.ItemSerialId)).ToList();
+                    resp.Success = true;
+                    resp.TotalQty = serials.Count;
+                    resp.PendingQty = pending.Count;
+                    resp.PendingSerialList = pending.Select(s => new JsonOrderSerial { ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.Epc, ItemMasterCode = s.ItemMasterCode }).ToList();
+                }
+                return resp;
+            });
+        }
+
         static bool Same(string a, string b) => !string.IsNullOrEmpty(a) && string.Equals(a, b?.Trim(), StringComparison.OrdinalIgnoreCase);
     }
 }
@@ -52,6 +183,28 @@ namespace WmsServer
 {
     public partial class Store
     {
+        /// <summary>The stock counts' submitted results, one per bin and attempt.</summary>
+        public List<StockCountResult> StockCountResults { get; set; } = new();
+
+        /// <summary>The stock count by its id, or (id 0) the warehouse's open one.</summary>
+        public StockCount OpenCount(int warehouseId, long stockCountId) =>
+            StockCounts.FirstOrDefault(c => !c.IsClosed && (stockCountId != 0 ? c.StockCountId == stockCountId : c.WarehouseId == warehouseId));
+
+        public IEnumerable<Serial> SerialsIn(int warehouseId, string binCode) =>
+            Serials.Where(s => s.WarehouseId == warehouseId && s.BinCode != null && string.Equals(s.BinCode, binCode, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>A serial's state as a stock count sees it at a warehouse.</summary>
+        public string CountStatusOf(Serial s, int warehouseId) =>
+            !s.IsActive || s.IsDisposed || s.IsWriteOff ? "NotActive"
+            : !s.IsReceived ? "NotReceived"
+            : s.IsSold ? "MarkSold"
+            : s.IsIssued ? "Issued"
+            : s.IsTransferTransit ? (s.IsMissing ? "MissingTransit" : "InTransit")
+            : s.IsMissing ? "MissingStockTake"
+            : s.IsPicked ? "Picked"
+            : s.WarehouseId != warehouseId ? $"Invalid Location ({Locations.FirstOrDefault(l => l.WarehouseId == s.WarehouseId)?.Code})"
+            : "Available";
+
         public Serial FindSerial(string serialOrEpc) =>
             Serials.FirstOrDefault(s => string.Equals(s.SerialNo, serialOrEpc?.Trim(), StringComparison.OrdinalIgnoreCase) ||
                                         (!string.IsNullOrEmpty(s.Epc) && string.Equals(s.Epc, serialOrEpc?.Trim(), StringComparison.OrdinalIgnoreCase)));
@@ -87,5 +240,16 @@ namespace WmsServer
                     OrderSerialList = g.Select(s => new JsonOrderSerial { ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.Epc, ItemMasterCode = s.ItemMasterCode, ItemUomCode = s.Uom }).ToList()
                 };
             }).ToList();
+    }
+
+    /// <summary>A bin's submitted count: the serials counted, missing, and the invalid reads with their remarks.</summary>
+    public class StockCountResult
+    {
+        public long StockCountId { get; set; }
+        public string BinCode { get; set; }
+        public int Attempt { get; set; }
+        public List<string> Counted { get; set; } = new();
+        public List<string> Missing { get; set; } = new();
+        public List<JsonItemSerial> Invalid { get; set; } = new();
     }
 }

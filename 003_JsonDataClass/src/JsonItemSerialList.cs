@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace JsonDataClass
+{
+    /// <summary>
+    /// A stock count's posting: the serials counted in one bin of a warehouse, the invalid ones
+    /// with their Remarks.
+    /// </summary>
+    public class JsonItemSerialList
+    {
+        public JsonItemSerialList()
+        {
+            ItemSerialList = new List<JsonItemSerial>();
+        }
+        public JsonLocation Warehouse { get; set; }
+        public List<JsonItemSerial> ItemSerialList { get; set; }
+        public string StockCountType { get; set; }
+        public bool IsNewAttempt { get; set; }
+        public int BinId { get; set; }
+    }
+}
