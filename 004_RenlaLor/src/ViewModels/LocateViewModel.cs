@@ -6,15 +6,17 @@ using RenlaLor.Models;
 namespace RenlaLor.ViewModels
 {
     /// <summary>
-    /// Locating one tag (LocateSerialPopupPage): while the trigger is held the reader runs an
-    /// inventory, and each read of the target EPC sets ScanningProgress (0-100) from its signal
-    /// strength; the page lowers it between reads. The readers here have no LED call, so the
-    /// blink option stays hidden and blinking is only the state the page shows.
+    /// Locates one tag (Target, its EPC) by its signal: while the trigger is held the reader runs an
+    /// inventory, and each read of the target sets ScanningProgress to its nearness (0-100, from the
+    /// RSSI as the readers score it: -45 dBm or stronger is 100). LocateTag and LocateSerialPopupPage
+    /// show it.
     /// </summary>
     public class LocateViewModel : TC20BaseViewModel
     {
-        private string _target;
-        private double _scanningProgress;
+        string _target;
+        double _scanningProgress;
+
+        /// <summary>Set while the tag's LED is asked to blink (the popup's blink button).</summary>
         public bool isBlinking;
 
         public LocateViewModel(string target)
@@ -34,6 +36,7 @@ namespace RenlaLor.ViewModels
             set { _scanningProgress = value; OnPropertyChanged(); }
         }
 
+        /// <summary>None of the program's readers can light a tag's LED, so the blink button stays hidden.</summary>
         public bool ShowBlinkOption => false;
 
         public Task StartBlinkingAsync()
@@ -44,22 +47,26 @@ namespace RenlaLor.ViewModels
 
         public void StopBlinking() => isBlinking = false;
 
-        public override void TagReadEvent(TagModel[] aryTags)
-        {
-            var tag = aryTags.LastOrDefault(t => string.Equals(t.TagID, Target?.Trim(), StringComparison.OrdinalIgnoreCase));
-            if (tag != null)
-            {
-                // Above -45 dBm counts as 100; each percent further from -45 takes 1.55 off.
-                ScanningProgress = Math.Max(0, tag.RSSI > -45 ? 100 : 100 - 1.55 * Math.Abs((-45 - tag.RSSI) / -45 * 100));
-            }
-        }
-
         public override void HHTriggerEvent(bool pressed)
         {
-            if (pressed)
+            if (pressed && !string.IsNullOrWhiteSpace(Target))
                 PerformInventory();
             else
                 StopInventory();
+        }
+
+        public override void TagReadEvent(TagModel[] aryTags)
+        {
+            foreach (var tag in aryTags.Where(t => string.Equals(t.TagID, Target?.Trim(), StringComparison.OrdinalIgnoreCase)))
+                ScanningProgress = Nearness(tag.RSSI);
+        }
+
+        static double Nearness(double rssi)
+        {
+            const double maxRssi = -45;
+            if (rssi > maxRssi)
+                return 100;
+            return Math.Max(0, 100 - 1.55 * Math.Abs((maxRssi - rssi) / maxRssi * 100));
         }
     }
 }
