@@ -856,13 +856,6 @@ namespace RenlaLor.ViewModels
             // item.
             UpdateGroupedItems();
 
-            lock (_processingLock){
-                // This clears EPCs that AddScan collected while this query ran, even if they were
-                // not yet queued. They are already in ScannedEpcList, so they will not be picked
-                // up again.
-                EpcQueryList.Clear();
-            }
-
             return finalResp;
         }
         #endregion
@@ -1200,13 +1193,6 @@ namespace RenlaLor.ViewModels
 
             // Update the grouped items after queue processing
             UpdateGroupedItems();
-
-            lock (_processingLock)
-            {
-                // This has the same effect as at the end of QueryScan. Scans that were added but
-                // not yet produced are discarded.
-                EpcQueryList.Clear();
-            }
         }
         #endregion
 
