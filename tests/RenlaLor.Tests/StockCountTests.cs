@@ -1,15 +1,23 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Android.StandIn;
+using JsonDataClass;
+using Realms;
+using RenlaLor.RealmModels;
+using RenlaLor.Views;
+using Rg.Plugins.Popup.Services;
 using WmsServer;
 using Xunit;
+using Application = Xamarin.Forms.Application;
 
 namespace RenlaLor.Tests
 {
     /// <summary>
     /// Stock count through the host on the seed's count SC-0001 (bins A-01-01 and A-01-02 of the
-    /// central warehouse): from the main menu's Stock Count tile to a bin's count page.
+    /// central warehouse): from the main menu's Stock Count tile to a bin's count page; the stock
+    /// takes of a bin and of a virtual zone, which nothing in the program opens, from their first page.
     /// </summary>
     [Collection("DeviceField")]
     public class StockCountTests : IDisposable
@@ -20,7 +28,7 @@ namespace RenlaLor.Tests
         {
             // Back to the main menu as a user leaves, so the count pages stop their timers.
             for (int i = 0; i < 8 && !session.Host.Screen.StartsWith("== AboutPage"); i++)
-                session.Send(session.Host.Screen.Contains("Are you sure to leave this page?") ? "tap Yes" : "back");
+                session.Send(session.Host.Screen.Contains("Are you sure to leave this page?") ? "tap Yes" : session.Host.Screen.Contains("? Exit?") ? "answer Yes" : "back");
             session.Dispose();
             DeviceField.SetTags(null);
         }
@@ -158,6 +166,66 @@ namespace RenlaLor.Tests
             session.Send("tap Confirm");
             WaitFor("SKU NO-SUCH-SKU not found");
             Assert.Empty(session.Store.StockCountResults);
+        }
+
+        [Fact]
+        public void ABinsStockTakeShowsItsMissingItemsAndPostsTheSerialsCounted()
+        {
+            session.SignIn();
+            UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(new StorageBinLocationPage(
+                new List<JsonLocation> { new JsonLocation { Code = "A-01-01", Description = "Rack A, row 1, level 1" } }, "SelectedBin", true)));
+            WaitFor("row: A-01-01");
+            session.Send("tap A-01-01");
+            WaitFor("Total to be Scanned");
+            session.Send("tap Key In");
+            Assert.Contains("row: TS-BLU-M | 1", session.Send("answer SN000001"));
+            session.Send("tap Key In");
+            session.Send("answer SN999999");
+            var missing = session.Send("tap Missing Items");
+            Assert.Contains("| SN000002 |", missing);
+            Assert.DoesNotContain("| SN000001 |", missing);
+            session.Send("back");
+
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("SC-0001 A-01-01: 1 counted, 0 surplus, 3 missing");
+            var result = session.Store.StockCountResults.Single();
+            Assert.Equal(new[] { "SN000001" }, result.Counted);
+            Assert.Equal(new[] { "SN000002", "SN000005", "SN000006" }, result.Missing.OrderBy(s => s));
+        }
+
+        [Fact]
+        public void AVirtualZonesStockTakeIsKeptInTheLocalStoreAndPostedForTheZone()
+        {
+            session.SignIn();
+            void OpenZone()
+            {
+                UiThread.Run(() => PopupNavigation.Instance.PushAsync(new VirtualZonePopupPage(new[] { "A", "RCV" }, 1, 0)));
+                WaitFor("row: RCV");
+                session.Send("tap A");
+                WaitFor("Turn on barcode");
+            }
+            OpenZone();
+            session.Send("tap " + Regex.Match(session.Host.Screen, @"(\d+)\. switch off").Groups[1].Value);
+            foreach (var epc in new[] { "E28011000001000000000001", "E28011000003000000000005", "E2801100000200000000000B" })
+                session.Send("scan " + epc);
+            session.Send("tap Query");
+            var bySku = session.Send("answer Yes");
+            Assert.Contains("row: TS-BLU-M | 1", bySku);
+            Assert.Contains("row: TS-RED-L | 1", bySku);
+            session.Send("tap Back");
+
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("SC-0001 A: 2 counted, 1 surplus, 4 missing");
+            Assert.Equal(new[] { "SN000001", "SN000005" }, session.Store.StockCountResults.Single().Counted.OrderBy(s => s));
+            session.Send("tap OK");
+            session.Send("back");
+            session.Send("answer Yes");
+
+            OpenZone();
+            Assert.Matches(@"Detected\s+\d+\. 3", session.Host.Screen);
+            Assert.Equal(3, Realm.GetInstance().All<RealmStockCount>().Count(x => x.StockCountId == 1 && x.Attempt == 0));
         }
     }
 }

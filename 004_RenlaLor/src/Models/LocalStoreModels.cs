@@ -200,6 +200,7 @@ namespace RenlaLor.Models
         public string SerialNo { get; set; }
         public string UOM { get; set; }
         public string Warehouse { get; set; }
+        public bool IsActive { get; set; }
     }
 
     /// <summary>A stock group.</summary>

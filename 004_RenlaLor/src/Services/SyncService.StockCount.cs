@@ -51,6 +51,12 @@ namespace RenlaLor.Services
             SendAsync(route => new RestRequest($"V2/{route}/StockCount/UpdateStockCount", Method.Post).AddJsonBody(serialList),
                 (code, message) => new JsonBatchResponse { StatusCode = code, Message = message });
 
+        /// <summary>The serials in stock at the working location, and (unless a new attempt) those its open stock count has counted.</summary>
+        public static Task<JsonItemSerialResponse> GetAllSerialsByWarehouse(string type, bool isNew) =>
+            SendAsync(route => new RestRequest($"V2/{route}/StockCount/GetAllSerialsByWarehouse", Method.Get)
+                .AddQueryParameter("warehouseId", GlobalVariables.LoginAuth.Location.WarehouseId).AddQueryParameter("type", type).AddQueryParameter("isNew", isNew),
+                (code, message) => new JsonItemSerialResponse { Message = message });
+
         /// <summary>An SKU by its code or barcode.</summary>
         public static Task<JsonSkuQueryResponse> QuerySkuDetailsByCode(string code) =>
             SendAsync(route => new RestRequest($"V2/{route}/Query/QuerySkuDetailsByCode", Method.Get).AddQueryParameter("code", code),

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FilteringPopupPage : PopupPage, INotifyPropertyChanged
     {
         /// <summary>

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Prism;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RenlaLor.Models;
 using JsonDataClass;
-using RenlaLor.ApiServices;
 using RenlaLor.Helpers;
 using RenlaLor.Services;
 using ZXing.Net.Mobile.Forms;
@@ -760,11 +758,13 @@ namespace RenlaLor.Views
         protected override void OnAppearing()
         {
             _viewModel.UpdateIn();
+            queryListProducerTimer.Start();
             base.OnAppearing();
         }
 
         protected override void OnDisappearing()
         {
+            queryListProducerTimer.Stop();
             _viewModel.UpdateOut();
             base.OnDisappearing();
         }

@@ -37,7 +37,7 @@ namespace RenlaLor.Views
 
         private async void OnItemSelected(object sender, SelectedItemChangedEventArgs args)
         {
-            var product = args.SelectedItem as ItemStorageBin;
+            var product = args.SelectedItem as JsonLocation;
             GroupsListView.SelectedItem = null;
         }
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.CommunityToolkit;
 using Xamarin.CommunityToolkit.Extensions;
-using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms.Xaml;
 using JsonDataClass.V2;
 using Rg.Plugins.Popup.Pages;

@@ -94,35 +94,69 @@ namespace WmsServer.Routes
                 return resp;
             });
 
-            // A bin's count: counted serials (no Remarks) and invalid ones. The bin's tagged serials not
-            // counted become missing, the counted ones are found; the result is kept and the attempt counted.
+            // The serials in stock at the warehouse (in a bin, not picked, issued or gone) and, unless a
+            // new attempt, those its open stock count has counted (ExistSerials, TotalScanned).
+            app.MapGet("/Api/V2/HHT/StockCount/GetAllSerialsByWarehouse", (int warehouseId, string type, bool isNew) =>
+            {
+                var resp = new JsonItemSerialResponse { Success = true, ExistSerials = new List<JsonItemSerial>() };
+                lock (store)
+                {
+                    JsonItemSerial Of(Serial s) => new JsonItemSerial
+                    {
+                        ItemSerialId = s.ItemSerialId, SerialNo = s.SerialNo, EpcNo = s.Epc, ItemMasterCode = s.ItemMasterCode,
+                        Description = store.Items.FirstOrDefault(i => i.Code == s.ItemMasterCode)?.Description, Qty = s.Qty
+                    };
+                    var inStock = store.Serials.Where(s => s.WarehouseId == warehouseId && s.BinCode != null && store.CountStatusOf(s, warehouseId) is "Available" or "MissingStockTake").ToList();
+                    resp.SerialNos = inStock.Select(Of).ToList();
+                    var count = store.OpenCount(warehouseId, 0);
+                    if (!isNew && count != null)
+                    {
+                        var counted = store.StockCountResults.Where(r => r.StockCountId == count.StockCountId).SelectMany(r => r.Counted).ToHashSet();
+                        resp.ExistSerials = inStock.Where(s => counted.Contains(s.SerialNo)).Select(Of).ToList();
+                    }
+                    resp.TotalScanned = resp.ExistSerials.Count;
+                }
+                return resp;
+            });
+
+            // A count of a bin (BinId or BinCode) or of a virtual zone (the count's bins in that zone):
+            // serials found (no Remarks) and invalid ones. Those found that the bins hold are counted,
+            // the others are surplus; the bins' tagged serials not counted become missing, those found
+            // are no longer missing; the result is kept and the attempt counted.
             app.MapPost("/Api/V2/HHT/StockCount/UpdateStockCount", (JsonItemSerialList posting) =>
             {
                 var resp = new JsonBatchResponse { StatusCode = HttpStatusCode.OK };
                 lock (store)
                 {
-                    var bin = store.Bins.FirstOrDefault(b => b.BinId == posting.BinId);
-                    var count = bin == null ? null : store.OpenCount(bin.WarehouseId, 0);
-                    if (count == null || !count.BinCodes.Contains(bin.Code))
+                    int warehouseId = posting.Warehouse?.WarehouseId ?? 0;
+                    var count = store.OpenCount(warehouseId, 0);
+                    var bins = store.Bins.Where(b => b.WarehouseId == warehouseId && (string.IsNullOrEmpty(posting.VirtualZone)
+                        ? b.BinId == posting.BinId || Same(b.Code, posting.BinCode)
+                        : b.ZoneCode == posting.VirtualZone && count != null && count.BinCodes.Contains(b.Code))).ToList();
+                    if (count == null || !bins.Any())
                     {
                         resp.Message = "No active stock count for this bin";
                         return resp;
                     }
-                    var counted = posting.ItemSerialList.Where(i => string.IsNullOrEmpty(i.Remarks)).Select(i => i.ItemSerialId).ToHashSet();
-                    var missing = store.SerialsIn(bin.WarehouseId, bin.Code).Where(s => !string.IsNullOrEmpty(s.Epc) && !counted.Contains(s.ItemSerialId)).ToList();
-                    foreach (var s in store.Serials.Where(s => counted.Contains(s.ItemSerialId)))
+                    var found = posting.ItemSerialList.Where(i => string.IsNullOrEmpty(i.Remarks)).Select(i => i.ItemSerialId).ToHashSet();
+                    var expected = bins.SelectMany(b => store.SerialsIn(warehouseId, b.Code)).ToList();
+                    var counted = expected.Select(s => s.ItemSerialId).Where(found.Contains).ToHashSet();
+                    var missing = expected.Where(s => !string.IsNullOrEmpty(s.Epc) && !counted.Contains(s.ItemSerialId)).ToList();
+                    var surplus = posting.ItemSerialList.Where(i => found.Contains(i.ItemSerialId) && !counted.Contains(i.ItemSerialId)).ToList();
+                    surplus.ForEach(i => i.Remarks = "Surplus");
+                    foreach (var s in store.Serials.Where(s => found.Contains(s.ItemSerialId)))
                         s.IsMissing = false;
                     missing.ForEach(s => s.IsMissing = true);
                     count.Attempts++;
                     store.StockCountResults.Add(new StockCountResult
                     {
-                        StockCountId = count.StockCountId, BinCode = bin.Code, Attempt = count.Attempts,
+                        StockCountId = count.StockCountId, BinCode = posting.VirtualZone ?? bins[0].Code, Attempt = count.Attempts,
                         Counted = store.Serials.Where(s => counted.Contains(s.ItemSerialId)).Select(s => s.SerialNo).ToList(),
                         Missing = missing.Select(s => s.SerialNo).ToList(),
                         Invalid = posting.ItemSerialList.Where(i => !string.IsNullOrEmpty(i.Remarks)).ToList()
                     });
                     resp.Success = true;
-                    resp.Message = $"{count.RefNo} {bin.Code}: {counted.Count} counted, {missing.Count} missing";
+                    resp.Message = $"{count.RefNo} {posting.VirtualZone ?? bins[0].Code}: {counted.Count} counted, {surplus.Count} surplus, {missing.Count} missing";
                 }
                 return resp;
             });
