@@ -60,6 +60,8 @@ namespace AndroidHost
         {
             UiThread.Run(() =>
             {
+                // The page on screen goes away with the activity, as it does on the device.
+                if (appearedLeaf != null) ((IPageController)appearedLeaf).SendDisappearing();
                 activity?.PerformPause();
                 activity?.PerformDestroy();
                 MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.AlertArguments>(this, Page.AlertSignalName);

@@ -26,11 +26,9 @@ namespace RenlaLor.Tests
 
         public void Dispose()
         {
-            // Back to the main menu as a user leaves, so the count pages stop their timers.
-            for (int i = 0; i < 8 && !session.Host.Screen.StartsWith("== AboutPage"); i++)
-                session.Send(session.Host.Screen.Contains("Are you sure to leave this page?") ? "tap Yes" : session.Host.Screen.Contains("? Exit?") ? "answer Yes" : "back");
             session.Dispose();
             DeviceField.SetTags(null);
+            UiThread.Run(() => RenlaLor.Models.ChainwayModel.readerModel.Disconnect());
         }
 
         void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
