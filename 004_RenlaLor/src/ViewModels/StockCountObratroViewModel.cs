@@ -6,15 +6,12 @@ using RenlaLor.Services;
 using JsonDataClass;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
-using RenlaLor.Enums;
 using Acr.UserDialogs;
 using Xamarin.Forms;
 using RenlaLor.Models;
 using Plugin.DownloadManager.Abstractions;
 using System.Collections.Generic;
-using Xamarin.CommunityToolkit.Core;
 using System.Threading.Tasks;
-using RenlaLorProj.CrossPlatform.ViewModels;
 using Rg.Plugins.Popup.Services;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
@@ -859,13 +856,6 @@ namespace RenlaLor.ViewModels
             // item.
             UpdateGroupedItems();
 
-            lock (_processingLock){
-                // This clears EPCs that AddScan collected while this query ran, even if they were
-                // not yet queued. They are already in ScannedEpcList, so they will not be picked
-                // up again.
-                EpcQueryList.Clear();
-            }
-
             return finalResp;
         }
         #endregion
@@ -1203,13 +1193,6 @@ namespace RenlaLor.ViewModels
 
             // Update the grouped items after queue processing
             UpdateGroupedItems();
-
-            lock (_processingLock)
-            {
-                // This has the same effect as at the end of QueryScan. Scans that were added but
-                // not yet produced are discarded.
-                EpcQueryList.Clear();
-            }
         }
         #endregion
 
@@ -1535,7 +1518,7 @@ namespace RenlaLor.ViewModels
         }
 
         public long StockCountId { get; set; }
-        public List<ulong> TargetItemMasterIdList { get; set; }
+        public List<ulong> TargetItemMasterIdList { get; set; } = new List<ulong>();
 
         public FasterObservableCollection<string> InvalidNotRegisterList
         {
