@@ -17,5 +17,6 @@ namespace JsonDataClass
         public string PalletSerial { get; set; }
         public string BoxColor { get; set; }
         public string Remarks { get; set; }
+        public bool IsInvalid { get; set; }
     }
 }

@@ -35,5 +35,21 @@ namespace RenlaLor.Tests
             Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000006").IsDisposed);
             Assert.True(session.Store.Orders.Single(o => o.OrderNo == "DP-0001").IsClosed);
         }
+
+        [Fact]
+        public void WriteOffChecksTheScannedEpcsAndWritesOffTheInactiveOnes()
+        {
+            session.SignIn();
+            session.Send("tap Write Off");
+            WaitFor("== WriteOffPage");
+            session.Send("scan E28011000001000000000017");
+            session.Send("scan E28011000003000000000015");
+            WaitFor("Cannot be written off: 1");
+            session.Send("tap Submit");
+            WaitFor("? Alert");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) written off");
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000023").IsWriteOff);
+        }
     }
 }

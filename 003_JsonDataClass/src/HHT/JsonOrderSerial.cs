@@ -24,6 +24,7 @@ namespace JsonDataClass.HHT
         public string WarehouseCode { get; set; }
         public long CartonId { get; set; }
         public string Container { get; set; }
+        public string BinCode { get; set; }
 
         public string Status { get; set; }
         public bool IsSkuActive { get; set; }

@@ -238,6 +238,13 @@ namespace RenlaLor.Helpers
             set => AppSettings.AddOrUpdateValue(nameof(ServerPort), value);
         }
 
+        /// <summary>The on-site server that caches EPC statuses (LocalSyncService); empty when there is none.</summary>
+        public static string LocalServerURL
+        {
+            get => AppSettings.GetValueOrDefault(nameof(LocalServerURL), string.Empty);
+            set => AppSettings.AddOrUpdateValue(nameof(LocalServerURL), value);
+        }
+
         public static string Instance
         {
             // Defaults to "TEST", so a fresh install selects whichever side callers map to this

@@ -3,13 +3,13 @@ using RenlaLor.Data;
 
 namespace RenlaLor.Helpers
 {
-    public class ValidateHelper
+    public static class ValidateHelper
     {
         /// <summary>
         /// Accepts a hex code whose length is a multiple of 4 and at most 24, e.g. 4, 8 or 24
         /// characters; "ABC" and a 28-character hex code fail. Null throws from the regex.
         /// </summary>
-        public static bool ValidateEPC(string epc, bool isStrictEpcMode = false)
+        public static bool ValidateEPC(this string epc, bool isStrictEpcMode = false)
         {
             Regex regex = new Regex("^[a-fA-F0-9]{1,}$");
             // The regex already needs one character, so the length > 0 test never changes the

@@ -29,6 +29,67 @@ namespace RenlaLor.Services
                 SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
             });
 
+        /// <summary>The adjustment types (reasons); IsAdjustIn tells adjust in from adjust out.</summary>
+        public static Task<JsonTypeResponse> GetAdjustmentTypes() =>
+            AdjustRequest<JsonTypeResponse>("Adjustment/GetAdjustmentTypes", Method.Get);
+
+        /// <summary>The sub-warehouses (storage locations) of the working location.</summary>
+        public static Task<JsonLocationResponse> GetSubWarehouses() =>
+            AdjustRequest<JsonLocationResponse>("Adjustment/GetSubWarehouses", Method.Get, null, ("WarehouseId", GlobalVariables.LoginAuth.Location.WarehouseId.ToString()));
+
+        /// <summary>
+        /// The serials the scanned codes name (EPC, serial number, or a UPC's untagged lots), by
+        /// item, each with its state; a code the server does not know is left out.
+        /// </summary>
+        public static Task<JsonSkuResponse> CheckEpcReceivingStatusAsync(List<string> epcList) =>
+            AdjustRequest<JsonSkuResponse>("Data/CheckEpcReceivingStatus", Method.Get, epcList);
+
+        /// <summary>The blocking form of CheckEpcReceivingStatusAsync, for the query queue's thread.</summary>
+        public static JsonSkuResponse CheckEpcReceivingStatus(List<string> epcList) =>
+            Task.Run(() => CheckEpcReceivingStatusAsync(epcList)).Result;
+
+        /// <summary>Posts a stock count's pallet check: the pallet's lines as scanned.</summary>
+        public static Task<JsonResponse> UpdateStockCountPalletChecking(long stockCountId, List<JsonSKU> details) =>
+            AdjustRequest<JsonResponse>("StockCount/UpdateStockCountPalletChecking", Method.Post, new JsonSerialAdjustPosting
+            {
+                WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
+                Remark = stockCountId.ToString(),
+                SkuDetailList = details
+            });
+
+        /// <summary>
+        /// Posts an adjustment in or out of a sub-warehouse with its type; an untagged lot's line
+        /// carries its quantity (AdjustedQty).
+        /// </summary>
+        public static Task<JsonResponse> UpdateAdjustment(JsonType reason, JsonLocation subWarehouse, List<JsonItemSerial> serials) =>
+            AdjustRequest<JsonResponse>("Adjustment/UpdateAdjustment", Method.Post, new JsonSerialAdjustPosting
+            {
+                WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
+                Remark = reason.Code,
+                Remark2 = subWarehouse.Code,
+                SerialDetailList = serials.Select(s => new JsonOrderSerial { ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.EpcNo, BaseQty = s.AdjustedQty }).ToList()
+            });
+
+        /// <summary>Posts the migration of serials to another location.</summary>
+        public static Task<JsonResponse> UpdateMigration(JsonLocation destination, List<JsonItemSerial> serials) =>
+            AdjustRequest<JsonResponse>("Migration/UpdateMigration", Method.Post, new JsonSerialAdjustPosting
+            {
+                WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
+                CustomerId = destination.WarehouseId,
+                Remark = destination.Code,
+                SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
+            });
+
+        /// <summary>Posts the transfer of serials from one sub-warehouse to another.</summary>
+        public static Task<JsonResponse> UpdateSubWarehouseTransfer(JsonLocation origin, JsonLocation destination, List<JsonItemSerial> serials) =>
+            AdjustRequest<JsonResponse>("Transfer/UpdateSubWarehouseTransfer", Method.Post, new JsonSerialAdjustPosting
+            {
+                WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
+                Remark = origin.Code,
+                Remark2 = destination.Code,
+                SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
+            });
+
         /// <summary>
         /// One request of these screens, as the other calls make it: the user's route first, the
         /// default route once on 404; the server's answer on 200, else a failed T with the reason.

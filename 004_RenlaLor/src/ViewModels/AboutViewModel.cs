@@ -37,7 +37,7 @@ namespace RenlaLor.ViewModels
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, null),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),
-            ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, null),
+            ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, () => new WriteOffPage()),
             ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
             ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
             ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, null),

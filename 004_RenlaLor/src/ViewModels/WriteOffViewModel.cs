@@ -5,7 +5,6 @@ using Plugin.Connectivity;
 using RenlaLor.Data;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
-using RenlaLor.Properties;
 using RenlaLor.Services;
 using System;
 using System.Collections.Generic;
@@ -13,6 +12,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using JsonResponse = JsonDataClass.Dorvanix.V2.JsonResponse;
 
 namespace RenlaLor.ViewModels
 {
@@ -554,8 +554,10 @@ namespace RenlaLor.ViewModels
 
                                 }
                             }
-                            else if (detail.OrderSerialList.Any(x => !x.IsActive))
+                            else
                             {
+                                // Serials of a SKU with no inactive serial are still sorted into the invalid lists below.
+                                if (detail.OrderSerialList.Any(x => !x.IsActive))
                                 SkuDetailList.Add(new JsonSKU
                                 {
                                     ItemMasterId = detail.ItemMasterId,
@@ -723,8 +725,10 @@ namespace RenlaLor.ViewModels
 
                                     }
                                 }
-                                else if (detail.OrderSerialList.Any(x => !x.IsActive))
+                                else
                                 {
+                                    // Serials of a SKU with no inactive serial are still sorted into the invalid lists below.
+                                    if (detail.OrderSerialList.Any(x => !x.IsActive))
                                     SkuDetailList.Add(new JsonSKU
                                     {
                                         ItemMasterId = detail.ItemMasterId,

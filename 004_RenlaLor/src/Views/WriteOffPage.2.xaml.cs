@@ -1,12 +1,10 @@
 using Acr.UserDialogs;
-using SkiaSharp;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WriteOffPage : ContentPage
     {
         private static DataTemplate CreateTextItemTemplate()

@@ -1,12 +1,12 @@
 using Acr.UserDialogs;
 using Plugin.SimpleAudioPlayer;
-using RenlaLor.Repositories;
 using RenlaLor.ViewModels;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ZXing.Net.Mobile.Forms;
+using RenlaLor.Data;
+using RenlaLor.Helpers;
 
 namespace RenlaLor.Views
 {
@@ -17,15 +17,14 @@ namespace RenlaLor.Views
     public partial class WriteOffPage : ContentPage
     {
         App app = Application.Current as App;
-        WriteOffPageViewModel vm;
-        SALDR_OBJ detailObj;
+        WriteOffViewModel vm;
         string tabSelected = "X";
         bool smallMenuClicked = false, isScanRunning = false, menuClicked = false;
         int doneQty;
         public WriteOffPage()
         {
             InitializeComponent();
-            BindingContext = vm = new WriteOffPageViewModel();
+            BindingContext = vm = new WriteOffViewModel();
             Setup();
         }
 
@@ -33,14 +32,9 @@ namespace RenlaLor.Views
         {
             try
             {
-                // A closed trip shows the document number, otherwise the customer name.
-                lblCustomerName.Text = app.closedTrip ? detailObj.DocNum : detailObj.CardName;
-                lblUsername.Text = app.GetSetting("User_Name") + " | " + app.GetSetting("Device_Code");
-
-                // This only ever hides the packing button. Nothing in this page shows it again, so
-                // its visible state comes from the markup.
-                if (!app.packingMode)
-                    btnPackingMode.IsVisible = false;
+                // The working location, then the user and this device.
+                lblCustomerName.Text = GlobalVariables.LoginAuth.Location.Description;
+                lblUsername.Text = GlobalSettings.Username + " | " + GlobalVariables.LoginAuth.DeviceId;
             }
             catch (Exception e)
             {

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using FreshMvvm;
+using JsonDataClass;
+using JsonDataClass.HHT;
+using RenlaLor.Models;
+using RenlaLor.Services;
+using RenlaLor.ViewModels;
+using Xamarin.Forms;
+
+namespace RenlaLor.Views
+{
+    /// <summary>
+    /// The scanning a checking page runs while it is shown (write-off, item status check, mark
+    /// sold): the reader's tags through the view model (UpdateIn), the handheld's barcode scanner
+    /// into check, and each second the view model's query queue (produce, then consume on the main
+    /// thread, where its lists change).
+    /// </summary>
+    sealed class QueryScanning
+    {
+        readonly TC20BaseViewModel viewModel;
+        readonly Func<string, bool> check;
+        readonly Action produce, consume;
+        readonly System.Timers.Timer timer = new System.Timers.Timer(1000);
+        IScanner scanner;
+
+        public QueryScanning(TC20BaseViewModel viewModel, Func<string, bool> check, Action produce, Action consume)
+        {
+            (this.viewModel, this.check, this.produce, this.consume) = (viewModel, check, produce, consume);
+            timer.Elapsed += (s, e) =>
+            {
+                produce();
+                Device.BeginInvokeOnMainThread(consume);
+            };
+        }
+
+        public void Start()
+        {
+            viewModel.UpdateIn();
+            scanner = FreshIOC.Container.Resolve<IScanner>();
+            scanner.OnScanDataCollected -= Scanned;
+            scanner.OnScanDataCollected += Scanned;
+            scanner.Enable();
+            timer.Start();
+        }
+
+        public void Stop()
+        {
+            timer.Stop();
+            viewModel.UpdateOut();
+            scanner?.Disable();
+            if (scanner != null)
+                scanner.OnScanDataCollected -= Scanned;
+        }
+
+        void Scanned(object sender, StatusEventArgs e) => Device.BeginInvokeOnMainThread(() => check(e.Data.Trim()));
+
+        /// <summary>A checked SKU's serials, as the item list shows them.</summary>
+        public static List<JsonItemSerial> Serials(JsonSKU sku) => sku.OrderSerialList
+            .Select(s => new JsonItemSerial { ItemSerialId = (long)s.ItemSerialId, SerialNo = s.Serial, EpcNo = s.EPC, ItemMasterCode = sku.ItemMasterCode, Qty = s.BaseQty }).ToList();
+    }
+}
