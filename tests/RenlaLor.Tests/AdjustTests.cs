@@ -21,12 +21,18 @@ namespace RenlaLor.Tests
 
         void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
 
+        /// <summary>Pushes a page that no menu opens; any command then lets it appear, as the platform shows it.</summary>
+        void Open(Func<Xamarin.Forms.Page> page)
+        {
+            UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(page()));
+            session.Send("show");
+        }
+
         [Fact]
         public void DisposalPostsTheOrdersSerialsWithTheChosenReason()
         {
             session.SignIn();
-            UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(new DisposalPage("DP-0001",
-                new List<JsonItemSerial> { new JsonItemSerial { ItemSerialId = 6, SerialNo = "SN000006", ItemMasterCode = "JN-BLK-32", Qty = 1 } })));
+            Open(() => new DisposalPage("DP-0001", new List<JsonItemSerial> { new JsonItemSerial { ItemSerialId = 6, SerialNo = "SN000006", ItemMasterCode = "JN-BLK-32", Qty = 1 } }));
             WaitFor("== DisposalPage");
             session.Send("tap Save");
             WaitFor("? Dispose reason");
@@ -50,6 +56,36 @@ namespace RenlaLor.Tests
             session.Send("answer Yes");
             WaitFor("1 serial(s) written off");
             Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000023").IsWriteOff);
+        }
+
+        [Fact]
+        public void MarkSoldPostsTheScannedSerialsInStockHere()
+        {
+            session.SignIn();
+            session.Send("tap Mark Sold");
+            WaitFor("== MarkSoldPage");
+            session.Send("scan E28011000001000000000001");
+            session.Send("scan E28011000001000000000014");
+            WaitFor("Not in stock: 1");
+            WaitFor("Valid: 1");
+            session.Send("tap Mark Sold");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) marked sold");
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000001").IsSold);
+            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000020").IsSold);
+        }
+
+        [Fact]
+        public void ItemStatusCheckSortsTheScannedCodesByTheirState()
+        {
+            session.SignIn();
+            Open(() => new ItemStatusCheckPage());
+            WaitFor("== ItemStatusCheckPage \"Item Status Check\"");
+            session.Send("scan E28011000002000000000003");
+            session.Send("scan E2801100000000000000FFFF");
+            WaitFor("Not registered: 1");
+            WaitFor("TS-RED-L");
+            Assert.Contains("Valid: 1", session.Host.Screen);
         }
     }
 }

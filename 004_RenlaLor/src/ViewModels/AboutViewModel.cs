@@ -36,7 +36,7 @@ namespace RenlaLor.ViewModels
             ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, null),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, null),
-            ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, null),
+            ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, () => new WriteOffPage()),
             ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
             ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
