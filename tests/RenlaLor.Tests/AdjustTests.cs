@@ -87,5 +87,66 @@ namespace RenlaLor.Tests
             WaitFor("TS-RED-L");
             Assert.Contains("Valid: 1", session.Host.Screen);
         }
+
+        [Fact]
+        public void MergeJoinsTheListedLotsAndSplitMakesANewSerial()
+        {
+            session.SignIn();
+            session.Send("tap Split Merge");
+            WaitFor("== MergePage");
+            foreach (var serial in new[] { "SN000007", "SN000027" })
+            {
+                session.Send("type Serial " + serial);
+                session.Send("tap Add");
+                WaitFor("row: " + serial);
+            }
+            session.Send("tap Merge");
+            WaitFor("1 serial(s) merged into SN000007, now 250");
+            session.Send("answer OK");
+            session.Send("type Serial SN000007");
+            session.Send("tap Add");
+            WaitFor("row: SN000007");
+            session.Send("tap Split");
+            session.Send("answer 20");
+            WaitFor("New serial(s) SN000028");
+            Assert.Equal(230, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
+            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == "SN000028").Qty);
+            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000027").IsActive);
+        }
+
+        [Fact]
+        public void PalletizePutsTheSerialsScannedAfterThePalletOnIt()
+        {
+            session.SignIn();
+            session.Send("tap Palletization");
+            WaitFor("== PalletPage");
+            foreach (var code in new[] { "PLT-0001", "SN000001", "SN000003" })
+            {
+                session.Send("tap Key In");
+                session.Send("answer " + code);
+            }
+            WaitFor("row: SN000003");
+            Assert.Contains("Palletize - PLT-0001", session.Host.Screen);
+            session.Send("tap Confirm");
+            WaitFor("1 serial(s) palletized on PLT-0001");
+            Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000001").ContainerCode);
+        }
+
+        [Fact]
+        public void DePalletizeTakesTheScannedSerialsOffTheGroup()
+        {
+            session.SignIn();
+            Open(() => new DePalletizePage());
+            session.Send("tap Keyboard.png");
+            session.Send("answer PLT-0001");
+            WaitFor("PLT-0001");
+            WaitFor("row: TS-RED-L | (PCS) | 2");
+            session.Send("scan E28011000002000000000003");
+            WaitFor("| 2 | Total | 1 |");
+            session.Send("tap Enter.png");
+            WaitFor("1 serial(s) taken off PLT-0001");
+            Assert.Null(session.Store.Serials.Single(s => s.SerialNo == "SN000003").ContainerCode);
+            Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
+        }
     }
 }

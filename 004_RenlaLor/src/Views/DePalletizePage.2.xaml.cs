@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DePalletizePage : ContentPage
     {
         public DePalletizePage()

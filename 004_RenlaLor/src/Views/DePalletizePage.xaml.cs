@@ -1,12 +1,10 @@
 using FreshMvvm;
 using Android.Media;
-using Android.Views.InputMethods;
 using Plugin.DeviceInfo;
 using Plugin.DeviceInfo.Abstractions;
 using Plugin.SimpleAudioPlayer;
 using Rg.Plugins.Popup.Services;
 using RenlaLor.Models;
-using RenlaLor.PageModels;
 using System;
 using System.Security.Cryptography;
 using Xamarin.CommunityToolkit.Effects;
@@ -19,11 +17,6 @@ namespace RenlaLor.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DePalletizePage : ContentPage
     {
-        public DePalletizePage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// This assigns offlineTag, ModeTag and the button fields, so it must run before any
         /// handler reads them.

@@ -212,8 +212,7 @@ namespace RenlaLor.Views
         private async void QueryClicked(object sender, EventArgs e)
         {
             IsEnabled = false;
-            // resp is never given the query result, so the check after the query sees whatever a
-            // new ResponseMessage holds.
+            // resp holds the query's result for the check after it.
             ResponseMessage resp = new ResponseMessage();
 
             try
@@ -226,7 +225,7 @@ namespace RenlaLor.Views
                         // dialog is disposed when the using block ends, before any alert is shown.
                         await System.Threading.Tasks.Task.Run(async () =>
                         {
-                            await _viewModel.QueryTagAsync();
+                            resp = await _viewModel.QueryTagAsync();
                         });
                     }
 
