@@ -17,7 +17,13 @@ namespace RenlaLor.Tests
     {
         readonly ProgramSession session = new ProgramSession();
 
-        public void Dispose() => session.Dispose();
+        /// <summary>The pages left open go back first, so their scanner subscriptions end with them.</summary>
+        public void Dispose()
+        {
+            UiThread.Run(() => Application.Current.MainPage.Navigation.PopToRootAsync());
+            session.Send("show");
+            session.Dispose();
+        }
 
         void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
 
