@@ -38,6 +38,9 @@ namespace WmsServer
             app.MapLocations(store);
             app.MapSync(store);
             app.MapAdjust(store);
+            app.MapPicking(store);
+            app.MapPutaway(store);
+            app.MapStockCount(store);
             app.MapLogoutHub(store);
             return app;
         }
