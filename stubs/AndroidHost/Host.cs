@@ -293,7 +293,10 @@ namespace AndroidHost
         {
             var probe = new Label { BindingContext = item };
             probe.SetBinding(Label.TextProperty, picker.ItemDisplayBinding);
-            return probe.Text;
+            var text = probe.Text;
+            // Unapplied, so the picker's binding can show the next item.
+            probe.RemoveBinding(Label.TextProperty);
+            return text;
         }
 
         static IEnumerable<Element> Children(Element element) => element switch

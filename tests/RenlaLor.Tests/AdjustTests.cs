@@ -17,11 +17,13 @@ namespace RenlaLor.Tests
     {
         readonly ProgramSession session = new ProgramSession();
 
-        /// <summary>The pages left open go back first, so their scanner subscriptions end with them.</summary>
+        /// <summary>The pages left open go back first, so their scanner subscriptions end with them; the reader is let go.</summary>
         public void Dispose()
         {
             UiThread.Run(() => Application.Current.MainPage.Navigation.PopToRootAsync());
             session.Send("show");
+            UiThread.Run(() => RenlaLor.Models.ReaderModel.readerModel.Disconnect());
+            DeviceField.SetTags(null);
             session.Dispose();
         }
 
@@ -153,6 +155,72 @@ namespace RenlaLor.Tests
             WaitFor("1 serial(s) taken off PLT-0001");
             Assert.Null(session.Store.Serials.Single(s => s.SerialNo == "SN000003").ContainerCode);
             Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
+        }
+
+        [Fact]
+        public void AdjustmentInTakesTheKeyedSerialsIntoTheSubWarehouse()
+        {
+            session.SignIn();
+            session.Send("tap Adjustment");
+            WaitFor("Warehouse Location");
+            session.Send("pick 2 A-01-02");
+            session.Send("pick 4 Found in stock");
+            session.Send("tap EPC Input");
+            session.Send("answer E28011000001000000000008");
+            session.Send("tap UPC Input");
+            session.Send("answer 955012340043");
+            WaitFor("row: SN000008");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("2 serial(s) adjusted in to A-01-02 (Found in stock)");
+            var store = session.Store.Serials;
+            Assert.True(store.Single(s => s.SerialNo == "SN000008").IsReceived);
+            Assert.Equal(201, store.Single(s => s.SerialNo == "SN000007").Qty);
+        }
+
+        [Fact]
+        public void MigrationSendsTheTagsReadToTheChosenLocation()
+        {
+            session.SignIn();
+            UiThread.Run(() => RenlaLor.Models.ReaderModel.readerModel.Connect());
+            session.Send("tap Migration");
+            WaitFor("Detected");
+            session.Send("tags E28011000001000000000002 E28011000003000000000005 E28011000001000000000014");
+            session.Send("tap Scan");
+            WaitFor("\n2. 2\n");
+            session.Send("tap Stop");
+            session.Send("tap Query");
+            session.Send("answer Yes");
+            WaitFor("JN-BLK-32");
+            session.Send("tap Back");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            session.Send("answer WH-NTH");
+            WaitFor("2 serial(s) migrated to WH-NTH");
+            Assert.Equal(2, session.Store.Serials.Single(s => s.SerialNo == "SN000005").WarehouseId);
+            Assert.Equal(1, session.Store.Serials.Single(s => s.SerialNo == "SN000020").WarehouseId);
+        }
+
+        [Fact]
+        public void SubWarehouseTransferMovesTheSerialsOfTheOrigin()
+        {
+            session.SignIn();
+            Open(() => new SubWarehouseTransferPage(null));
+            WaitFor("A-01-01 / A-01-02");
+            session.Send("pick 2 A-01-01");
+            session.Send("pick 4 RCV-01");
+            session.Send("tap EPC Input");
+            session.Send("answer E28011000001000000000001");
+            session.Send("tap EPC Input");
+            session.Send("answer E28011000002000000000004");
+            WaitFor("row: TS-BLU-M");
+            session.Send("tap Invalid");
+            WaitFor("row: TS-RED-L");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) transferred from A-01-01 to RCV-01");
+            Assert.Equal("RCV-01", session.Store.Serials.Single(s => s.SerialNo == "SN000001").BinCode);
+            Assert.Equal("A-01-02", session.Store.Serials.Single(s => s.SerialNo == "SN000004").BinCode);
         }
     }
 }

@@ -22,6 +22,8 @@ namespace RenlaLor.ViewModels
 
         static string DefaultTitle => GlobalVariables.FunctionName.Palletize ?? "Palletize";
 
+        protected override bool QueryAtOnce => true;
+
         protected override async Task<ResponseMessage> Query(List<string> codes)
         {
             foreach (var code in codes.Where(c => pallet == null))

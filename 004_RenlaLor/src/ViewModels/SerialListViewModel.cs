@@ -33,7 +33,7 @@ namespace RenlaLor.ViewModels
         {
             Navigation = navigation;
             TransportType = rfidModel.GetTransport();
-            BackCommand = new Command(async () => await Navigation.PopAsync());
+            BackCommand = new Command(async () => await (Navigation ?? Application.Current.MainPage.Navigation).PopAsync());
         }
 
         public string Title { get => title; set { title = value; OnPropertyChanged(); } }
@@ -65,20 +65,26 @@ namespace RenlaLor.ViewModels
         {
             if (ScanBarcode)
                 return;
-            var online = CrossConnectivity.Current.IsConnected && GlobalSettings.AutoQuery;
-            foreach (var tag in aryTags.Select(t => t.TagID).Where(readTags.Add))
-            {
-                if (online)
-                    lock (pendingTags)
-                        pendingTags.Add(tag);
-                else
-                    Device.BeginInvokeOnMainThread(() =>
-                    {
-                        TempTags.Add(new JsonItemSerial { SerialNo = tag, EpcNo = tag });
-                        (IsSerial, IsTemporary) = (false, true);
-                    });
-            }
+            List<string> fresh;
+            lock (readTags)
+                fresh = aryTags.Select(t => t.TagID).Where(readTags.Add).ToList();
+            if (!fresh.Any())
+                return;
+            if (!CrossConnectivity.Current.IsConnected || !GlobalSettings.AutoQuery)
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    TempTags.AddRange(fresh.Select(tag => new JsonItemSerial { SerialNo = tag, EpcNo = tag }));
+                    (IsSerial, IsTemporary) = (false, true);
+                });
+            else if (QueryAtOnce)
+                Device.BeginInvokeOnMainThread(() => QueueConsume(fresh, false));
+            else
+                lock (pendingTags)
+                    pendingTags.AddRange(fresh);
         }
+
+        /// <summary>Whether the tags read are checked as they come (else each second, by QueueProduce).</summary>
+        protected virtual bool QueryAtOnce => false;
 
         public override void HHTriggerEvent(bool pressed)
         {
@@ -135,15 +141,22 @@ namespace RenlaLor.ViewModels
             return resp;
         }
 
+        /// <summary>Why nothing may be scanned yet (a choice to make first), or null.</summary>
+        protected virtual string NotReady => null;
+
         protected virtual async Task<ResponseMessage> Query(List<string> codes)
         {
+            if (NotReady != null)
+            {
+                Forget(codes);
+                return new ResponseMessage { Message = NotReady };
+            }
             if (!codes.Any())
                 return new ResponseMessage { Success = true };
             var resp = await SyncService.CheckEpcReceivingStatusAsync(codes);
             if (!resp.Success)
             {
-                foreach (var tag in codes)
-                    readTags.Remove(tag);
+                Forget(codes);
                 return new ResponseMessage { Message = resp.Message };
             }
             var found = resp.Details.SelectMany(d => d.OrderSerialList.Select(s => (Sku: d, Serial: s))).ToList();
@@ -164,6 +177,13 @@ namespace RenlaLor.ViewModels
             else
                 AlertHelper.PlayError();
             return new ResponseMessage { Success = true };
+        }
+
+        /// <summary>Tags that were not checked: read again, they are checked then.</summary>
+        void Forget(IEnumerable<string> tags)
+        {
+            lock (readTags)
+                readTags.ExceptWith(tags);
         }
 
         static bool Same(string a, string b) => a != null && string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
@@ -233,12 +253,13 @@ namespace RenlaLor.ViewModels
             {
                 AllSerials.Remove(s);
                 ScannedSerials.Remove(s);
-                readTags.Remove(s.EpcNo ?? string.Empty);
+                Forget(new[] { s.EpcNo ?? string.Empty });
             }
             if (!line && !invalidOnly)
             {
                 TempTags.Clear();
-                readTags.Clear();
+                lock (readTags)
+                    readTags.Clear();
                 (IsSerial, IsTemporary) = (true, false);
             }
             Refresh();

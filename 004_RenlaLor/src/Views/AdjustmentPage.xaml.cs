@@ -16,7 +16,6 @@ using RenlaLor.Models;
 using JsonDataClass;
 using Com.Zebra.Rfid.Api3;
 using FreshMvvm;
-using RenlaLor.Converters;
 using Plugin.Connectivity;
 
 namespace RenlaLor.Views

@@ -151,7 +151,17 @@ namespace RenlaLor.Views
             await DisplayAlert(title?.ToString(), info?.ToString(), "OK");
         }
 
-        async void SerialQueryTapped(object sender, EventArgs e) => await Navigation.PushAsync(new ItemStatusCheckPage());
+        /// <summary>The serial query, with this page's scanning paused while it is open.</summary>
+        async void SerialQueryTapped(object sender, EventArgs e)
+        {
+            vm.UpdateOut();
+            scanner.OnScanDataCollected -= Scanned;
+            var popupView = new SerialQueryPopupPage(vm.TransportType, vm);
+            await PopupNavigation.Instance.PushAsync(popupView);
+            await popupView.PagePopupTask;
+            vm.UpdateIn();
+            scanner.OnScanDataCollected += Scanned;
+        }
 
         async void SettingsTapped(object sender, EventArgs e) => await PopupNavigation.Instance.PushAsync(new SettingsPopupPage(vm.IsConnected));
 

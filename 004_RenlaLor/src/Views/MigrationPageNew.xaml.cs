@@ -4,7 +4,6 @@ using JsonDataClass;
 using Plugin.Connectivity;
 using Rg.Plugins.Popup.Services;
 using Rg.Plugins.Popup.Pages;
-using RenlaLor.Dto;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
 using RenlaLor.RealmModels;
