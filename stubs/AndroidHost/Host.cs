@@ -272,12 +272,24 @@ namespace AndroidHost
                 case ListView list:
                     WalkList(list, sb, indent);
                     return;
+                case CollectionView collection:
+                    foreach (var item in collection.ItemsSource?.Cast<object>() ?? Enumerable.Empty<object>())
+                    {
+                        var row = collection.ItemTemplate?.CreateContent() as View ?? new Label { Text = item?.ToString() };
+                        row.BindingContext = item;
+                        var texts = new List<string>();
+                        Texts(row, texts);
+                        sb.AppendLine($"{indent}{Add(string.Join(" | ", texts), row)}. row: {string.Join(" | ", texts)}");
+                    }
+                    return;
                 case ToolbarItem:
                     return;
             }
 
             if (element is Page page)
             {
+                if (NavigationPage.GetTitleView(page) is View titleView)
+                    Walk(titleView, sb, depth);
                 foreach (var item in page.ToolbarItems)
                     sb.AppendLine($"{indent}{Add(item.Text, item)}. toolbar [{item.Text}]");
             }

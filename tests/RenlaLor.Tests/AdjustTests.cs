@@ -41,8 +41,8 @@ namespace RenlaLor.Tests
         {
             session.SignIn();
             Open(() => new DisposalPage("DP-0001", new List<JsonItemSerial> { new JsonItemSerial { ItemSerialId = 6, SerialNo = "SN000006", ItemMasterCode = "JN-BLK-32", Qty = 1 } }));
-            WaitFor("== DisposalPage");
-            session.Send("tap Save");
+            WaitFor("row: SN000006  JN-BLK-32  1");
+            session.Send("tap Unload");
             WaitFor("? Dispose reason");
             session.Send("answer Water damaged");
             WaitFor("1 serial(s) of DP-0001 disposed");

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AdjustInPage : ContentPage
     {
     }

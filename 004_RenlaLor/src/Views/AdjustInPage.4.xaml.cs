@@ -1,21 +1,13 @@
 using System.Net.Http;
 using System.Net.Http.Headers;
-using RenlaLor.Constant;
 using RenlaLor.CustomRenderer;
-using RenlaLor.DeviceManager.Zebra.Reader;
-using RenlaLor.Master;
 using RenlaLor.Model;
-using RenlaLor.Service;
-using RenlaLor.Utils;
 using RenlaLor.ViewModels;
-using XamarinZebraRFID;
-using static RenlaLor.ViewPages.InventoryQueryPage;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AdjustInPage : ContentPage
     {
         public AdjustInPage()

@@ -1,14 +1,11 @@
 using ZXing.Net.Mobile.Forms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using RenlaLor.Resources;
 using RenlaLor.Model;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text.Json;
 using Acr.UserDialogs;
-using SkiaSharp;
-using SkiaSharp.Views.Forms;
 using System.Runtime.CompilerServices;
 
 namespace RenlaLor.Views

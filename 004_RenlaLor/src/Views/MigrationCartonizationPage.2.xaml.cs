@@ -1,15 +1,11 @@
 using FreshMvvm;
-using Prism.Navigation;
-using RenlaLor.Validations;
 using RenlaLor.ViewModels;
-using RenlaLor.Views.Popups;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace RenlaLor.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MigrationCartonizationPage : ContentPage
     {
         /// <summary>

@@ -1,14 +1,6 @@
 using Plugin.SimpleAudioPlayer;
-using RenlaLor.Choose_By_Distribution___List;
-using RenlaLor.ClassModel;
-using RenlaLor.ClassModel.ERPModel;
-using RenlaLor.ClassModel.IncomingModel;
-using RenlaLor.ClassRepository;
-using RenlaLor.MigrationOrder;
 using RenlaLor.ViewModels;
-using System.Runtime.Remoting.Messaging;
 using Xamarin.CommunityToolkit.Extensions;
-using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -2,10 +2,6 @@ using FreshMvvm;
 
 using Microsoft.AspNetCore.SignalR.Client;
 
-using PCLStorage;
-
-using Prism.Mvvm;
-
 using RestSharp;
 
 using Rg.Plugins.Popup.Extensions;
