@@ -18,5 +18,6 @@ namespace JsonDataClass
         public string BoxColor { get; set; }
         public string Remarks { get; set; }
         public bool IsInvalid { get; set; }
+        public string OrderNo { get; set; }
     }
 }

@@ -66,6 +66,7 @@ namespace AndroidHost
                 MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.ActionSheetArguments>(this, Page.ActionSheetSignalName);
                 MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.PromptArguments>(this, Page.PromptSignalName);
             });
+            AppProcess.End();
         }
 
         /// <summary>Carries out one command and answers with the screen.</summary>
@@ -297,6 +298,8 @@ namespace AndroidHost
             foreach (var child in Children(element)) Walk(child, sb, depth);
         }
 
+        static IEnumerable<Element> Descendants(Element e) => Children(e).SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
         static bool HasText(Element e) => e != null && Children(e).Any(c => c is Label l && !string.IsNullOrEmpty(l.Text) || HasText(c));
 
         static string Source(Image image) => (image.Source as FileImageSource)?.File ?? image.Source?.ToString() ?? "image";
@@ -393,6 +396,11 @@ namespace AndroidHost
                 case "tab": Tab(rest); break;
                 case "menu": Menu(); break;
                 case "back": Back(); break;
+                case "refresh":
+                    // The user's pull on the page's lists that refresh so.
+                    foreach (var list in Descendants(Leaf(Application.Current.MainPage)).OfType<ListView>().Where(l => l.IsVisible && l.IsPullToRefreshEnabled))
+                        ((IListViewController)list).SendRefreshing();
+                    break;
                 case "answer": Answer(rest); break;
                 case "scan": DeviceField.Scan(rest); break;
                 case "tags": DeviceField.SetTags(rest.Split(' ', StringSplitOptions.RemoveEmptyEntries)); break;

@@ -40,7 +40,10 @@ namespace RenlaLor.Tests
         public void DisposalPostsTheOrdersSerialsWithTheChosenReason()
         {
             session.SignIn();
-            Open(() => new DisposalPage("DP-0001", new List<JsonItemSerial> { new JsonItemSerial { ItemSerialId = 6, SerialNo = "SN000006", ItemMasterCode = "JN-BLK-32", Qty = 1 } }));
+            session.Send("tap Disposal");
+            session.Send("refresh");
+            WaitFor("DP-0001");
+            session.Send("tap DP-0001");
             WaitFor("row: SN000006  JN-BLK-32  1");
             session.Send("tap Unload");
             WaitFor("? Dispose reason");
@@ -102,7 +105,7 @@ namespace RenlaLor.Tests
             session.SignIn();
             session.Send("tap Split Merge");
             WaitFor("== MergePage");
-            foreach (var serial in new[] { "SN000007", "SN000027" })
+            foreach (var serial in new[] { "SN000007", "SN000032" })
             {
                 session.Send("type Serial " + serial);
                 session.Send("tap Add");
@@ -116,10 +119,10 @@ namespace RenlaLor.Tests
             WaitFor("row: SN000007");
             session.Send("tap Split");
             session.Send("answer 20");
-            WaitFor("New serial(s) SN000028");
+            WaitFor("New serial(s) SN000033");
             Assert.Equal(230, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
-            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == "SN000028").Qty);
-            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000027").IsActive);
+            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == "SN000033").Qty);
+            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000032").IsActive);
         }
 
         [Fact]

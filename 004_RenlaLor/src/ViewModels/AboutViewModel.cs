@@ -24,7 +24,7 @@ namespace RenlaLor.ViewModels
         public static readonly List<(string Name, string Logo, Func<bool> Enabled, Func<Page> RootPage)> Functions =
             new List<(string, string, Func<bool>, Func<Page>)>
         {
-            ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), null),
+            ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), () => new ReceivingTabbedPage()),
             ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, null),
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), null),
             ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, null),
@@ -33,12 +33,12 @@ namespace RenlaLor.ViewModels
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
-            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, null),
+            ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, () => new WriteOffPage()),
-            ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, null),
+            ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, () => new OrderPage(GlobalVariables.OpMode = RenlaLor.Models.OperationMode.UpdateDisposal)),
             ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, null),
             ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, null),
         };
