@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.StandIn;
 using JsonDataClass;
+using JsonDataClass.HHT;
+using RenlaLor.Services;
 using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
@@ -166,6 +168,10 @@ namespace RenlaLor.Tests
             session.SignIn();
             session.Send("tap Adjustment");
             WaitFor("Warehouse Location");
+            session.Send("tap EPC Input");
+            session.Send("answer E28011000001000000000008");
+            WaitFor("? Error: Choose the sub warehouse and the adjustment type first");
+            session.Send("answer OK");
             session.Send("pick 2 A-01-02");
             session.Send("pick 4 Found in stock");
             session.Send("tap EPC Input");
@@ -224,6 +230,21 @@ namespace RenlaLor.Tests
             WaitFor("1 serial(s) transferred from A-01-01 to RCV-01");
             Assert.Equal("RCV-01", session.Store.Serials.Single(s => s.SerialNo == "SN000001").BinCode);
             Assert.Equal("A-01-02", session.Store.Serials.Single(s => s.SerialNo == "SN000004").BinCode);
+        }
+
+        [Fact]
+        public void PostingsRefuseUnknownWrongStateAndSurplusSerials()
+        {
+            session.SignIn();
+            var writeOff = SyncService.UpdateWriteOff(new List<string> { "E28011000003000000000015" }).Result;
+            Assert.Equal((false, "Serial SN000021 cannot be written off"), (writeOff.Success, writeOff.Message));
+            var unknown = SyncService.UpdateMigration(new JsonLocation { WarehouseId = 2, Code = "WH-NTH" }, new List<JsonItemSerial> { new JsonItemSerial { ItemSerialId = 999 } }).Result;
+            Assert.Equal((false, "Serial not found"), (unknown.Success, unknown.Message));
+            var surplus = SyncService.CreateSplitSerial(new List<JsonOrderSerial> { new JsonOrderSerial { ItemSerialId = 7, Serial = "SN000007", BaseQty = 200 } }).Result;
+            Assert.False(surplus.Success);
+            var none = SyncService.UpdatePalletize(1, new List<ulong>()).Result;
+            Assert.Equal((false, "No serial to post"), (none.Success, none.Message));
+            Assert.Equal(200, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
         }
     }
 }
