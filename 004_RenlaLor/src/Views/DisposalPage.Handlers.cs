@@ -63,6 +63,7 @@ namespace RenlaLor.Views
             if (resp.Success)
             {
                 await DisplayAlert("Success", resp.Message, "OK");
+                GlobalVariables.IsPosted = true;
                 await Navigation.PopAsync();
             }
             else
