@@ -17,6 +17,7 @@ namespace JsonDataClass
         public string PalletSerial { get; set; }
         public string BoxColor { get; set; }
         public string Remarks { get; set; }
+        public bool IsInvalid { get; set; }
         public string OrderNo { get; set; }
     }
 }

@@ -307,18 +307,32 @@ namespace AndroidHost
                 case ListView list:
                     WalkList(list, sb, indent);
                     return;
+                case CollectionView collection:
+                    foreach (var item in collection.ItemsSource?.Cast<object>() ?? Enumerable.Empty<object>())
+                    {
+                        var row = collection.ItemTemplate?.CreateContent() as View ?? new Label { Text = item?.ToString() };
+                        row.BindingContext = item;
+                        var texts = new List<string>();
+                        Texts(row, texts);
+                        sb.AppendLine($"{indent}{Add(string.Join(" | ", texts), row)}. row: {string.Join(" | ", texts)}");
+                    }
+                    return;
                 case ToolbarItem:
                     return;
             }
 
             if (element is Page page)
             {
+                if (NavigationPage.GetTitleView(page) is View titleView)
+                    Walk(titleView, sb, depth);
                 foreach (var item in page.ToolbarItems)
                     sb.AppendLine($"{indent}{Add(item.Text, item)}. toolbar [{item.Text}]");
             }
 
             foreach (var child in Children(element)) Walk(child, sb, depth);
         }
+
+        static IEnumerable<Element> Descendants(Element e) => Children(e).SelectMany(c => new[] { c }.Concat(Descendants(c)));
 
         static bool HasText(Element e) => e != null && Children(e).Any(c => c is Label l && !string.IsNullOrEmpty(l.Text) || HasText(c));
 
@@ -328,7 +342,10 @@ namespace AndroidHost
         {
             var probe = new Label { BindingContext = item };
             probe.SetBinding(Label.TextProperty, picker.ItemDisplayBinding);
-            return probe.Text;
+            var text = probe.Text;
+            // Unapplied, so the picker's binding can show the next item.
+            probe.RemoveBinding(Label.TextProperty);
+            return text;
         }
 
         static IEnumerable<Element> Children(Element element) => element switch
@@ -413,6 +430,11 @@ namespace AndroidHost
                 case "tab": Tab(rest); break;
                 case "menu": Menu(); break;
                 case "back": Back(); break;
+                case "refresh":
+                    // The user's pull on the page's lists that refresh so.
+                    foreach (var list in Descendants(Leaf(Application.Current.MainPage)).OfType<ListView>().Where(l => l.IsVisible && l.IsPullToRefreshEnabled))
+                        ((IListViewController)list).SendRefreshing();
+                    break;
                 case "answer": Answer(rest); break;
                 case "scan": DeviceField.Scan(rest); break;
                 case "tags": DeviceField.SetTags(rest.Split(' ', StringSplitOptions.RemoveEmptyEntries)); break;
