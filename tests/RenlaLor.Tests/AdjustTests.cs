@@ -119,11 +119,12 @@ namespace RenlaLor.Tests
             session.Send("type Serial SN000007");
             session.Send("tap Add");
             WaitFor("row: SN000007");
+            var split = "SN" + (session.Store.Serials.Max(s => s.ItemSerialId) + 1).ToString("000000");
             session.Send("tap Split");
             session.Send("answer 20");
-            WaitFor("New serial(s) SN000033");
+            WaitFor("New serial(s) " + split);
             Assert.Equal(230, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
-            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == "SN000033").Qty);
+            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == split).Qty);
             Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000032").IsActive);
         }
 
