@@ -102,12 +102,9 @@ namespace AndroidHost
         void Settle()
         {
             // Pages shown for the first time get their platform, so their alerts are delivered.
-            for (int i = 0; i < 3; i++)
-            {
-                UiThread.WaitIdle(Quiet, Patience);
-                UiThread.Run(() => EnablePlatform(Application.Current?.MainPage));
-            }
             UiThread.WaitIdle(Quiet, Patience);
+            for (int i = 0; i < 3 && UiThread.Run(() => EnablePlatform(Application.Current?.MainPage)); i++)
+                UiThread.WaitIdle(Quiet, Patience);
         }
 
         static readonly PropertyInfo platformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
@@ -115,9 +112,10 @@ namespace AndroidHost
         Page appeared;
 
         /// <summary>As the platform does when a page is shown: it appears, and the page it replaces disappears.</summary>
-        void EnablePlatform(Page page)
+        bool EnablePlatform(Page page)
         {
-            if (page == null) return;
+            if (page == null) return false;
+            bool changed = page != appeared;
             if (page != appeared)
             {
                 if (appeared != null) ((IPageController)appeared).SendDisappearing();
@@ -126,7 +124,7 @@ namespace AndroidHost
                 ((IPageController)page).SendAppearing();
             }
             foreach (var p in Pages(page).Concat(PopupNavigation.Instance.PopupStack))
-                if (!(bool)platformEnabled.GetValue(p)) platformEnabled.SetValue(p, true);
+                if (!(bool)platformEnabled.GetValue(p)) { platformEnabled.SetValue(p, true); changed = true; }
             // A page pushed, popped or chosen (tab) within the app's page appears, and the one it covers disappears.
             var leaf = Leaf(page);
             if (leaf != appearedLeaf)
@@ -134,7 +132,9 @@ namespace AndroidHost
                 if (appearedLeaf != null) ((IPageController)appearedLeaf).SendDisappearing();
                 appearedLeaf = leaf;
                 ((IPageController)leaf).SendAppearing();
+                changed = true;
             }
+            return changed;
         }
 
         Page appearedLeaf;
