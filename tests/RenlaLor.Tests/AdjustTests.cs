@@ -119,11 +119,12 @@ namespace RenlaLor.Tests
             session.Send("type Serial SN000007");
             session.Send("tap Add");
             WaitFor("row: SN000007");
+            var next = $"SN{session.Store.Serials.Max(s => s.ItemSerialId) + 1:000000}";
             session.Send("tap Split");
             session.Send("answer 20");
-            WaitFor("New serial(s) SN000033");
+            WaitFor("New serial(s) " + next);
             Assert.Equal(230, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
-            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == "SN000033").Qty);
+            Assert.Equal(20, session.Store.Serials.Single(s => s.SerialNo == next).Qty);
             Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000032").IsActive);
         }
 
@@ -233,6 +234,31 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void TagConversionTagsTheScannedUntaggedStock()
+        {
+            session.SignIn();
+            UiThread.Run(() => RenlaLor.Models.ReaderModel.readerModel.Connect());
+            session.Send("tap Tag Conversion");
+            session.Send("scan 999");
+            WaitFor("No untagged stock for 999");
+            session.Send("scan 955012340043");
+            WaitFor("BAG-PPR-S: 1");
+            session.Send("scan 955012340050");
+            WaitFor("row: BAG-PPR-S | PCS | 2");
+            session.Send("tap BAG-PPR-S | PCS");
+            session.Send("tap Convert");
+            WaitFor("No tag to convert");
+            session.Send("tags E2801100000900000000AA01 E2801100000900000000AA02 E2801100000900000000AA03");
+            session.Send("trigger");
+            WaitFor("Tags read: 2");
+            session.Send("release");
+            session.Send("tap Convert");
+            WaitFor("2 tag(s) converted to BAG-PPR-S");
+            Assert.Equal(new[] { "A-01-02", "A-01-02" }, session.Store.Serials.Where(s => s.Epc?.StartsWith("E2801100000900000000AA") == true).Select(s => s.BinCode));
+            Assert.Equal(198, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
+        }
+
+        [Fact]
         public void PostingsRefuseUnknownWrongStateAndSurplusSerials()
         {
             session.SignIn();
@@ -244,6 +270,8 @@ namespace RenlaLor.Tests
             Assert.False(surplus.Success);
             var none = SyncService.UpdatePalletize(1, new List<ulong>()).Result;
             Assert.Equal((false, "No serial to post"), (none.Success, none.Message));
+            var used = SyncService.UpdateTagConversion("BAG-PPR-S", "PCS", new List<string> { "E28011000001000000000001" }).Result;
+            Assert.Equal((false, "Tag E28011000001000000000001 is already in use"), (used.Success, used.Message));
             Assert.Equal(200, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
         }
     }

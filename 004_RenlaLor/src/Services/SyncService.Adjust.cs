@@ -29,6 +29,18 @@ namespace RenlaLor.Services
                 SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
             });
 
+        /// <summary>
+        /// Posts a tag conversion: the tags read become tagged serials of the item, each taken out
+        /// of its untagged stock here.
+        /// </summary>
+        public static Task<JsonResponse> UpdateTagConversion(string itemMasterCode, string uomCode, List<string> epcs) =>
+            AdjustRequest<JsonResponse>("Adjustment/UpdateTagConversion", Method.Post, new JsonSerialAdjustPosting
+            {
+                WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
+                Remark = itemMasterCode,
+                SerialDetailList = epcs.Select(e => new JsonOrderSerial { EPC = e, ItemMasterCode = itemMasterCode, ItemUomCode = uomCode }).ToList()
+            });
+
         /// <summary>The adjustment types (reasons); IsAdjustIn tells adjust in from adjust out.</summary>
         public static Task<JsonTypeResponse> GetAdjustmentTypes() =>
             AdjustRequest<JsonTypeResponse>("Adjustment/GetAdjustmentTypes", Method.Get);

@@ -34,7 +34,7 @@ namespace RenlaLor.ViewModels
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
             ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
-            ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
+            ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, () => new TagConversionPage()),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, () => new WriteOffPage()),

@@ -3,15 +3,11 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RenlaLor.ViewModels;
 using RenlaLor.Models;
-using RenlaLor.Global;
-using RenlaLor.Repositories;
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
 using RenlaLor.CustomRenderer;
-using static RenlaLor.Global.IAppConstants;
 using RenlaLor.Helpers;
 using Xamarin.CommunityToolkit.Extensions;
-using RenlaLor.DAL;
 using RenlaLor.Services;
 using Rg.Plugins.Popup.Extensions;
 
@@ -20,7 +16,11 @@ namespace RenlaLor.Views
     [XamlCompilationAttribute(XamlCompilationOptions.Compile)]
     public partial class TagConversionPage : ContentPage
     {
-        public MenuModel PageMenu { get; set; }
+        public MainMenuModel PageMenu { get; set; }
+
+        ScanDisplayViewModel resultVM;
+        bool isWorking;
+        DateTime lastRuntime;
 
         public TagConversionPage()
         {
@@ -38,6 +38,7 @@ namespace RenlaLor.Views
 
         private void loadobjects()
         {
+            ScannedList.ItemTemplate = CreateScannedItemTemplate();
         }
 
         private void Initialize()
@@ -53,13 +54,22 @@ namespace RenlaLor.Views
                     if ((DateTime.Now - lastRuntime).TotalMilliseconds < 500)
                         return;
                 }
+                isWorking = true;
+                lastRuntime = DateTime.Now;
+                await resultVM.AddBarcode(args.Text);
+                isWorking = false;
             };
 
         }
 
         protected override void OnAppearing()
         {
+            barcodeView.IsAnalyzing = true;
+        }
 
+        protected override void OnDisappearing()
+        {
+            barcodeView.IsAnalyzing = false;
         }
 
         protected override void OnSizeAllocated(double width, double height)

@@ -62,6 +62,34 @@ namespace WmsServer.Routes
                 }
             });
 
+            // Tag conversion: each EPC becomes a tagged serial of the item (Remark), one unit taken out
+            // of its untagged lots in stock here.
+            app.MapPost(Api + "Adjustment/UpdateTagConversion", (JsonSerialAdjustPosting posting) =>
+            {
+                lock (store)
+                {
+                    var epcs = (posting.SerialDetailList ?? new List<JsonOrderSerial>()).Select(s => s.EPC).ToList();
+                    var lots = store.Serials.Where(s => s.ItemMasterCode == posting.Remark && s.Epc == null && store.InStock(s, posting.WarehouseId) && !s.IsReserved && !s.IsPicked).ToList();
+                    var used = epcs.FirstOrDefault(e => string.IsNullOrWhiteSpace(e) || epcs.Count(o => Same(o, e)) > 1 || store.Serials.Any(s => Same(s.Epc, e)));
+                    if (epcs.Count == 0)
+                        return Refused("No tag to convert");
+                    if (used != null)
+                        return Refused($"Tag {used} is already in use");
+                    if (lots.Sum(s => s.Qty) < epcs.Count)
+                        return Refused($"Only {lots.Sum(s => s.Qty)} untagged {posting.Remark} here");
+                    foreach (var epc in epcs)
+                    {
+                        var lot = lots.First(s => s.Qty > 0);
+                        lot.Qty--;
+                        lot.IsActive = lot.Qty > 0;
+                        var id = store.Serials.Max(s => s.ItemSerialId) + 1;
+                        store.Serials.Add(new Serial { ItemSerialId = id, SerialNo = $"SN{id:D6}", Epc = epc.Trim(), ItemMasterCode = lot.ItemMasterCode, Uom = lot.Uom, Qty = 1,
+                            WarehouseId = lot.WarehouseId, BinCode = lot.BinCode, IsActive = true, IsReceived = true, IsPutaway = true });
+                    }
+                    return Done($"{epcs.Count} tag(s) converted to {posting.Remark}");
+                }
+            });
+
             // Write-off: serials no longer active in the warehouse's stock, by EPC.
             app.MapPut("/Api/V2/Dorvanix/Adjustment/UpdateWriteOff", (Dorvanix.JsonSerialAdjustPosting posting) =>
             {
