@@ -150,7 +150,7 @@ namespace RenlaLor.Tests
         public void DePalletizeTakesTheScannedSerialsOffTheGroup()
         {
             session.SignIn();
-            Open(() => new DePalletizePage());
+            session.Send("tap Ungroup");
             session.Send("tap Keyboard.png");
             session.Send("answer PLT-0001");
             WaitFor("PLT-0001");

@@ -33,6 +33,7 @@ namespace RenlaLor.ViewModels
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
+            ("Ungroup", "pallet.png", () => GlobalSettings.EnableBin, () => new DePalletizePage()),
             ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, () => new TagConversionPage()),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
