@@ -150,7 +150,7 @@ namespace RenlaLor.Tests
         public void DePalletizeTakesTheScannedSerialsOffTheGroup()
         {
             session.SignIn();
-            Open(() => new DePalletizePage());
+            session.Send("tap Ungroup");
             session.Send("tap Keyboard.png");
             session.Send("answer PLT-0001");
             WaitFor("PLT-0001");
@@ -234,6 +234,31 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void TagConversionTagsTheScannedUntaggedStock()
+        {
+            session.SignIn();
+            UiThread.Run(() => RenlaLor.Models.ReaderModel.readerModel.Connect());
+            session.Send("tap Tag Conversion");
+            session.Send("scan 999");
+            WaitFor("No untagged stock for 999");
+            session.Send("scan 955012340043");
+            WaitFor("BAG-PPR-S: 1");
+            session.Send("scan 955012340050");
+            WaitFor("row: BAG-PPR-S | PCS | 2");
+            session.Send("tap BAG-PPR-S | PCS");
+            session.Send("tap Convert");
+            WaitFor("No tag to convert");
+            session.Send("tags E2801100000900000000AA01 E2801100000900000000AA02 E2801100000900000000AA03");
+            session.Send("trigger");
+            WaitFor("Tags read: 2");
+            session.Send("release");
+            session.Send("tap Convert");
+            WaitFor("2 tag(s) converted to BAG-PPR-S");
+            Assert.Equal(new[] { "A-01-02", "A-01-02" }, session.Store.Serials.Where(s => s.Epc?.StartsWith("E2801100000900000000AA") == true).Select(s => s.BinCode));
+            Assert.Equal(198, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
+        }
+
+        [Fact]
         public void PostingsRefuseUnknownWrongStateAndSurplusSerials()
         {
             session.SignIn();
@@ -245,6 +270,8 @@ namespace RenlaLor.Tests
             Assert.False(surplus.Success);
             var none = SyncService.UpdatePalletize(1, new List<ulong>()).Result;
             Assert.Equal((false, "No serial to post"), (none.Success, none.Message));
+            var used = SyncService.UpdateTagConversion("BAG-PPR-S", "PCS", new List<string> { "E28011000001000000000001" }).Result;
+            Assert.Equal((false, "Tag E28011000001000000000001 is already in use"), (used.Success, used.Message));
             Assert.Equal(200, session.Store.Serials.Single(s => s.SerialNo == "SN000007").Qty);
         }
     }
