@@ -1,7 +1,5 @@
 using Acr.UserDialogs;
 using JsonDataClass;
-using RenlaLor.Interfaces;
-using RenlaLor.Methods;
 using RenlaLor.ViewModels;
 using ObletixDTO;
 using System;
