@@ -48,8 +48,11 @@ namespace RenlaLor.Tests
         public void ABarcodeCountIsSubmittedItsResultStandsOnTheServerAndProgressShowsWhatIsLeft()
         {
             OpenBin("A-01-01");
-            foreach (var epc in new[] { "E28011000001000000000001", "E28011000003000000000005", "E28011000003000000000006" })
+            foreach (var epc in new[] { "E28011000001000000000001", "E28011000003000000000005" })
                 session.Send("scan " + epc);
+            session.Send("tap Manual Input");
+            session.Send("type Input E28011000003000000000006");
+            session.Send("tap Confirm");
             WaitFor("Valid: 3");
             Assert.Contains("row: TS-BLU-M | 1 | Scanned | 2 | System", session.Host.Screen);
 

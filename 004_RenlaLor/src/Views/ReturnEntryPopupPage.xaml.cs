@@ -56,9 +56,8 @@ namespace RenlaLor.Views
             {
                 if (_inputMode == InputMode.AlphaNumeric)
                 {
-                    // Despite the mode name, only letters pass; a digit, space or symbol inside
-                    // the text reverts the edit.
-                    if (!newValue.All(x => char.IsLetter(x)))
+                    // Letters and digits pass; a space or symbol inside the text reverts the edit.
+                    if (!newValue.All(x => char.IsLetterOrDigit(x)))
                     {
                         ((Entry)sender).Text = args.OldTextValue?.Trim();
                         object alphaWarning;
