@@ -174,7 +174,7 @@ namespace RenlaLor.Tests
         {
             session.SignIn();
             UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(new StorageBinLocationPage(
-                new List<JsonLocation> { new JsonLocation { Code = "A-01-01", Description = "Rack A, row 1, level 1" } }, "SelectedBin", true)));
+                new List<JsonLocation> { new JsonLocation { Code = "A-01-01", Description = "Rack A, row 1, level 1" } }, "SelectedBin", false)));
             WaitFor("row: A-01-01");
             session.Send("tap A-01-01");
             WaitFor("Total to be Scanned");
@@ -193,6 +193,18 @@ namespace RenlaLor.Tests
             var result = session.Store.StockCountResults.Single();
             Assert.Equal(new[] { "SN000001" }, result.Counted);
             Assert.Equal(new[] { "SN000002", "SN000005", "SN000006" }, result.Missing.OrderBy(s => s));
+
+            // Resumed: what the count has counted stands, and is not missing again.
+            session.Send("tap OK");
+            session.Send("back");
+            session.Send("tap A-01-01");
+            WaitFor("Total to be Scanned");
+            session.Send("tap Key In");
+            session.Send("answer SN000002");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("SC-0001 A-01-01: 1 counted, 0 surplus, 2 missing");
+            Assert.Equal(new[] { "SN000005", "SN000006" }, session.Store.StockCountResults.Last().Missing.OrderBy(s => s));
         }
 
         [Fact]

@@ -122,7 +122,8 @@ namespace WmsServer.Routes
             // A count of a bin (BinId or BinCode) or of a virtual zone (the count's bins in that zone):
             // serials found (no Remarks) and invalid ones. Those found that the bins hold are counted,
             // the others are surplus; the bins' tagged serials not counted become missing, those found
-            // are no longer missing; the result is kept and the attempt counted.
+            // are no longer missing (nor, unless a new attempt, those the count has counted before);
+            // the result is kept and the attempt counted.
             app.MapPost("/Api/V2/HHT/StockCount/UpdateStockCount", (JsonItemSerialList posting) =>
             {
                 var resp = new JsonBatchResponse { StatusCode = HttpStatusCode.OK };
@@ -141,7 +142,8 @@ namespace WmsServer.Routes
                     var found = posting.ItemSerialList.Where(i => string.IsNullOrEmpty(i.Remarks)).Select(i => i.ItemSerialId).ToHashSet();
                     var expected = bins.SelectMany(b => store.SerialsIn(warehouseId, b.Code)).ToList();
                     var counted = expected.Select(s => s.ItemSerialId).Where(found.Contains).ToHashSet();
-                    var missing = expected.Where(s => !string.IsNullOrEmpty(s.Epc) && !counted.Contains(s.ItemSerialId)).ToList();
+                    var countedBefore = posting.IsNewAttempt ? new HashSet<string>() : store.StockCountResults.Where(r => r.StockCountId == count.StockCountId).SelectMany(r => r.Counted).ToHashSet();
+                    var missing = expected.Where(s => !string.IsNullOrEmpty(s.Epc) && !counted.Contains(s.ItemSerialId) && !countedBefore.Contains(s.SerialNo)).ToList();
                     var surplus = posting.ItemSerialList.Where(i => found.Contains(i.ItemSerialId) && !counted.Contains(i.ItemSerialId)).ToList();
                     surplus.ForEach(i => i.Remarks = "Surplus");
                     foreach (var s in store.Serials.Where(s => found.Contains(s.ItemSerialId)))
