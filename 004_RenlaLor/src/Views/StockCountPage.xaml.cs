@@ -1,5 +1,4 @@
 using Rg.Plugins.Popup.Pages;
-using RenlaLor.DroidImplementations;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
