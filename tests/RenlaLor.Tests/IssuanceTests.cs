@@ -27,6 +27,13 @@ namespace RenlaLor.Tests
             Assert.True(session.Host.WaitFor("== " + name, TimeSpan.FromSeconds(10)), session.Host.Screen);
         }
 
+        /// <summary>Opens the main menu's tile of that name, which shows the page.</summary>
+        void Tile(string tile, string page)
+        {
+            session.Send("tap " + tile);
+            Assert.True(session.Host.WaitFor("== " + page, TimeSpan.FromSeconds(10)), session.Host.Screen);
+        }
+
         /// <summary>Opens a tab of the main menu's Issuance, ticks its orders and confirms them.</summary>
         string ConfirmOrders(string tab, string order)
         {
@@ -102,7 +109,7 @@ namespace RenlaLor.Tests
         public void ASalesReturnTakesASoldItemBackIntoStock()
         {
             session.SignIn();
-            Open(() => new SalesReturnPage(), "SalesReturnPage");
+            Tile("Sales Return", "SalesReturnPage");
             Assert.Contains("? Error: NOSUCHTAG cannot be returned", KeyIn("NOSUCHTAG"));
             session.Send("answer OK");
             Assert.Contains("row: TS-BLU-M | PCS | 1 | Scanned", KeyIn("SN000024"));
@@ -116,7 +123,7 @@ namespace RenlaLor.Tests
         public void AnECommerceReturnQueuesTheEpcsThenTakesThemBack()
         {
             session.SignIn();
-            Open(() => new EcommSalesReturnPage(), "EcommSalesReturnPage");
+            Tile("Ecommerce Outbound (DO)", "EcommSalesReturnPage");
             Assert.Contains("? Error: Invalid EPC SN000020", KeyIn("SN000020"));
             session.Send("answer OK");
             KeyIn("E28011000001000000000014");
@@ -129,7 +136,7 @@ namespace RenlaLor.Tests
         public void ATransferReturnSendsStockToTheChosenWarehouse()
         {
             session.SignIn();
-            Open(() => new TransferReturnPage(), "TransferReturnPage");
+            Tile("Transfer Outbound (STO)", "TransferReturnPage");
             KeyIn("SN000005");
             Assert.Contains("? Error: Please choose the warehouse to return to", session.Send("tap Submit"));
             session.Send("answer OK");
@@ -199,7 +206,7 @@ namespace RenlaLor.Tests
         public void AReturnOrderIsPickedThenIssuedAndCloses()
         {
             session.SignIn();
-            session.Send("tap Sales Return");
+            session.Send("tap WH Return Outbound (RPO)");
             Assert.True(session.Host.WaitFor("row: RT-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
             Assert.Contains("row: TS-RED-L | 2 | 1", session.Send("tap RT-0001"));
             Assert.Contains("SN000001 (TS-BLU-M) is not on order RT-0001", KeyIn("SN000001"));
