@@ -39,6 +39,7 @@ namespace RenlaLor.Views
         public ListPopupPage(string title, IEnumerable<Item> items, string buttonName = null, bool optional = false, string lastUpdated = null)
         {
             InitializeComponent();
+            InitializeLayout();
             this.items = items.ToList();
             PopupTitle.Text = title;
             OptionalTag.IsVisible = optional;
@@ -92,26 +93,13 @@ namespace RenlaLor.Views
 
         static string Text(string key) => Application.Current.Resources.TryGetValue(key, out object text) ? text?.ToString() : key;
 
-        /// <summary>Builds a row of the list for its item template.</summary>
+        /// <summary>Makes a row of the list from the item template of ListPopupPage.xaml.</summary>
         class DetailListTemplate
         {
             public ListPopupPage root;
             public object[] parentValues;
 
-            public object LoadDataTemplate()
-            {
-                Label Bound(string path, string format = null) { var l = new Label(); l.SetBinding(Label.TextProperty, path, stringFormat: format); return l; }
-                var badge = Bound(nameof(Item.Badge), "Bin: {0}");
-                badge.SetBinding(IsVisibleProperty, nameof(Item.BadgeIsVisible));
-                var scanned = new Label { Text = "✓" };
-                scanned.SetBinding(IsVisibleProperty, nameof(Item.IsScan));
-                var row = new Frame { Padding = new Thickness(10), Content = new StackLayout { Children = { Bound(nameof(Item.Primary)), badge, Bound(nameof(Item.Secondary)), scanned } } };
-                row.SetDynamicResource(BackgroundColorProperty, "ListItemBackground");
-                var tap = new TapGestureRecognizer();
-                tap.Tapped += root.ItemTapped;
-                row.GestureRecognizers.Add(tap);
-                return new ViewCell { View = row };
-            }
+            public object LoadDataTemplate() => ((DataTemplate)root.Resources["ListPopupPageDataTemplate"]).CreateContent();
         }
     }
 }

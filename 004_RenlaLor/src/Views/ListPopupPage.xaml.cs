@@ -11,8 +11,9 @@ namespace RenlaLor.Views
     {
         /// <summary>
         /// Builds the popup in code; fields must exist before handlers or template loader use them.
+        /// Its row template is ListPopupPage.xaml's (InitializeComponent).
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeLayout()
         {
             HasKeyboardOffset = false;
             Animation = new ScaleAnimation
