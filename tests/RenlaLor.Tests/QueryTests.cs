@@ -53,16 +53,19 @@ namespace RenlaLor.Tests
 
             session.Send("type Search... SN000011");
             session.Send("tap searchWhite.png");
-            var screen = WaitFor("Location: WH-CEN / RCV-01");
+            var screen = WaitFor("-- popup ItemDetailsPopupPage");
+            Assert.Contains("Location: WH-CEN / RCV-01", screen);
             Assert.Contains("Receiving Order: PO-0002", screen);
             Assert.Contains("Status: Received", screen);
+            session.Send("tap Close");
 
             ChainwayModel.readerModel.Connect();
             session.Send("tags E28011000001000000000001:-40");
             session.Send("trigger");
             WaitFor("Serial: SN000001");
             session.Send("release");
-            session.Send("tap Upload Image");
+            var popupUpload = System.Text.RegularExpressions.Regex.Matches(session.Host.Screen, @"(\d+)\. button \[Upload Image\]").Last().Groups[1].Value;
+            session.Send("tap " + popupUpload);
             WaitFor("? Alert: Would you like to update SKU image?");
             session.Send("answer Yes");
             WaitFor("SKU image of TS-BLU-M updated");
@@ -152,14 +155,23 @@ namespace RenlaLor.Tests
         public void TheCameraPageTakesAndBrowsesPhotos()
         {
             session.SignIn();
-            var single = Open(() => new CameraPage());
+            session.Send("menu");
+            session.Send("tap Item Query");
+            session.Send("type Search... SN000003");
+            session.Send("tap searchWhite.png");
+            WaitFor("-- popup ItemDetailsPopupPage");
+            session.Send("tap Close");
+            session.Send("tap Upload Image");
             session.Send("tap Take Image");
             WaitFor("carousel: 1 of 1");
             session.Send("tap Confirm");
-            Assert.True(single.PageClosedTask.Result);
-            Assert.False(string.IsNullOrEmpty(single.Image));
+            WaitFor("? Alert: Would you like to update SKU image?");
+            session.Send("answer Yes");
+            WaitFor("SKU image of TS-RED-L updated");
+            var image = session.Store.Items.Single(i => i.Code == "TS-RED-L").Image;
+            Assert.False(string.IsNullOrEmpty(image));
 
-            var several = Open(() => new CameraPage(new List<string> { single.Image }));
+            var several = Open(() => new CameraPage(new List<string> { image }));
             Assert.Contains("Total Images: 1", session.Host.Screen);
             session.Send("tap Add Image");
             WaitFor("Total Images: 2");

@@ -3,8 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using JsonDataClass.V2;
-using Plugin.Media;
-using Plugin.Media.Abstractions;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
 using RenlaLor.Services;
@@ -16,8 +14,9 @@ namespace RenlaLor.ViewModels
 {
     /// <summary>
     /// ItemQueryPage: a serial, keyed in or read from its tag while the trigger is held, queried on
-    /// the server (SyncService.GetSerialDetails) and shown with its item's details; TakePhoto makes
-    /// a photo the item's SKU image (SyncService.UpdateSkuImage).
+    /// the server (SyncService.GetSerialDetails) and shown with its item's details, on the page and in
+    /// ItemDetailsPopupPage; TakePhoto makes a photo of the camera page the item's SKU image
+    /// (SyncService.UpdateSkuImage).
     /// </summary>
     public class ItemQueryViewModel : TC20BaseViewModel
     {
@@ -56,6 +55,7 @@ namespace RenlaLor.ViewModels
                 return;
             }
             ShowSerial(resp.SerialNo);
+            await PopupNavigation.Instance.PushAsync(new ItemDetailsPopupPage(resp.SerialNo));
         }
 
         void ShowSerial(JsonSerial serial)
@@ -74,36 +74,23 @@ namespace RenlaLor.ViewModels
             ShowSerial(null);
         }
 
-        /// <summary>Takes a photo and, once the user agrees, uploads it as the queried item's SKU image.</summary>
+        /// <summary>Takes a photo on the camera page and, once the user agrees, uploads it as the queried item's SKU image.</summary>
         public async void TakePhoto()
         {
             var page = Application.Current.MainPage;
-            try
+            if (_serial?.ItemMasterId == null)
+                return;
+            var camera = new CameraPage();
+            await page.Navigation.PushAsync(camera);
+            if (!await camera.PageClosedTask || !await page.DisplayAlert("Alert", "Would you like to update SKU image?", "Yes", "No"))
+                return;
+            var resp = await SyncService.UpdateSkuImage(_serial.ItemMasterId.Value, camera.Image);
+            if (resp.Success)
             {
-                if (_serial?.ItemMasterId == null)
-                    return;
-                var file = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions
-                {
-                    DefaultCamera = CameraDevice.Rear, Directory = "Xamarin", Name = "SKU.png", PhotoSize = PhotoSize.MaxWidthHeight,
-                    MaxWidthHeight = 2000, SaveToAlbum = false, CompressionQuality = 50
-                });
-                if (file == null)
-                    return;
-                var image = ImageHelper.Base64StreamToStr(file.GetStream());
-                if (!await page.DisplayAlert("Alert", "Would you like to update SKU image?", "Yes", "No"))
-                    return;
-                var resp = await SyncService.UpdateSkuImage(_serial.ItemMasterId.Value, image);
-                if (resp.Success)
-                {
-                    _serial.Image = image;
-                    ShowSerial(_serial);
-                }
-                await page.DisplayAlert(resp.Success ? "Success" : "Error", resp.Message, "OK");
+                _serial.Image = camera.Image;
+                ShowSerial(_serial);
             }
-            catch (Exception)
-            {
-                await page.DisplayAlert("Error", "Camera is not available", "OK");
-            }
+            await page.DisplayAlert(resp.Success ? "Success" : "Error", resp.Message, "OK");
         }
 
         /// <summary>Holding the trigger reads a tag (of those read at once, the nearest), which is then queried.</summary>
