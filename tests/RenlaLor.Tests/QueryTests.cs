@@ -125,8 +125,10 @@ namespace RenlaLor.Tests
         {
             session.SignIn();
             Assert.True(new SyncService().StartSync().Result);
+
             ChainwayModel.readerModel.Connect();
-            Open(() => new LocateSkuPage());
+            session.Send("menu");
+            Assert.Contains("== LocateSkuPage", session.Send("tap Locate Tag"));
             session.Send("tap Barcode");
             session.Send("answer 955099999999");
             WaitFor("? Alert: Barcode Not Found");

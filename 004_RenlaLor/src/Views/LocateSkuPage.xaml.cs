@@ -24,6 +24,8 @@ namespace RenlaLor.Views
         /// Defaults give an empty barcode label and no SKU until one is picked by tapping the
         /// barcode frame.
         /// </summary>
+        public LocateSkuPage() : this("", 0) { }
+
         public LocateSkuPage(string selectedSkuCode = "", int selectedSkuId = 0)
         {
             InitializeComponent();

@@ -12,10 +12,6 @@ namespace RenlaLor.Views
     {
         readonly LocateViewModel _viewModel;
 
-        public LocateTag() : this(string.Empty, string.Empty)
-        {
-        }
-
         public LocateTag(string epc, string itemCode)
         {
             Title = "Locate Tag";
