@@ -121,10 +121,15 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void LocateSkuListsTheSkusSerialsInStockAndHowNearEachIs()
+        public void DebugPageReadsAnItemMasterFromTheLocalStoreAndLocateSkuListsTheSkusSerialsAndHowNearEachIs()
         {
             session.SignIn();
             Assert.True(new SyncService().StartSync().Result);
+            Open(() => new DebugPage());
+            session.Send("type 1 TS-BLU-M");
+            session.Send("tap 2");
+            WaitFor("? Item Master: TS-BLU-M: Cotton T-Shirt Blue M");
+            session.Send("answer OK");
 
             ChainwayModel.readerModel.Connect();
             session.Send("menu");

@@ -19,10 +19,11 @@ namespace RenlaLor.Views
         /// Wired by name from the Clicked attribute in DebugPage.xaml, so renaming needs both
         /// changed.
         /// </summary>
-        public void Search_Clicked(object sender, EventArgs e) {
+        public async void Search_Clicked(object sender, EventArgs e) {
 
             RealmHelper realmHelper = new RealmHelper(); 
             var searchResult = realmHelper.ReadItemMasterByCode(Barcode_Entry.Text);
+            await DisplayAlert("Item Master", searchResult == null ? "Not found" : searchResult.ItemMasterCode + ": " + searchResult.Description, "OK");
         }
     }
 }
