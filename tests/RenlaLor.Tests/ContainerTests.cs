@@ -52,5 +52,26 @@ namespace RenlaLor.Tests
             Assert.True(session.Host.WaitFor("1 item lines paired to CTN-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
             Assert.Contains(session.Store.Serials, s => s.ContainerCode == "CTN-0001" && s.ItemMasterCode == "TS-BLU-M" && s.Qty == 12);
         }
+
+        [Fact]
+        public void RegistersAContainerFromItsCodeAndTag()
+        {
+            session.SignIn();
+            GlobalSettings.ContainerConfirmDuration = 0;
+            ChainwayModel.readerModel.Connect();
+            session.Send("tap Register");
+
+            session.Send("tap Key In");
+            session.Send("answer CTN-0001");
+            Assert.True(session.Host.WaitFor("Container CTN-0001 is already registered", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("answer OK");
+            session.Send("tap Key In");
+            session.Send("answer CTN-0900");
+            ReadTag("E2C000000000000000000900");
+            Assert.True(session.Host.WaitFor("row: CTN-0900 | E2C000000000000000000900", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Submit");
+            Assert.True(session.Host.WaitFor("1 container registered", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.Contains(session.Store.Containers, c => c.Code == "CTN-0900" && c.Epc == "E2C000000000000000000900");
+        }
     }
 }

@@ -34,6 +34,7 @@ namespace RenlaLor.ViewModels
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
             ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
+            ("Register", "container.png", () => GlobalSettings.EnableBin, () => new RegisterPage()),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),

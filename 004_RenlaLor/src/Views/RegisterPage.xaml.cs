@@ -6,7 +6,6 @@ using Realms;
 using RenlaLor.Services;
 using RenlaLor.Controls;
 using System.Timers;
-using RenlaLor.BackGroundTask;
 using ZXing;
 
 namespace RenlaLor.Views
