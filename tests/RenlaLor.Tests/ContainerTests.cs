@@ -73,5 +73,29 @@ namespace RenlaLor.Tests
             Assert.True(session.Host.WaitFor("1 container registered", TimeSpan.FromSeconds(10)), session.Host.Screen);
             Assert.Contains(session.Store.Containers, c => c.Code == "CTN-0900" && c.Epc == "E2C000000000000000000900");
         }
+
+        [Fact]
+        public void UnpairsAContainersItemsAndDecommissionsAContainer()
+        {
+            session.SignIn();
+            GlobalSettings.ContainerConfirmDuration = 0;
+            ChainwayModel.readerModel.Connect();
+            session.Send("tap Container Item Unpair");
+            ReadTag("E2C000000000000000000002");
+            Assert.True(session.Host.WaitFor("row: TS-RED-L | Cotton T-Shirt Red L | 2 | PCS", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Enter.png");
+            Assert.True(session.Host.WaitFor("2 serials unpaired from CTN-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.DoesNotContain(session.Store.Serials, s => s.ContainerCode == "CTN-0001");
+            session.Send("answer OK");
+
+            session.Send("tap Back.png");
+            session.Send("tap Container Decommission");
+            ReadTag("E2C000000000000000000001");
+            Assert.True(session.Host.WaitFor("PLT-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Enter.png");
+            Assert.True(session.Host.WaitFor("1 container decommissioned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.DoesNotContain(session.Store.Containers, c => c.Code == "PLT-0001");
+            Assert.DoesNotContain(session.Store.Serials, s => s.ContainerCode == "PLT-0001");
+        }
     }
 }

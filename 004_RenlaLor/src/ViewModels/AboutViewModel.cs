@@ -35,6 +35,8 @@ namespace RenlaLor.ViewModels
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
             ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
             ("Register", "container.png", () => GlobalSettings.EnableBin, () => new RegisterPage()),
+            ("ContainerItemUnpair", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerItemUnpair; return new ContainerItemUnpairPage(); }),
+            ("ContainerDecom", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerDecom; return new ContainerItemUnpairPage(); }),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
