@@ -97,5 +97,25 @@ namespace RenlaLor.Tests
             Assert.DoesNotContain(session.Store.Containers, c => c.Code == "PLT-0001");
             Assert.DoesNotContain(session.Store.Serials, s => s.ContainerCode == "PLT-0001");
         }
+
+        [Fact]
+        public void ChecksACartonAgainstWhatItHoldsAndQueriesAContainer()
+        {
+            session.SignIn();
+            ChainwayModel.readerModel.Connect();
+            session.Send("tap Carton Checking");
+            session.Send("scan CTN-9999");
+            Assert.True(session.Host.WaitFor("Invalid container CTN-9999", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("answer OK");
+            session.Send("scan CTN-0001");
+            Assert.True(session.Host.WaitFor("TS-RED-L | ( | PCS | ) | 2 | Pending | 0 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            ReadTag("E2801100000200000000001D E28011000001000000000008");
+            Assert.True(session.Host.WaitFor("TS-RED-L | ( | PCS | ) | 2 | Pending | 1 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+
+            session.Send("tap Back.png");
+            session.Send("tap Container Query");
+            session.Send("scan CTN-0001");
+            Assert.True(session.Host.WaitFor("row: TS-RED-L | Cotton T-Shirt Red L | 2 | PCS", TimeSpan.FromSeconds(10)), session.Host.Screen);
+        }
     }
 }

@@ -25,6 +25,7 @@ namespace RenlaLor.ViewModels
             new List<(string, string, Func<bool>, Func<Page>)>
         {
             ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), () => new ReceivingTabbedPage()),
+            ("CartonChecking", "receiving.png", () => GlobalSettings.EnableReceiving, () => new CartonCheckingPage()),
             ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, () => new PutawayTabbedPage()),
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), () => new PickingTabbedPage()),
             ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, () => new IssuanceTabbedPage()),
@@ -37,6 +38,7 @@ namespace RenlaLor.ViewModels
             ("Register", "container.png", () => GlobalSettings.EnableBin, () => new RegisterPage()),
             ("ContainerItemUnpair", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerItemUnpair; return new ContainerItemUnpairPage(); }),
             ("ContainerDecom", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerDecom; return new ContainerItemUnpairPage(); }),
+            ("ContainerQuery", "container.png", () => GlobalSettings.EnableBin, () => { var vm = new ContainerQueryViewModel(); return new ContainerQueryPopupPage(vm.rfidModel.GetTransport(), vm); }),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, null),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),

@@ -20,7 +20,7 @@ namespace WmsServer.Routes
 
         public static void MapContainers(this WebApplication app, Store store)
         {
-            // What a container (by code or EPC) holds, and the order its serials are on.
+            // What a container (by code or EPC) holds, none of it scanned yet, and the order its serials are on.
             app.MapGet("/Api/V2/HHT/Container/QueryReceivingContainer", (string containerId) =>
             {
                 lock (store)
@@ -29,10 +29,12 @@ namespace WmsServer.Routes
                     if (container == null)
                         return new JsonSkuResponse { Message = "Invalid container " + containerId };
                     var contents = Contents(store, container);
+                    var lines = store.ToSkuLines(contents);
+                    lines.ForEach(l => l.ScannedQty = 0); // what it should hold; nothing checked yet
                     return new JsonSkuResponse
                     {
                         Success = true, OrderNo = contents.Select(s => store.LineOfSerial(s.SerialNo).Order?.OrderNo).FirstOrDefault(o => o != null),
-                        Details = store.ToSkuLines(contents)
+                        Details = lines
                     };
                 }
             });
