@@ -138,5 +138,18 @@ namespace RenlaLor.Tests
             Assert.True(Serial("SN000027").IsReceived);
             Assert.False(Serial("SN000031").IsReceived);
         }
+
+        [Fact]
+        public void RegistersNewTagsOfAnItemFromTheTagRegistrationTile()
+        {
+            session.SignIn();
+            session.Send("tap Tag Registration");
+            session.Send("tap JN-BLK-32");
+            session.Send("tap Key In");
+            session.Send("answer E2801100000300000000002A");
+            Confirm("Success: 1 received");
+            var registered = session.Store.Serials.Single(s => s.Epc == "E2801100000300000000002A");
+            Assert.True(registered.ItemMasterCode == "JN-BLK-32" && registered.IsReceived);
+        }
     }
 }

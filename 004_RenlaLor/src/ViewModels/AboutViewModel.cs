@@ -25,6 +25,7 @@ namespace RenlaLor.ViewModels
             new List<(string, string, Func<bool>, Func<Page>)>
         {
             ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), () => new ReceivingTabbedPage()),
+            ("FreePairing", "receiving.png", () => GlobalSettings.EnableReceiving && Auth.EnableAdHocPairing, () => { GlobalVariables.OpMode = Models.OperationMode.FreePairing; return new ItemCodeListPage(); }),
             ("CartonChecking", "receiving.png", () => GlobalSettings.EnableReceiving, () => new CartonCheckingPage()),
             ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, () => new PutawayTabbedPage()),
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), () => new PickingTabbedPage()),

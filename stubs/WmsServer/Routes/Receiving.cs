@@ -66,7 +66,7 @@ namespace WmsServer.Routes
                 return resp;
             });
 
-            foreach (var mode in new[] { "Receiving", "TransferReceiving", "DiscrepancyReceiving", "Pairing", "AdHocPairing" })
+            foreach (var mode in new[] { "Receiving", "TransferReceiving", "DiscrepancyReceiving", "Pairing", "AdHocPairing", "FreePairing" })
                 app.MapPost("/Api/V2/HHT/Receiving/Update" + mode, (JsonDetailPosting posting) => Receive(store, mode, posting));
 
             app.MapGet("/Api/V2/HHT/Item/GetAllItemMasterWithUom", () =>
@@ -130,7 +130,7 @@ namespace WmsServer.Routes
                     string error = mode switch
                     {
                         "Pairing" => Pair(store, wh, scan, planned, changes),
-                        "AdHocPairing" => AdHoc(store, wh, scan, changes),
+                        "AdHocPairing" or "FreePairing" => AdHoc(store, wh, scan, changes),
                         _ => ReceiveSerial(store, mode, wh, scan, changes)
                     };
                     if (error != null)
