@@ -57,7 +57,14 @@ namespace RenlaLor.Tests
         public void RegistersAContainerFromItsCodeAndTag()
         {
             session.SignIn();
-            GlobalSettings.ContainerConfirmDuration = 0;
+            session.Send("menu");
+            session.Send("tap Settings");
+            session.Send("tap Container Settings");
+            session.Send("type 4 0");
+            session.Send("tap Save");
+            Assert.Equal(0, GlobalSettings.ContainerConfirmDuration);
+            session.Send("menu");
+            session.Send("tap Main Menu");
             ChainwayModel.readerModel.Connect();
             session.Send("tap Register");
 

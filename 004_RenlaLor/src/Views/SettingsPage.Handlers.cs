@@ -89,7 +89,7 @@ namespace RenlaLor.Views
         }
 
         async void ScanningPowerTapped(object sender, EventArgs e) => await Navigation.PushAsync(new ScanningPowerPage());
-        void ContainerSettingsTapped(object sender, EventArgs e) => NotInBuild(sender, e);
+        async void ContainerSettingsTapped(object sender, EventArgs e) => await Navigation.PushAsync(new ContainerSettingsPage());
         void PrefixTapped(object sender, EventArgs e) => NotInBuild(sender, e);
         void BatteryAlertThresholdTapped(object sender, EventArgs e) => NotInBuild(sender, e);
 
