@@ -10,7 +10,7 @@ namespace RenlaLor.Views
 {
     /// <summary>
     /// The row handlers of the pages that hold only SKU card rows (OutboundPage, OutletOutboundPage,
-    /// FulfillPage, ReverseSortingPage, InvalidQuantityCheckPage, QuantityCheckPage, StockCountPage): a card's tap shows
+    /// FulfillPage, ReverseSortingPage, InvalidQuantityCheckPage, QuantityCheckPage, StockCountPage, TransferReceivingPage): a card's tap shows
     /// the SKU's serials; a tap on a non-RFID SKU's quantity edits it.
     /// </summary>
     static class SkuCards
@@ -82,6 +82,18 @@ namespace RenlaLor.Views
 
     public partial class StockCountPage
     {
+        void SkuDetailTapped(object sender, EventArgs e) => SkuCards.ShowSerials(sender);
+
+        void EditSkuQtyTapped(object sender, EventArgs e) => SkuCards.EditQty(sender);
+    }
+
+    public partial class TransferReceivingPage
+    {
+        private sealed partial class asi
+        {
+            internal TransferReceivingPage root;
+        }
+
         void SkuDetailTapped(object sender, EventArgs e) => SkuCards.ShowSerials(sender);
 
         void EditSkuQtyTapped(object sender, EventArgs e) => SkuCards.EditQty(sender);
