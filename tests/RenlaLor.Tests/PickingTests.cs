@@ -39,6 +39,13 @@ namespace RenlaLor.Tests
             return page;
         }
 
+        /// <summary>Key In on the page: the code answered in its prompt.</summary>
+        void KeyIn(string code)
+        {
+            session.Send("tap Key In");
+            session.Send("answer " + code);
+        }
+
         string Wait(string text)
         {
             Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
@@ -220,16 +227,11 @@ namespace RenlaLor.Tests
         public void CartonAmendmentConfirmsTheCartonsItemsAndAddsNewOnesOfTheOrder()
         {
             Start();
-            RenlaLor.Data.GlobalVariables.OpMode = RenlaLor.Models.OperationMode.STOCartonAmend;
-            Open(() => new OutboundCartonAmendmentPage());
-            session.Send("tap Key In");
-            session.Send("answer CTN-0601");
+            session.Send("tap Outbound Container Amendment");
+            KeyIn("CTN-0601");
             Wait("Order: TP-0601");
             foreach (var epc in new[] { "E28011000001000000000603", "E28011000001000000000001", "E28011000003000000000012" })
-            {
-                session.Send("tap Key In");
-                session.Send("answer " + epc);
-            }
+                KeyIn(epc);
             // SN000018 is of an item the order does not have: invalid.
             Wait("Invalid: 1");
             // The carton's SN000603 confirmed and SN000001 new: both lists show one TS-BLU-M scanned.
@@ -247,22 +249,18 @@ namespace RenlaLor.Tests
         public void CartonTransferMovesTheOriginsScannedItemsIntoTheDestination()
         {
             Start();
-            Open(() => new CartonTransferPage());
+            session.Send("tap Receiving Container Amendment");
             // Before the origin carton is known a scan is turned away.
-            session.Send("tap Key In");
-            session.Send("answer E28011000002000000000003");
+            KeyIn("E28011000002000000000003");
             Wait("(toast) Please scan origin carton id to proceed");
             session.Send("tap Origin");
             session.Send("answer PLT-0001");
             session.Send("tap Destination");
             session.Send("answer CTN-0001");
             Wait("To: CTN-0001");
-            foreach (var epc in new[] { "E28011000002000000000003", "E28011000001000000000001" })
-            {
-                session.Send("tap Key In");
-                session.Send("answer " + epc);
-            }
             // SN000001 is in no carton: invalid.
+            KeyIn("E28011000002000000000003");
+            KeyIn("E28011000001000000000001");
             Wait("Invalid: 1");
             Wait("Scanned: 1");
             session.Send("tap Submit");
@@ -273,22 +271,16 @@ namespace RenlaLor.Tests
             Assert.Equal("RCV-01", moved.BinCode);
             Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
         }
-
         [Fact]
         public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
         {
             Start();
-            RenlaLor.Data.GlobalVariables.OpMode = RenlaLor.Models.OperationMode.GIOrderAmend;
-            Open(() => new OutboundCartonAmendmentPage());
-            session.Send("tap Key In");
-            session.Send("answer DO-0001");
+            session.Send("tap Back To Warehouse");
+            KeyIn("DO-0001");
             Wait("Order: DO-0001");
             // SN000017 is the order's; SN000005 (JN-BLK-32) an item it does not list.
-            foreach (var epc in new[] { "E28011000001000000000011", "E28011000003000000000005" })
-            {
-                session.Send("tap Key In");
-                session.Send("answer " + epc);
-            }
+            KeyIn("E28011000001000000000011");
+            KeyIn("E28011000003000000000005");
             Wait("row: JN-BLK-32");
             session.Send("tap Submit");
             Wait("DO-0001: 2 item(s) in the order");
@@ -297,5 +289,6 @@ namespace RenlaLor.Tests
             Assert.Equal(new[] { "SN000005" }, order.Lines.Single(l => l.ItemMasterCode == "JN-BLK-32").Serials);
             Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
         }
+
     }
 }

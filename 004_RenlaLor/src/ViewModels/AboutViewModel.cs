@@ -25,9 +25,13 @@ namespace RenlaLor.ViewModels
             new List<(string, string, Func<bool>, Func<Page>)>
         {
             ("Receiving", "receiving.png", () => GlobalSettings.EnableReceiving && (Auth.EnableGenerate || Auth.EnablePairing || Auth.EnableTransfer || Auth.EnableAdHocPairing), () => new ReceivingTabbedPage()),
+            ("ReceivingAmend", "container.png", () => GlobalSettings.EnableReceiving && GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ReceivingAmend; return new CartonTransferPage(); }),
             ("Putaway", "putaway.png", () => Auth.EnableReceivingPutaway || Auth.EnableTransferPutaway, () => new PutawayTabbedPage()),
             ("Picking", "picking.png", () => GlobalSettings.EnableOrder && (Auth.EnablePicking || Auth.EnableTransferPicking), () => new PickingTabbedPage()),
+            ("OutboundAmend", "picking.png", () => GlobalSettings.EnableOrder && Auth.EnableTransferPicking, () => { GlobalVariables.OpMode = Models.OperationMode.STOCartonAmend; return new OutboundCartonAmendmentPage(); }),
+            ("EcommerceAmend", "picking.png", () => GlobalSettings.EnableOrder && Auth.EnablePicking, () => { GlobalVariables.OpMode = Models.OperationMode.ECOMMOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, () => new IssuanceTabbedPage()),
+            ("OutletOutbound", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.GIOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, () => new ReturnTabbedPage()),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, () => { GlobalVariables.OpMode = Models.OperationMode.StockTake; return new OrderStockCountPage("Main Menu"); }),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
