@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Android.StandIn;
-using RenlaLor.Services;
-using RenlaLor.Views;
 using Xunit;
-using Application = Xamarin.Forms.Application;
 
 namespace RenlaLor.Tests
 {
@@ -28,15 +24,6 @@ namespace RenlaLor.Tests
         {
             session?.Dispose();
             DeviceField.SetTags(null);
-        }
-
-        T Open<T>(Func<T> create) where T : Xamarin.Forms.Page
-        {
-            var page = UiThread.Run(() => { var p = create(); Application.Current.MainPage.Navigation.PushAsync(p); return p; });
-            // The host settles after a command, as the platform does after a push: the page appears.
-            session.Host.Send("");
-            Assert.True(session.Host.WaitFor("== " + typeof(T).Name, TimeSpan.FromSeconds(10)), session.Host.Screen);
-            return page;
         }
 
         /// <summary>Key In on the page: the code answered in its prompt.</summary>
@@ -71,26 +58,6 @@ namespace RenlaLor.Tests
             session.Send("scan " + trolley);
             Wait("| " + trolley + " |");
             session.Send("tap OK");
-        }
-
-        [Fact]
-        public void PackingPostsTheScannedPickedSerialsOfTheOrder()
-        {
-            Start();
-            var serials = SyncService.GetPickingOrderSerialsBySku("10", true).Result.SerialNos;
-            Open(() => new PackingPage(serials, new List<string> { "DO-0001" }));
-            // A serial that is no picked serial of the order is refused.
-            session.Send("tap Key In");
-            session.Send("answer SN000001");
-            Wait("SN000001 is not a picked serial of DO-0001");
-            session.Send("tap OK");
-            session.Send("tap Key In");
-            session.Send("answer SN000017");
-            Wait("SN000017");
-            session.Send("tap Confirm");
-            session.Send("answer Yes");
-            Wait("packed");
-            Assert.Equal("DO-0001", session.Store.Packings.Single(p => p.SerialNo == "SN000017").OrderNo);
         }
 
         [Fact]
@@ -271,6 +238,28 @@ namespace RenlaLor.Tests
             Assert.Equal("RCV-01", moved.BinCode);
             Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
         }
+        [Fact]
+        public void PackingPacksThePickedSerialsOfTheTickedOrders()
+        {
+            Start();
+            session.Send("tap Picking");
+            session.Send("tab Packing");
+            Wait("row: DO-0001");
+            session.Send("tap 1");
+            session.Send("tap Confirm");
+            Wait("== PackingPage");
+            // A serial that is no picked serial of the orders is refused.
+            KeyIn("SN000001");
+            Wait("SN000001 is not a picked serial of DO-0001");
+            session.Send("tap OK");
+            KeyIn("SN000017");
+            Wait("row: SN000017");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            Wait("1 packed");
+            Assert.Equal("DO-0001", session.Store.Packings.Single(p => p.SerialNo == "SN000017").OrderNo);
+        }
+
         [Fact]
         public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
         {

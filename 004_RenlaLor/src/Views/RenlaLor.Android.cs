@@ -22,6 +22,11 @@ namespace RenlaLor.Views
                 Children.Add(new OrderPage(OperationMode.TransferPicking) { Title = "Transfer" });
             }
 
+            if (GlobalVariables.LoginAuth.EnablePicking)
+            {
+                Children.Add(new OrderPage(OperationMode.Packing) { Title = "Packing" });
+            }
+
             // Unpick is always added, so there is at least one tab and CurrentPage, the first
             // child added, is set before SetMode reads it.
             Children.Add(new OrderPage(OperationMode.Unpick) { Title = "Unpick" });
@@ -49,6 +54,10 @@ namespace RenlaLor.Views
             {
                 GlobalVariables.OpMode = OperationMode.Unpick;
             }
+            else if (this.Title.Equals("Packing"))
+            {
+                GlobalVariables.OpMode = OperationMode.Packing;
+            }
             else
             {
                 GlobalVariables.OpMode = OperationMode.TransferPicking;
@@ -70,6 +79,10 @@ namespace RenlaLor.Views
             else if (this.Title.Equals("Unpick"))
             {
                 GlobalVariables.OpMode = OperationMode.Unpick;
+            }
+            else if (this.Title.Equals("Packing"))
+            {
+                GlobalVariables.OpMode = OperationMode.Packing;
             }
             else
             {

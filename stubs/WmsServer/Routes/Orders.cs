@@ -26,6 +26,7 @@ namespace WmsServer.Routes
             ["Picking"] = (s, o, wh) => o.Kind == "Picking" && o.WarehouseId == wh && o.Lines.Any(l => l.Serials.Count < l.OrderQty),
             ["TransferPicking"] = (s, o, wh) => o.Kind == "TransferPicking" && o.WarehouseId == wh && o.Lines.Any(l => l.Serials.Count < l.OrderQty),
             ["Unpick"] = (s, o, wh) => (o.Kind == "Picking" || o.Kind == "TransferPicking") && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
+            ["Packing"] = (s, o, wh) => o.Kind != "Return" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued && s.Packings.All(p => p.SerialNo != x.SerialNo)),
             ["Issuance"] = (s, o, wh) => o.Kind == "Issuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
             ["TransferIssuance"] = (s, o, wh) => o.Kind == "TransferIssuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
             ["CompleteIssuance"] = (s, o, wh) => o.Kind == "Issuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsIssued),
