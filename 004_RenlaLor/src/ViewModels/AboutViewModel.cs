@@ -34,6 +34,8 @@ namespace RenlaLor.ViewModels
             ("OutletOutbound", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.GIOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, () => new ReturnTabbedPage()),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, () => { GlobalVariables.OpMode = Models.OperationMode.StockTake; return new OrderStockCountPage("Main Menu"); }),
+            ("QtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new QuantityCheckPage()),
+            ("InvQtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new InvalidQuantityCheckPage()),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
