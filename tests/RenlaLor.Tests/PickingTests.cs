@@ -61,7 +61,7 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void PickingByBarcodeTakesTheLineIntoATrolleyAndPostsThePick()
+        public void PickingTakesTheOrdersSerialsByBarcodeAndByRfidIntoATrolley()
         {
             Start("zebra");
             OpenPicking("SO-0001", "TS-BLU-M");
@@ -81,23 +81,12 @@ namespace RenlaLor.Tests
             session.Send("tap Next");
             session.Send("tap Yes");
             Wait("1 picked");
+            session.Send("tap OK");
 
-            var store = session.Store;
-            Assert.True(store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
-            Assert.Contains("SN000001", store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.Single(l => l.OrderDetailId == 7).Serials);
-            Assert.Equal("SO-0001", store.PickingBins.Single(b => b.Code == "TRL-01").OrderNo);
-        }
-
-        [Fact]
-        public void PickingByRfidTakesTheTagsOfTheLinesItem()
-        {
-            Start("zebra");
+            // The other line by RFID: SN000005 is its item; SN000001 is not on this picking list.
             RenlaLor.Models.ReaderModel.readerModel.Connect();
-            session.Send("tap Picking");
-            session.Send("tap SO-0001");
             session.Send("tap JN-BLK-32");
             Wait("toolbar [RFID]");
-            // SN000005 is the line's item; SN000001 is not on this picking list.
             session.Send("tags E28011000003000000000005 E28011000001000000000001");
             session.Send("trigger");
             Wait("SN000001: TS-BLU-M is not on the picking list of SO-0001");
@@ -105,13 +94,15 @@ namespace RenlaLor.Tests
             Wait("Completed | JN-BLK-32");
             session.Send("tap OK");
             session.Send("tap RFID");
-            AssignTrolley("TRL-02");
             session.Send("tap Next");
             session.Send("tap Yes");
             Wait("1 picked");
             RenlaLor.Models.ReaderModel.readerModel.Disconnect();
-            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
-            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
+
+            var store = session.Store;
+            Assert.True(store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
+            Assert.Equal(new[] { "SN000001", "SN000005" }, store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.SelectMany(l => l.Serials));
+            Assert.Equal("SO-0001", store.PickingBins.Single(b => b.Code == "TRL-01").OrderNo);
         }
 
         [Fact]
@@ -167,12 +158,10 @@ namespace RenlaLor.Tests
             session.Send("tap SO-0002");
             Wait("TS-RED-L - Cotton T-Shirt Red L");
             // A serial that is not picked for the order is refused.
-            session.Send("tap Key In");
-            session.Send("answer SN000001");
+            KeyIn("SN000001");
             Wait("SN000001 is not picked for SO-0002");
             session.Send("tap OK");
-            session.Send("tap Key In");
-            session.Send("answer SN000601");
+            KeyIn("SN000601");
             Wait("Scanned: 1 / 21");
             session.Send("tap BAG-PPR-S");
             session.Send("tap Edit Picked Qty");
@@ -190,6 +179,47 @@ namespace RenlaLor.Tests
             Assert.Contains(store.Serials, s => s.ItemMasterCode == "BAG-PPR-S" && s.Qty == 5 && s.BinCode == "DSP-01" && !s.IsPicked);
         }
     
+        [Fact]
+        public void PackingPacksThePickedSerialsOfTheTickedOrders()
+        {
+            Start();
+            session.Send("tap Picking");
+            session.Send("tab Packing");
+            Wait("row: DO-0001");
+            session.Send("tap 1");
+            session.Send("tap Confirm");
+            Wait("== PackingPage");
+            // A serial that is no picked serial of the orders is refused.
+            KeyIn("SN000001");
+            Wait("SN000001 is not a picked serial of DO-0001");
+            session.Send("tap OK");
+            KeyIn("SN000017");
+            Wait("row: SN000017");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            Wait("1 packed");
+            Assert.Equal("DO-0001", session.Store.Packings.Single(p => p.SerialNo == "SN000017").OrderNo);
+        }
+
+        [Fact]
+        public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
+        {
+            Start();
+            session.Send("tap Back To Warehouse");
+            KeyIn("DO-0001");
+            Wait("Order: DO-0001");
+            // SN000017 is the order's; SN000005 (JN-BLK-32) an item it does not list.
+            KeyIn("E28011000001000000000011");
+            KeyIn("E28011000003000000000005");
+            Wait("row: JN-BLK-32");
+            session.Send("tap Submit");
+            Wait("DO-0001: 2 item(s) in the order");
+
+            var order = session.Store.Orders.Single(o => o.OrderNo == "DO-0001");
+            Assert.Equal(new[] { "SN000005" }, order.Lines.Single(l => l.ItemMasterCode == "JN-BLK-32").Serials);
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
+        }
+
         [Fact]
         public void CartonAmendmentConfirmsTheCartonsItemsAndAddsNewOnesOfTheOrder()
         {
@@ -238,46 +268,5 @@ namespace RenlaLor.Tests
             Assert.Equal("RCV-01", moved.BinCode);
             Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
         }
-        [Fact]
-        public void PackingPacksThePickedSerialsOfTheTickedOrders()
-        {
-            Start();
-            session.Send("tap Picking");
-            session.Send("tab Packing");
-            Wait("row: DO-0001");
-            session.Send("tap 1");
-            session.Send("tap Confirm");
-            Wait("== PackingPage");
-            // A serial that is no picked serial of the orders is refused.
-            KeyIn("SN000001");
-            Wait("SN000001 is not a picked serial of DO-0001");
-            session.Send("tap OK");
-            KeyIn("SN000017");
-            Wait("row: SN000017");
-            session.Send("tap Confirm");
-            session.Send("answer Yes");
-            Wait("1 packed");
-            Assert.Equal("DO-0001", session.Store.Packings.Single(p => p.SerialNo == "SN000017").OrderNo);
-        }
-
-        [Fact]
-        public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
-        {
-            Start();
-            session.Send("tap Back To Warehouse");
-            KeyIn("DO-0001");
-            Wait("Order: DO-0001");
-            // SN000017 is the order's; SN000005 (JN-BLK-32) an item it does not list.
-            KeyIn("E28011000001000000000011");
-            KeyIn("E28011000003000000000005");
-            Wait("row: JN-BLK-32");
-            session.Send("tap Submit");
-            Wait("DO-0001: 2 item(s) in the order");
-
-            var order = session.Store.Orders.Single(o => o.OrderNo == "DO-0001");
-            Assert.Equal(new[] { "SN000005" }, order.Lines.Single(l => l.ItemMasterCode == "JN-BLK-32").Serials);
-            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
-        }
-
     }
 }
