@@ -123,6 +123,8 @@ namespace RenlaLor.Tests
             session.Send("tap Next");
             session.Send("tap Yes");
             Wait("1 picked");
+            // The order's line shows the lot's quantity picked.
+            Wait("BAG-PPR-S | Paper Carrier Bag Small | 30/30");
 
             var lot = session.Store.Serials.Single(s => s.SerialNo == "SN000007");
             Assert.Equal(170, lot.Qty);

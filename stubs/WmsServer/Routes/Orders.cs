@@ -23,8 +23,8 @@ namespace WmsServer.Routes
             ["ReceivingPutaway"] = (s, o, wh) => o.Kind == "Receiving" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsReceived && !x.IsPutaway),
             ["TransferPutaway"] = (s, o, wh) => o.Kind == "TransferReceiving" && o.ToWarehouseId == wh && s.SerialsOf(o).Any(x => x.IsReceived && !x.IsPutaway && !x.IsTransferTransit),
             ["DiscrepancyPutaway"] = (s, o, wh) => o.Kind == "Discrepancy" && o.ToWarehouseId == wh && s.SerialsOf(o).Any(x => x.IsReceived && !x.IsPutaway && !x.IsTransferTransit),
-            ["Picking"] = (s, o, wh) => o.Kind == "Picking" && o.WarehouseId == wh && o.Lines.Any(l => l.Serials.Count < l.OrderQty),
-            ["TransferPicking"] = (s, o, wh) => o.Kind == "TransferPicking" && o.WarehouseId == wh && o.Lines.Any(l => l.Serials.Count < l.OrderQty),
+            ["Picking"] = (s, o, wh) => o.Kind == "Picking" && o.WarehouseId == wh && o.Lines.Any(l => s.SerialsOf(l).Sum(x => x.Qty) < l.OrderQty),
+            ["TransferPicking"] = (s, o, wh) => o.Kind == "TransferPicking" && o.WarehouseId == wh && o.Lines.Any(l => s.SerialsOf(l).Sum(x => x.Qty) < l.OrderQty),
             ["Unpick"] = (s, o, wh) => (o.Kind == "Picking" || o.Kind == "TransferPicking") && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
             ["Packing"] = (s, o, wh) => o.Kind != "Return" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued && s.Packings.All(p => p.SerialNo != x.SerialNo)),
             ["Issuance"] = (s, o, wh) => o.Kind == "Issuance" && o.WarehouseId == wh && s.SerialsOf(o).Any(x => x.IsPicked && !x.IsIssued),
@@ -73,7 +73,7 @@ namespace WmsServer.Routes
                     return new V2.JsonDetailResponse
                     {
                         Success = true,
-                        Details = store.Orders.Where(o => ids.Contains(o.OrderId)).SelectMany(o => o.Lines).Select(l => store.ToJsonDetail(l, l.Serials.Count)).ToList()
+                        Details = store.Orders.Where(o => ids.Contains(o.OrderId)).SelectMany(o => o.Lines).Select(l => store.ToJsonDetail(l, store.SerialsOf(l).Sum(x => x.Qty))).ToList()
                     };
             });
 
