@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Android.StandIn;
-using RenlaLor.Services;
-using RenlaLor.Views;
 using Xunit;
-using Application = Xamarin.Forms.Application;
 
 namespace RenlaLor.Tests
 {
@@ -30,13 +26,11 @@ namespace RenlaLor.Tests
             DeviceField.SetTags(null);
         }
 
-        T Open<T>(Func<T> create) where T : Xamarin.Forms.Page
+        /// <summary>Key In on the page: the code answered in its prompt.</summary>
+        void KeyIn(string code)
         {
-            var page = UiThread.Run(() => { var p = create(); Application.Current.MainPage.Navigation.PushAsync(p); return p; });
-            // The host settles after a command, as the platform does after a push: the page appears.
-            session.Host.Send("");
-            Assert.True(session.Host.WaitFor("== " + typeof(T).Name, TimeSpan.FromSeconds(10)), session.Host.Screen);
-            return page;
+            session.Send("tap Key In");
+            session.Send("answer " + code);
         }
 
         string Wait(string text)
@@ -67,27 +61,7 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void PackingPostsTheScannedPickedSerialsOfTheOrder()
-        {
-            Start();
-            var serials = SyncService.GetPickingOrderSerialsBySku("10", true).Result.SerialNos;
-            Open(() => new PackingPage(serials, new List<string> { "DO-0001" }));
-            // A serial that is no picked serial of the order is refused.
-            session.Send("tap Key In");
-            session.Send("answer SN000001");
-            Wait("SN000001 is not a picked serial of DO-0001");
-            session.Send("tap OK");
-            session.Send("tap Key In");
-            session.Send("answer SN000017");
-            Wait("SN000017");
-            session.Send("tap Confirm");
-            session.Send("answer Yes");
-            Wait("packed");
-            Assert.Equal("DO-0001", session.Store.Packings.Single(p => p.SerialNo == "SN000017").OrderNo);
-        }
-
-        [Fact]
-        public void PickingByBarcodeTakesTheLineIntoATrolleyAndPostsThePick()
+        public void PickingTakesTheOrdersSerialsByBarcodeAndByRfidIntoATrolley()
         {
             Start("zebra");
             OpenPicking("SO-0001", "TS-BLU-M");
@@ -107,23 +81,12 @@ namespace RenlaLor.Tests
             session.Send("tap Next");
             session.Send("tap Yes");
             Wait("1 picked");
+            session.Send("tap OK");
 
-            var store = session.Store;
-            Assert.True(store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
-            Assert.Contains("SN000001", store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.Single(l => l.OrderDetailId == 7).Serials);
-            Assert.Equal("SO-0001", store.PickingBins.Single(b => b.Code == "TRL-01").OrderNo);
-        }
-
-        [Fact]
-        public void PickingByRfidTakesTheTagsOfTheLinesItem()
-        {
-            Start("zebra");
+            // The other line by RFID: SN000005 is its item; SN000001 is not on this picking list.
             RenlaLor.Models.ReaderModel.readerModel.Connect();
-            session.Send("tap Picking");
-            session.Send("tap SO-0001");
             session.Send("tap JN-BLK-32");
             Wait("toolbar [RFID]");
-            // SN000005 is the line's item; SN000001 is not on this picking list.
             session.Send("tags E28011000003000000000005 E28011000001000000000001");
             session.Send("trigger");
             Wait("SN000001: TS-BLU-M is not on the picking list of SO-0001");
@@ -131,13 +94,15 @@ namespace RenlaLor.Tests
             Wait("Completed | JN-BLK-32");
             session.Send("tap OK");
             session.Send("tap RFID");
-            AssignTrolley("TRL-02");
             session.Send("tap Next");
             session.Send("tap Yes");
             Wait("1 picked");
             RenlaLor.Models.ReaderModel.readerModel.Disconnect();
-            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
-            Assert.False(session.Store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
+
+            var store = session.Store;
+            Assert.True(store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);
+            Assert.Equal(new[] { "SN000001", "SN000005" }, store.Orders.Single(o => o.OrderNo == "SO-0001").Lines.SelectMany(l => l.Serials));
+            Assert.Equal("SO-0001", store.PickingBins.Single(b => b.Code == "TRL-01").OrderNo);
         }
 
         [Fact]
@@ -158,6 +123,8 @@ namespace RenlaLor.Tests
             session.Send("tap Next");
             session.Send("tap Yes");
             Wait("1 picked");
+            // The order's line shows the lot's quantity picked.
+            Wait("BAG-PPR-S | Paper Carrier Bag Small | 30/30");
 
             var lot = session.Store.Serials.Single(s => s.SerialNo == "SN000007");
             Assert.Equal(170, lot.Qty);
@@ -193,12 +160,10 @@ namespace RenlaLor.Tests
             session.Send("tap SO-0002");
             Wait("TS-RED-L - Cotton T-Shirt Red L");
             // A serial that is not picked for the order is refused.
-            session.Send("tap Key In");
-            session.Send("answer SN000001");
+            KeyIn("SN000001");
             Wait("SN000001 is not picked for SO-0002");
             session.Send("tap OK");
-            session.Send("tap Key In");
-            session.Send("answer SN000601");
+            KeyIn("SN000601");
             Wait("Scanned: 1 / 21");
             session.Send("tap BAG-PPR-S");
             session.Send("tap Edit Picked Qty");
@@ -217,19 +182,55 @@ namespace RenlaLor.Tests
         }
     
         [Fact]
+        public void PackingPacksThePickedSerialsOfTheTickedOrders()
+        {
+            Start();
+            session.Send("tap Picking");
+            session.Send("tab Packing");
+            Wait("row: DO-0001");
+            session.Send("tap 1");
+            session.Send("tap Confirm");
+            Wait("== PackingPage");
+            // A serial that is no picked serial of the orders is refused.
+            KeyIn("SN000001");
+            Wait("SN000001 is not a picked serial of DO-0001");
+            session.Send("tap OK");
+            KeyIn("SN000017");
+            Wait("row: SN000017");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            Wait("1 packed");
+            Assert.Equal("DO-0001", session.Store.Packings.Single(p => p.SerialNo == "SN000017").OrderNo);
+        }
+
+        [Fact]
+        public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
+        {
+            Start();
+            session.Send("tap Back To Warehouse");
+            KeyIn("DO-0001");
+            Wait("Order: DO-0001");
+            // SN000017 is the order's; SN000005 (JN-BLK-32) an item it does not list.
+            KeyIn("E28011000001000000000011");
+            KeyIn("E28011000003000000000005");
+            Wait("row: JN-BLK-32");
+            session.Send("tap Submit");
+            Wait("DO-0001: 2 item(s) in the order");
+
+            var order = session.Store.Orders.Single(o => o.OrderNo == "DO-0001");
+            Assert.Equal(new[] { "SN000005" }, order.Lines.Single(l => l.ItemMasterCode == "JN-BLK-32").Serials);
+            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
+        }
+
+        [Fact]
         public void CartonAmendmentConfirmsTheCartonsItemsAndAddsNewOnesOfTheOrder()
         {
             Start();
-            RenlaLor.Data.GlobalVariables.OpMode = RenlaLor.Models.OperationMode.STOCartonAmend;
-            Open(() => new OutboundCartonAmendmentPage());
-            session.Send("tap Key In");
-            session.Send("answer CTN-0601");
+            session.Send("tap Outbound Container Amendment");
+            KeyIn("CTN-0601");
             Wait("Order: TP-0601");
             foreach (var epc in new[] { "E28011000001000000000603", "E28011000001000000000001", "E28011000003000000000012" })
-            {
-                session.Send("tap Key In");
-                session.Send("answer " + epc);
-            }
+                KeyIn(epc);
             // SN000018 is of an item the order does not have: invalid.
             Wait("Invalid: 1");
             // The carton's SN000603 confirmed and SN000001 new: both lists show one TS-BLU-M scanned.
@@ -247,22 +248,18 @@ namespace RenlaLor.Tests
         public void CartonTransferMovesTheOriginsScannedItemsIntoTheDestination()
         {
             Start();
-            Open(() => new CartonTransferPage());
+            session.Send("tap Receiving Container Amendment");
             // Before the origin carton is known a scan is turned away.
-            session.Send("tap Key In");
-            session.Send("answer E28011000002000000000003");
+            KeyIn("E28011000002000000000003");
             Wait("(toast) Please scan origin carton id to proceed");
             session.Send("tap Origin");
             session.Send("answer PLT-0001");
             session.Send("tap Destination");
             session.Send("answer CTN-0001");
             Wait("To: CTN-0001");
-            foreach (var epc in new[] { "E28011000002000000000003", "E28011000001000000000001" })
-            {
-                session.Send("tap Key In");
-                session.Send("answer " + epc);
-            }
             // SN000001 is in no carton: invalid.
+            KeyIn("E28011000002000000000003");
+            KeyIn("E28011000001000000000001");
             Wait("Invalid: 1");
             Wait("Scanned: 1");
             session.Send("tap Submit");
@@ -272,30 +269,6 @@ namespace RenlaLor.Tests
             Assert.Equal("CTN-0001", moved.ContainerCode);
             Assert.Equal("RCV-01", moved.BinCode);
             Assert.Equal("PLT-0001", session.Store.Serials.Single(s => s.SerialNo == "SN000004").ContainerCode);
-        }
-
-        [Fact]
-        public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
-        {
-            Start();
-            RenlaLor.Data.GlobalVariables.OpMode = RenlaLor.Models.OperationMode.GIOrderAmend;
-            Open(() => new OutboundCartonAmendmentPage());
-            session.Send("tap Key In");
-            session.Send("answer DO-0001");
-            Wait("Order: DO-0001");
-            // SN000017 is the order's; SN000005 (JN-BLK-32) an item it does not list.
-            foreach (var epc in new[] { "E28011000001000000000011", "E28011000003000000000005" })
-            {
-                session.Send("tap Key In");
-                session.Send("answer " + epc);
-            }
-            Wait("row: JN-BLK-32");
-            session.Send("tap Submit");
-            Wait("DO-0001: 2 item(s) in the order");
-
-            var order = session.Store.Orders.Single(o => o.OrderNo == "DO-0001");
-            Assert.Equal(new[] { "SN000005" }, order.Lines.Single(l => l.ItemMasterCode == "JN-BLK-32").Serials);
-            Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000005").IsPicked);
         }
     }
 }
