@@ -1,5 +1,3 @@
-using RenlaLor.Constants;
-using RenlaLor.Common;
 using RenlaLor.Model;
 using RenlaLor.Models;
 using RenlaLor.ViewModels;
