@@ -29,7 +29,7 @@ namespace RenlaLor.Views
                 list.RefreshCommand.Execute(null);
         }
 
-        static List<JsonOrder> Orders(ListView list, ref List<JsonOrder> all) =>
+        internal static List<JsonOrder> Orders(ListView list, ref List<JsonOrder> all) =>
             all ??= list.ItemsSource?.OfType<JsonOrder>().ToList() ?? new List<JsonOrder>();
 
         internal static void Search(ListView list, ref List<JsonOrder> all, string text)
@@ -55,9 +55,9 @@ namespace RenlaLor.Views
                 order.IsSelected = !order.IsSelected;
         }
 
-        internal static void SelectAll(ListView list, bool selected)
+        internal static void SelectAll(ListView list, ref List<JsonOrder> all, bool selected)
         {
-            foreach (var order in list.ItemsSource?.OfType<JsonOrder>() ?? Enumerable.Empty<JsonOrder>())
+            foreach (var order in Orders(list, ref all))
                 order.IsSelected = selected;
         }
     }
@@ -93,6 +93,61 @@ namespace RenlaLor.Views
 
         // The zone filter shows the bound view model's SelectedZone; no file holds zones or that view model.
         void FilterTapped(object sender, EventArgs e) { }
+
+        void AddOrderTapped(object sender, EventArgs e) => OrderLists.Toggle(sender);
+    }
+
+    public partial class OrderMultiplePage
+    {
+        Frame ModeTag;
+        CustomEntry searchEntry;
+        Label AllListLabel;
+        Frame CourierFilterButton;
+        ListView AllList;
+        StackLayout NoOrderMsg;
+        Frame ClearButton;
+        Frame FilterButton;
+        Frame NextButton;
+        List<JsonOrder> allOrders;
+        string courier;
+        bool selectedOnly;
+
+        public OrderMultiplePage()
+        {
+            InitializeComponent();
+            NavigationPage.SetHasNavigationBar(this, false);
+        }
+
+        private sealed partial class wn
+        {
+            internal object[] parentValues;
+            internal OrderMultiplePage root;
+        }
+
+        void BackTapped(object sender, EventArgs e) => OrderLists.Back(this);
+
+        void TestTapped(object sender, EventArgs e) => OrderLists.ShowTest();
+
+        void RefreshTapped(object sender, EventArgs e) => OrderLists.Refresh(AllList);
+
+        void HandleTextChanged(object sender, TextChangedEventArgs e) => OrderLists.Search(AllList, ref allOrders, e.NewTextValue);
+
+        void CourierFilterTapped(object sender, EventArgs e) => OrderLists.NextCourier(AllList, ref allOrders, ref courier);
+
+        void SelectAllCheckedChanged(object sender, CheckedChangedEventArgs e) => OrderLists.SelectAll(AllList, ref allOrders, e.Value);
+
+        void ClearTapped(object sender, EventArgs e) => OrderLists.SelectAll(AllList, ref allOrders, false);
+
+        // The "N Selected" button: shows the selected orders, and all again on the next tap.
+        void FilterTapped(object sender, EventArgs e)
+        {
+            var orders = OrderLists.Orders(AllList, ref allOrders);
+            selectedOnly = !selectedOnly;
+            AllList.ItemsSource = selectedOnly ? orders.Where(x => x.IsSelected).ToList() : orders;
+        }
+
+        // Where the selected orders go next is the bound view model's; no file holds it.
+        void NextTapped(object sender, EventArgs e) { }
 
         void AddOrderTapped(object sender, EventArgs e) => OrderLists.Toggle(sender);
     }
