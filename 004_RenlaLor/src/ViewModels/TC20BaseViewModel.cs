@@ -1,10 +1,13 @@
+using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Com.Zebra.Rfid.Api3;
+using FreshMvvm;
 using RenlaLor.Data;
 using RenlaLor.Models;
+using RenlaLor.Services;
 
 namespace RenlaLor.ViewModels
 {
@@ -64,6 +67,27 @@ namespace RenlaLor.ViewModels
             rfidModel.TagRead -= OnTagRead;
             rfidModel.TriggerEvent -= HHTriggerEvent;
             rfidModel.ConnectionEvent -= ReaderConnectionEvent;
+        }
+
+        /// <summary>
+        /// What a scanning page does while it is shown: UpdateIn, and the handheld's barcode scanner
+        /// enabled with its reads going to scanned; ScanOut undoes both.
+        /// </summary>
+        public void ScanIn(EventHandler<StatusEventArgs> scanned)
+        {
+            UpdateIn();
+            var scanner = FreshIOC.Container.Resolve<IScanner>();
+            scanner.Enable();
+            scanner.OnScanDataCollected -= scanned;
+            scanner.OnScanDataCollected += scanned;
+        }
+
+        public void ScanOut(EventHandler<StatusEventArgs> scanned)
+        {
+            UpdateOut();
+            var scanner = FreshIOC.Container.Resolve<IScanner>();
+            scanner.Disable();
+            scanner.OnScanDataCollected -= scanned;
         }
 
         public void UpdateBarcodeIn()

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using FreshMvvm;
 using JsonDataClass.HHT;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
@@ -142,19 +141,12 @@ namespace RenlaLor.Views
             base.OnAppearing();
             offlineTag.IsVisible = !Plugin.Connectivity.CrossConnectivity.Current.IsConnected;
             ModeTag.IsVisible = GlobalSettings.Instance == "TEST";
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
         }
 
         protected override void OnDisappearing()
         {
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Timers;
-using FreshMvvm;
 using JsonDataClass.HHT;
 using Rg.Plugins.Popup.Services;
 using RenlaLor.Models;
@@ -37,11 +36,7 @@ namespace RenlaLor.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
             // The scans waiting for the server go to it once a second.
             _queryTimer = new Timer(1000);
             _queryTimer.Elapsed += (s, e) => _viewModel.QueueProduce();
@@ -51,10 +46,7 @@ namespace RenlaLor.Views
         protected override void OnDisappearing()
         {
             _queryTimer?.Stop();
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using FreshMvvm;
 using JsonDataClass.HHT;
 using RenlaLor.Models;
 using RenlaLor.Services;
@@ -31,19 +30,13 @@ namespace RenlaLor.Views
             }
             _isShown = true;
             Device.StartTimer(TimeSpan.FromMilliseconds(500), () => { _viewModel.QueueProduce(); return _isShown; });
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
         }
 
         protected override void OnDisappearing()
         {
             _isShown = false;
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
 

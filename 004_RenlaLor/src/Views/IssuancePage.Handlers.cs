@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FreshMvvm;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
 using RenlaLor.Models;
@@ -54,19 +53,13 @@ namespace RenlaLor.Views
         protected override async void OnAppearing()
         {
             base.OnAppearing();
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
             await _viewModel.LoadData();
         }
 
         protected override void OnDisappearing()
         {
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using FreshMvvm;
 using JsonDataClass.HHT;
 using RenlaLor.Models;
 using RenlaLor.Services;
@@ -133,20 +132,13 @@ namespace RenlaLor.Views
         {
             base.OnAppearing();
             decayTimer.Start();
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
         }
 
         protected override void OnDisappearing()
         {
             decayTimer.Stop();
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FreshMvvm;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
 using RenlaLor.Models;
@@ -88,18 +87,12 @@ namespace RenlaLor.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
         }
 
         protected override void OnDisappearing()
         {
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
     }

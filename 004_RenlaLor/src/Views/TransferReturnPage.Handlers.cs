@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FreshMvvm;
 using JsonDataClass;
 using JsonDataClass.HHT;
 using RenlaLor.Data;
@@ -73,10 +72,7 @@ namespace RenlaLor.Views
         protected override async void OnAppearing()
         {
             base.OnAppearing();
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected += ScannedDataCollected;
+            _viewModel.ScanIn(ScannedDataCollected);
             if (_destinations == null)
             {
                 var resp = await SyncService.GetLocations();
@@ -87,10 +83,7 @@ namespace RenlaLor.Views
 
         protected override void OnDisappearing()
         {
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
     }
