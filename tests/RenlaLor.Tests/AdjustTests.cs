@@ -32,12 +32,6 @@ namespace RenlaLor.Tests
         void WaitFor(string text) => Assert.True(session.Host.WaitFor(text, TimeSpan.FromSeconds(10)), session.Host.Screen);
 
         /// <summary>Pushes a page that no menu opens; any command then lets it appear, as the platform shows it.</summary>
-        void Open(Func<Xamarin.Forms.Page> page)
-        {
-            UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(page()));
-            session.Send("show");
-        }
-
         [Fact]
         public void DisposalPostsTheOrdersSerialsWithTheChosenReason()
         {
@@ -92,7 +86,7 @@ namespace RenlaLor.Tests
         public void ItemStatusCheckSortsTheScannedCodesByTheirState()
         {
             session.SignIn();
-            Open(() => new ItemStatusCheckPage());
+            session.Send("tap Item Status Check");
             WaitFor("== ItemStatusCheckPage \"Item Status Check\"");
             session.Send("scan E28011000002000000000003");
             session.Send("scan E2801100000000000000FFFF");
@@ -215,7 +209,7 @@ namespace RenlaLor.Tests
         public void SubWarehouseTransferMovesTheSerialsOfTheOrigin()
         {
             session.SignIn();
-            Open(() => new SubWarehouseTransferPage(null));
+            session.Send("tap Sub-Warehouse Transfer");
             WaitFor("A-01-01 / A-01-02");
             session.Send("pick 2 A-01-01");
             session.Send("pick 4 RCV-01");

@@ -20,13 +20,6 @@ namespace RenlaLor.Tests
 
         public void Dispose() => session.Dispose();
 
-        void Open(Func<Xamarin.Forms.Page> create, string name)
-        {
-            UiThread.Run(() => Application.Current.MainPage.Navigation.PushAsync(create()));
-            session.Send("tags"); // the host shows the page (it appears) as after any command
-            Assert.True(session.Host.WaitFor("== " + name, TimeSpan.FromSeconds(10)), session.Host.Screen);
-        }
-
         /// <summary>Opens the main menu's tile of that name, which shows the page.</summary>
         void Tile(string tile, string page)
         {
@@ -93,7 +86,7 @@ namespace RenlaLor.Tests
         public void AdHocIssuanceGroupsTheScannedStockBySkuAndIssuesIt()
         {
             session.SignIn();
-            Open(() => new AdhocIssuancePage(), "AdhocIssuancePage");
+            Tile("Ad-Hoc Issuance", "AdhocIssuancePage");
             Assert.Contains("? Error: No item has been scanned", session.Send("tap Confirm"));
             session.Send("answer OK");
             KeyIn("SN000001");
@@ -178,8 +171,7 @@ namespace RenlaLor.Tests
         public void ALoanTakesStockOutWithItsDetailsAndItsReturnBringsItBack()
         {
             session.SignIn();
-            UiThread.Run(() => GlobalVariables.OpMode = OperationMode.Loan);
-            Open(() => new LoanReturnPage(GlobalVariables.LoginAuth.Location), "LoanReturnPage");
+            Tile("Loan", "LoanReturnPage \"Loan\"");
             Assert.Contains("SN000001 | TS-BLU-M", KeyIn("E28011000001000000000001"));
             Assert.Contains("? Error: Cannot be lent: SN000020", KeyIn("SN000020"));
             session.Send("answer OK");
@@ -194,8 +186,8 @@ namespace RenlaLor.Tests
             Assert.Contains(session.Store.Loans, l => l.SerialNo == "SN000001" && l.Remark == "Harbour Street Boutique | Aina");
             session.Send("answer OK");
 
-            UiThread.Run(() => GlobalVariables.OpMode = OperationMode.LoanReturn);
-            Open(() => new LoanReturnPage(GlobalVariables.LoginAuth.Location), "LoanReturnPage \"Loan Return to WH-CEN\"");
+            session.Send("back");
+            Tile("Loan Return", "LoanReturnPage \"Loan Return to WH-CEN\"");
             KeyIn("SN000001");
             Assert.Contains("? Success: 1 serial(s) returned from loan", session.Send("tap Confirm"));
             Assert.False(lent.IsIssued);

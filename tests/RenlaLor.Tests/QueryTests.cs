@@ -125,7 +125,7 @@ namespace RenlaLor.Tests
         {
             session.SignIn();
             Assert.True(new SyncService().StartSync().Result);
-            Open(() => new DebugPage());
+            session.Send("tap Debug");
             session.Send("type 1 TS-BLU-M");
             session.Send("tap 2");
             WaitFor("? Item Master: TS-BLU-M: Cotton T-Shirt Blue M");

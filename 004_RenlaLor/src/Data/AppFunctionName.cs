@@ -25,6 +25,9 @@ namespace RenlaLor.Data
         public string Unpick { get; set; }
         public string TransferUnpick { get; set; }
         public string Issuance { get; set; }
+        public string AdhocIssuance { get; set; }
+        public string Loan { get; set; }
+        public string LoanReturn { get; set; }
         public string TransferOutbound { get; set; }
         public string EcommerceOutbound { get; set; }
         public string ReturnOutbound { get; set; }
@@ -43,6 +46,7 @@ namespace RenlaLor.Data
         public string ContainerQuery { get; set; }
         public string SerialQuery { get; set; }
         public string Migration { get; set; }
+        public string SubWarehouseTransfer { get; set; }
         public string CrossWarehouseMigration { get; set; }
         public string Adjustment { get; set; }
         public string AdjustIn { get; set; }
@@ -54,10 +58,12 @@ namespace RenlaLor.Data
         public string WriteOff { get; set; }
         public string Disposal { get; set; }
         public string MarkSold { get; set; }
+        public string ItemStatusCheck { get; set; }
         public string SalesReturn { get; set; }
         public string StockCount { get; set; }
         public string QtyCheck { get; set; }
         public string InvQtyCheck { get; set; }
         public string ItemRequest { get; set; }
+        public string Debug { get; set; }
     }
 }

@@ -33,16 +33,20 @@ namespace RenlaLor.ViewModels
             ("OutboundAmend", "picking.png", () => GlobalSettings.EnableOrder && Auth.EnableTransferPicking, () => { GlobalVariables.OpMode = Models.OperationMode.STOCartonAmend; return new OutboundCartonAmendmentPage(); }),
             ("EcommerceAmend", "picking.png", () => GlobalSettings.EnableOrder && Auth.EnablePicking, () => { GlobalVariables.OpMode = Models.OperationMode.ECOMMOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("Issuance", "issuance.png", () => Auth.EnableIssuance || (Auth.EnableTransfer && Auth.EnableTransferPicking) || Auth.EnableProofOfDelivery, () => new IssuanceTabbedPage()),
+            ("AdhocIssuance", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.InstantIssuance; return new AdhocIssuancePage(); }),
             ("TransferOutbound", "issuance.png", () => Auth.EnableTransfer, () => new TransferReturnPage()),
             ("EcommerceOutbound", "return.png", () => GlobalSettings.EnableReturn, () => new EcommSalesReturnPage()),
             ("ReturnOutbound", "return.png", () => GlobalSettings.EnableReturn, () => new ReturnTabbedPage()),
             ("SalesReturn", "return.png", () => GlobalSettings.EnableReturn, () => new SalesReturnPage()),
+            ("Loan", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.Loan; return new LoanReturnPage(GlobalVariables.LoginAuth.Location); }),
+            ("LoanReturn", "return.png", () => GlobalSettings.EnableReturn, () => { GlobalVariables.OpMode = Models.OperationMode.LoanReturn; return new LoanReturnPage(GlobalVariables.LoginAuth.Location); }),
             ("OutletOutbound", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.GIOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, () => { GlobalVariables.OpMode = Models.OperationMode.StockTake; return new OrderStockCountPage("Main Menu"); }),
             ("QtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new QuantityCheckPage()),
             ("InvQtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new InvalidQuantityCheckPage()),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
+            ("SubWarehouseTransfer", "migration.png", () => GlobalSettings.EnableTransfer, () => { GlobalVariables.OpMode = Models.OperationMode.InstantTransfer; return new SubWarehouseTransferPage(null); }),
             ("Palletization", "pallet.png", () => GlobalSettings.EnableBin, () => new PalletPage()),
             ("Ungroup", "pallet.png", () => GlobalSettings.EnableBin, () => new DePalletizePage()),
             ("ContainerReg", "container.png", () => GlobalSettings.EnableBin, () => new ContainerItemPairingPage()),
@@ -53,13 +57,20 @@ namespace RenlaLor.ViewModels
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, () => new TagConversionPage()),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
+            ("ItemStatusCheck", "query.png", () => GlobalSettings.EnableReport, () => new ItemStatusCheckPage()),
             ("WriteOff", "writeoff.png", () => GlobalSettings.EnableDispose, () => new WriteOffPage()),
             ("Disposal", "disposal.png", () => GlobalSettings.EnableDispose, () => new OrderPage(GlobalVariables.OpMode = RenlaLor.Models.OperationMode.UpdateDisposal)),
             ("ItemRequest", "request.png", () => GlobalSettings.EnableDeliveryRequest, () => new ItemRequestPage()),
             ("SerialQuery", "query.png", () => GlobalSettings.EnableReport, () => new RfidQueryPage()),
+            ("Debug", "query.png", () => DebugBuild, () => new DebugPage()),
         };
 
         static JsonDataClass.JsonAuth Auth => GlobalVariables.LoginAuth;
+#if DEBUG
+        const bool DebugBuild = true;
+#else
+        const bool DebugBuild = false;
+#endif
 
         public ObservableCollection<FunctionItem> FunctionList { get; }
         public bool HasFunctions => FunctionList.Count > 0;
