@@ -28,11 +28,8 @@ namespace RenlaLor.Views
         protected override async void OnAppearing()
         {
             base.OnAppearing();
-            _viewModel.UpdateIn();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected += ScannedDataCollected;
-            scanner.SetConfig(new ZebraScannerConfig { IsUPCE0 = false, IsUPCE1 = false });
+            _viewModel.ScanIn(ScannedDataCollected);
+            FreshIOC.Container.Resolve<IScanner>().SetConfig(new ZebraScannerConfig { IsUPCE0 = false, IsUPCE1 = false });
             if (!_isLoaded)
             {
                 _isLoaded = true;
@@ -45,10 +42,7 @@ namespace RenlaLor.Views
 
         protected override void OnDisappearing()
         {
-            _viewModel.UpdateOut();
-            var scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            _viewModel.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
 

@@ -144,19 +144,13 @@ namespace RenlaLor.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            reader.UpdateIn();
+            reader.ScanIn(ScannedDataCollected);
             reader.ConfigurePower();
-            var scanner = FreshMvvm.FreshIOC.Container.Resolve<IScanner>();
-            scanner.Enable();
-            scanner.OnScanDataCollected += ScannedDataCollected;
         }
 
         protected override void OnDisappearing()
         {
-            reader.UpdateOut();
-            var scanner = FreshMvvm.FreshIOC.Container.Resolve<IScanner>();
-            scanner.Disable();
-            scanner.OnScanDataCollected -= ScannedDataCollected;
+            reader.ScanOut(ScannedDataCollected);
             base.OnDisappearing();
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FreshMvvm;
 using JsonDataClass;
 using JsonDataClass.HHT;
 using RenlaLor.Models;
@@ -23,7 +22,6 @@ namespace RenlaLor.Views
         readonly Func<string, bool> check;
         readonly Action produce, consume;
         readonly System.Timers.Timer timer = new System.Timers.Timer(1000);
-        IScanner scanner;
 
         public QueryScanning(TC20BaseViewModel viewModel, Func<string, bool> check, Action produce, Action consume)
         {
@@ -37,21 +35,14 @@ namespace RenlaLor.Views
 
         public void Start()
         {
-            viewModel.UpdateIn();
-            scanner = FreshIOC.Container.Resolve<IScanner>();
-            scanner.OnScanDataCollected -= Scanned;
-            scanner.OnScanDataCollected += Scanned;
-            scanner.Enable();
+            viewModel.ScanIn(Scanned);
             timer.Start();
         }
 
         public void Stop()
         {
             timer.Stop();
-            viewModel.UpdateOut();
-            scanner?.Disable();
-            if (scanner != null)
-                scanner.OnScanDataCollected -= Scanned;
+            viewModel.ScanOut(Scanned);
         }
 
         void Scanned(object sender, StatusEventArgs e) => Device.BeginInvokeOnMainThread(() => check(e.Data.Trim()));
