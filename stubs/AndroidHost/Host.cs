@@ -75,6 +75,9 @@ namespace AndroidHost
         public string Send(string command)
         {
             string error = null;
+            // A page the app has shown since the last command settled appears first, as it would have on the device.
+            if (ShowCurrent())
+                Settle();
             try
             {
                 UiThread.Run(() => Execute(command.Trim()));
@@ -93,6 +96,7 @@ namespace AndroidHost
             var end = DateTime.UtcNow + timeout;
             while (DateTime.UtcNow < end)
             {
+                ShowCurrent();
                 if (Screen.Contains(text)) return true;
                 Thread.Sleep(100);
             }
@@ -103,9 +107,11 @@ namespace AndroidHost
         {
             // Pages shown for the first time get their platform, so their alerts are delivered.
             UiThread.WaitIdle(Quiet, Patience);
-            for (int i = 0; i < 3 && UiThread.Run(() => EnablePlatform(Application.Current?.MainPage)); i++)
+            for (int i = 0; i < 3 && ShowCurrent(); i++)
                 UiThread.WaitIdle(Quiet, Patience);
         }
+
+        bool ShowCurrent() => UiThread.Run(() => EnablePlatform(Application.Current?.MainPage));
 
         static readonly PropertyInfo platformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 
