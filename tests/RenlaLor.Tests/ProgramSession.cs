@@ -37,7 +37,10 @@ namespace RenlaLor.Tests
             Host.Send("type Password " + password);
             Host.Send("tap Login");
             Assert.True(Host.WaitFor(location, TimeSpan.FromSeconds(20)), Host.Screen);
-            return Host.Send("tap " + location);
+            Host.Send("tap " + location);
+            // The first location chosen fills the local store, under the loading text, before the main menu shows.
+            Assert.True(Host.WaitFor("== AboutPage", TimeSpan.FromSeconds(20)), Host.Screen);
+            return Host.Screen;
         }
 
         public string Send(string command) => Host.Send(command);

@@ -4,7 +4,6 @@ using System.Linq;
 using Android.StandIn;
 using RenlaLor.Helpers;
 using RenlaLor.Models;
-using RenlaLor.Services;
 using RenlaLor.Views;
 using Xunit;
 using Application = Xamarin.Forms.Application;
@@ -121,10 +120,9 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void DebugPageReadsAnItemMasterFromTheLocalStoreAndLocateSkuListsTheSkusSerialsAndHowNearEachIs()
+        public void DebugPageReadsAnItemMasterFromTheLocalStoreFilledAtSignInAndLocateSkuListsTheSkusSerialsAndHowNearEachIs()
         {
             session.SignIn();
-            Assert.True(new SyncService().StartSync().Result);
             session.Send("tap Debug");
             session.Send("type 1 TS-BLU-M");
             session.Send("tap 2");

@@ -111,13 +111,19 @@ namespace RenlaLor.Views
 
         void OnRecentItemTapped(object sender, EventArgs e) => SelectLocation(recentLocation);
 
-        void SelectLocation(JsonLocation location)
+        async void SelectLocation(JsonLocation location)
         {
             if (location == null) return;
             GlobalVariables.LoginAuth.Location = location;
             GlobalSettings.LastSelectedLocationCode = location.Code;
             GlobalSettings.Location = location.Code;
             GlobalSettings.LocationId = location.WarehouseId;
+
+            // While the local store that the offline pages read is still to be filled since the start, the
+            // location chosen fills it first; a failed sync is tried again at the next choice.
+            if (GlobalVariables.NeedSync)
+                using (Acr.UserDialogs.UserDialogs.Instance.Loading("Refreshing local database, please wait...", null, null, true))
+                    GlobalVariables.NeedSync = !await new SyncService().StartSync();
 
             // The shell's menu opens on its main menu.
             var shell = new AppShell();
