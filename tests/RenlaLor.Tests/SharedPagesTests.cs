@@ -140,5 +140,22 @@ namespace RenlaLor.Tests
             session.Send("release");
             ChainwayModel.readerModel.Disconnect();
         }
+
+        [Fact]
+        public void LocateTagStartsANewTargetFromNothing()
+        {
+            ChainwayModel.readerModel.Connect();
+            Open(() => new LocateTag("E28011000002000000000003", "TS-RED-L"));
+            session.Send("tags E28011000002000000000003:-70");
+            session.Send("trigger");
+            Assert.True(session.Host.WaitFor("Signal: 14%", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("release");
+
+            // The EPC changed to a tag that is not in the field: neither the signal nor the item code is the old tag's.
+            var screen = session.Send("type EPC E28011000001000000000002");
+            Assert.Contains("Signal: 0%", screen);
+            Assert.DoesNotContain("Item Code", screen);
+            ChainwayModel.readerModel.Disconnect();
+        }
     }
 }

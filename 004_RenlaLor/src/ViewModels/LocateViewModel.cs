@@ -13,7 +13,7 @@ namespace RenlaLor.ViewModels
     /// </summary>
     public class LocateViewModel : TC20BaseViewModel
     {
-        string _target;
+        string _target, _itemCode;
         double _scanningProgress;
 
         /// <summary>Set while the tag's LED is asked to blink (the popup's blink button).</summary>
@@ -24,11 +24,21 @@ namespace RenlaLor.ViewModels
             Target = target;
         }
 
+        /// <summary>A new target starts from nothing: the previous tag's signal and item code go.</summary>
         public string Target
         {
             get => _target;
-            set { _target = value; OnPropertyChanged(); }
+            set { if (_target != value) { ScanningProgress = 0; ItemCode = null; } _target = value; OnPropertyChanged(); }
         }
+
+        /// <summary>The item the target belongs to, when the page that opened it knows it.</summary>
+        public string ItemCode
+        {
+            get => _itemCode;
+            set { _itemCode = value; OnPropertyChanged(); OnPropertyChanged(nameof(HasItemCode)); }
+        }
+
+        public bool HasItemCode => !string.IsNullOrEmpty(ItemCode);
 
         public double ScanningProgress
         {

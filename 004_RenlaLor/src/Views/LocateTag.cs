@@ -15,11 +15,13 @@ namespace RenlaLor.Views
         public LocateTag(string epc, string itemCode)
         {
             Title = "Locate Tag";
-            BindingContext = _viewModel = new LocateViewModel(epc);
+            BindingContext = _viewModel = new LocateViewModel(epc) { ItemCode = itemCode };
 
             var target = new Entry { Placeholder = "EPC" };
             target.SetBinding(Entry.TextProperty, nameof(LocateViewModel.Target), BindingMode.TwoWay);
-            var item = new Label { Text = "Item Code: " + itemCode, IsVisible = !string.IsNullOrEmpty(itemCode) };
+            var item = new Label();
+            item.SetBinding(Label.TextProperty, nameof(LocateViewModel.ItemCode), stringFormat: "Item Code: {0}");
+            item.SetBinding(IsVisibleProperty, nameof(LocateViewModel.HasItemCode));
             var ring = new CircularProgressBar { WidthRequest = 200, HeightRequest = 200, HorizontalOptions = LayoutOptions.Center };
             ring.SetBinding(CircularProgressBar.ProgressProperty, nameof(LocateViewModel.ScanningProgress));
             var strength = new Label { HorizontalTextAlignment = TextAlignment.Center };
