@@ -73,6 +73,15 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void SettingsBackShowsTheShellsMainMenu()
+        {
+            session.SignIn();
+            session.Send("menu");
+            session.Send("tap Settings");
+            Assert.StartsWith("== AboutPage \"Main Menu\"", session.Send("tap Back.png"));
+        }
+
+        [Fact]
         public void TheShellsMenuOpensSettingsAndSignsOut()
         {
             session.SignIn();

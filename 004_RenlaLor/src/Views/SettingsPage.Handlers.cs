@@ -68,7 +68,9 @@ namespace RenlaLor.Views
         async void NotInBuild(object sender, EventArgs e) =>
             await PopupNavigation.Instance.PushAsync(new InfoPopupPage(Text("ModuleDisabledText")));
 
-        async void BackTapped(object sender, EventArgs e) => await Navigation.PopAsync();
+        /// <summary>Settings is a root of the shell's flyout, with nothing to pop: back shows the shell's Main Menu.</summary>
+        void BackTapped(object sender, EventArgs e) =>
+            Shell.Current.CurrentItem.CurrentItem = Shell.Current.CurrentItem.Items.First(s => s.Title == "Main Menu");
 
         async void TestTapped(object sender, EventArgs e) => await DisplayAlert(Text("TestText"), Text("TestInfoText"), "OK");
 
