@@ -124,5 +124,16 @@ namespace RenlaLor.Tests
             session.Send("scan CTN-0001");
             Assert.True(session.Host.WaitFor("row: TS-RED-L | Cotton T-Shirt Red L | 2 | PCS", TimeSpan.FromSeconds(10)), session.Host.Screen);
         }
+
+        [Fact]
+        public void TheContainerQueryTileQueriesATypedCodeAndCancelLeavesIt()
+        {
+            session.SignIn();
+            session.Send("tap Container Query");
+            session.Send("type Input... CTN-0001");
+            session.Send("tap Confirm");
+            Assert.True(session.Host.WaitFor("row: TS-RED-L | Cotton T-Shirt Red L | 2 | PCS", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            Assert.DoesNotContain("ContainerQueryPopupPage", session.Send("tap Cancel"));
+        }
     }
 }

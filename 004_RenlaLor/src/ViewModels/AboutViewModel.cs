@@ -53,7 +53,7 @@ namespace RenlaLor.ViewModels
             ("Register", "container.png", () => GlobalSettings.EnableBin, () => new RegisterPage()),
             ("ContainerItemUnpair", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerItemUnpair; return new ContainerItemUnpairPage(); }),
             ("ContainerDecom", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerDecom; return new ContainerItemUnpairPage(); }),
-            ("ContainerQuery", "container.png", () => GlobalSettings.EnableBin, () => { var vm = new ContainerQueryViewModel(); return new ContainerQueryPopupPage(vm.rfidModel.GetTransport(), vm); }),
+            ("ContainerQuery", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ReceivingAmend; var vm = new ContainerQueryViewModel(); return new ContainerQueryPopupPage(vm.rfidModel.GetTransport(), vm); }),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, () => new TagConversionPage()),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
@@ -97,10 +97,13 @@ namespace RenlaLor.ViewModels
                 FunctionDisplayName = typeof(AppFunctionName).GetProperty(name)?.GetValue(GlobalVariables.FunctionName) as string ?? Text(name + "Text");
                 TappedCommand = new Command(async () =>
                 {
-                    if (rootPage == null)
+                    var page = rootPage?.Invoke();
+                    if (page == null)
                         await PopupNavigation.Instance.PushAsync(new InfoPopupPage(Text("ModuleDisabledText")));
+                    else if (page is Rg.Plugins.Popup.Pages.PopupPage popup)
+                        await PopupNavigation.Instance.PushAsync(popup);
                     else
-                        await Application.Current.MainPage.Navigation.PushAsync(rootPage());
+                        await Application.Current.MainPage.Navigation.PushAsync(page);
                 });
             }
 
