@@ -42,8 +42,6 @@ namespace RenlaLor.ViewModels
             ("LoanReturn", "return.png", () => GlobalSettings.EnableReturn, () => { GlobalVariables.OpMode = Models.OperationMode.LoanReturn; return new LoanReturnPage(GlobalVariables.LoginAuth.Location); }),
             ("OutletOutbound", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.GIOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, () => { GlobalVariables.OpMode = Models.OperationMode.StockTake; return new OrderStockCountPage("Main Menu"); }),
-            ("QtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new QuantityCheckPage()),
-            ("InvQtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new InvalidQuantityCheckPage()),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("SubWarehouseTransfer", "migration.png", () => GlobalSettings.EnableTransfer, () => { GlobalVariables.OpMode = Models.OperationMode.InstantTransfer; return new SubWarehouseTransferPage(null); }),
