@@ -42,8 +42,6 @@ namespace RenlaLor.ViewModels
             ("LoanReturn", "return.png", () => GlobalSettings.EnableReturn, () => { GlobalVariables.OpMode = Models.OperationMode.LoanReturn; return new LoanReturnPage(GlobalVariables.LoginAuth.Location); }),
             ("OutletOutbound", "issuance.png", () => Auth.EnableIssuance, () => { GlobalVariables.OpMode = Models.OperationMode.GIOrderAmend; return new OutboundCartonAmendmentPage(); }),
             ("StockCount", "stockcount.png", () => GlobalSettings.EnableStockTake, () => { GlobalVariables.OpMode = Models.OperationMode.StockTake; return new OrderStockCountPage("Main Menu"); }),
-            ("QtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new QuantityCheckPage()),
-            ("InvQtyCheck", "stockcount.png", () => GlobalSettings.EnableStockTake, () => new InvalidQuantityCheckPage()),
             ("Adjustment", "adjustment.png", () => GlobalSettings.EnableInventory, () => new AdjustmentPage(null, null)),
             ("Migration", "migration.png", () => GlobalSettings.EnableTransfer, () => new MigrationPageNew()),
             ("SubWarehouseTransfer", "migration.png", () => GlobalSettings.EnableTransfer, () => { GlobalVariables.OpMode = Models.OperationMode.InstantTransfer; return new SubWarehouseTransferPage(null); }),
@@ -53,7 +51,7 @@ namespace RenlaLor.ViewModels
             ("Register", "container.png", () => GlobalSettings.EnableBin, () => new RegisterPage()),
             ("ContainerItemUnpair", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerItemUnpair; return new ContainerItemUnpairPage(); }),
             ("ContainerDecom", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ContainerDecom; return new ContainerItemUnpairPage(); }),
-            ("ContainerQuery", "container.png", () => GlobalSettings.EnableBin, () => { var vm = new ContainerQueryViewModel(); return new ContainerQueryPopupPage(vm.rfidModel.GetTransport(), vm); }),
+            ("ContainerQuery", "container.png", () => GlobalSettings.EnableBin, () => { GlobalVariables.OpMode = Models.OperationMode.ReceivingAmend; var vm = new ContainerQueryViewModel(); return new ContainerQueryPopupPage(vm.rfidModel.GetTransport(), vm); }),
             ("TagConversion", "tag.png", () => GlobalSettings.EnableEncode, () => new TagConversionPage()),
             ("SplitMerge", "merge.png", () => GlobalSettings.EnableInventory, () => new MergePage()),
             ("MarkSold", "sold.png", () => GlobalSettings.EnableMarkSold, () => new MarkSoldPage()),
@@ -97,10 +95,13 @@ namespace RenlaLor.ViewModels
                 FunctionDisplayName = typeof(AppFunctionName).GetProperty(name)?.GetValue(GlobalVariables.FunctionName) as string ?? Text(name + "Text");
                 TappedCommand = new Command(async () =>
                 {
-                    if (rootPage == null)
+                    var page = rootPage?.Invoke();
+                    if (page == null)
                         await PopupNavigation.Instance.PushAsync(new InfoPopupPage(Text("ModuleDisabledText")));
+                    else if (page is Rg.Plugins.Popup.Pages.PopupPage popup)
+                        await PopupNavigation.Instance.PushAsync(popup);
                     else
-                        await Application.Current.MainPage.Navigation.PushAsync(rootPage());
+                        await Application.Current.MainPage.Navigation.PushAsync(page);
                 });
             }
 
