@@ -50,20 +50,22 @@ namespace RenlaLor.Tests
                 session.Send("tap RFID");
         }
 
-        /// <summary>What's next, while the order has no trolley: its trolley.</summary>
+        /// <summary>What's next, while the order has no trolley: its trolley, read with the scan key held.</summary>
         void AssignTrolley(string trolley)
         {
             session.Send("tap Next");
             Wait("Trolley Assignment");
+            session.Send("trigger");
             session.Send("scan " + trolley);
             Wait("| " + trolley + " |");
+            session.Send("release");
             session.Send("tap OK");
         }
 
         [Fact]
         public void PickingTakesTheOrdersSerialsByBarcodeAndByRfidIntoATrolley()
         {
-            Start("zebra");
+            Start();
             OpenPicking("SO-0001", "TS-BLU-M");
             // The line's bin suggestions: the bins holding the item, most first.
             session.Send("tap TS-BLU-M");

@@ -437,6 +437,7 @@ namespace RenlaLor.Views
                         if (GlobalVariables.DeviceModel == DeviceModel.Chainway)
                         {
                             _viewModel.UpdateBarcodeIn();
+                            TC20BaseViewModel.chainwayModel.BarcodeRead += ScannedDataCollected;
                         }
 
                         if (GlobalVariables.DeviceModel == DeviceModel.Zebra)
@@ -512,6 +513,7 @@ namespace RenlaLor.Views
                         if (GlobalVariables.DeviceModel == DeviceModel.Chainway)
                         {
                             _viewModel.UpdateBarcodeOut();
+                            TC20BaseViewModel.chainwayModel.BarcodeRead -= ScannedDataCollected;
                         }
                         if (GlobalVariables.DeviceModel == DeviceModel.Zebra)
                         {
