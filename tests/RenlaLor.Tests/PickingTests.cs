@@ -100,6 +100,11 @@ namespace RenlaLor.Tests
             session.Send("tap Yes");
             Wait("1 picked");
             RenlaLor.Models.ReaderModel.readerModel.Disconnect();
+            // The Packing tab, loaded when the tile opened, lists the order just picked.
+            session.Send("tap OK");
+            session.Send("back");
+            session.Send("tab Packing");
+            Wait("row: SO-0001");
 
             var store = session.Store;
             Assert.True(store.Serials.Single(s => s.SerialNo == "SN000001").IsPicked);

@@ -255,7 +255,7 @@ namespace RenlaLor.ViewModels
 
         /// <summary>
         /// Posts the pick after asking; refused with nothing picked or a surplus. On success the
-        /// order's trolley is linked and the page closes.
+        /// order's trolley is linked, the order lists reload (IsPosted) and the page closes.
         /// </summary>
         public async Task<bool> Submit()
         {
@@ -294,6 +294,7 @@ namespace RenlaLor.ViewModels
             }
             foreach (var order in PickingOrderList.Where(x => !string.IsNullOrEmpty(x.Remark2) && x.Remark2 != "-"))
                 order.GeneralFlag = true;
+            GlobalVariables.IsPosted = true;
             await PopupNavigation.Instance.PushAsync(new SuccessPopupPage(resp.Message));
             await Application.Current.MainPage.Navigation.PopAsync();
             return true;
