@@ -73,6 +73,18 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void ItemQueryShowsAWrittenOffSerialAsWrittenOff()
+        {
+            session.SignIn();
+            Assert.True(SyncService.UpdateWriteOff(new List<string> { "E28011000001000000000017" }).Result.Success);
+            session.Send("menu");
+            session.Send("tap Item Query");
+            session.Send("type Search... SN000023");
+            session.Send("tap searchWhite.png");
+            Assert.Contains("Status: Write Off", WaitFor("-- popup ItemDetailsPopupPage"));
+        }
+
+        [Fact]
         public void TheShellsMenuOpensSettingsAndSignsOut()
         {
             session.SignIn();

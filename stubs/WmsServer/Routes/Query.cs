@@ -133,7 +133,7 @@ namespace WmsServer
     {
         /// <summary>A serial's state as the handheld names it; the later of its flags wins.</summary>
         public static string StatusOf(Serial s) =>
-            !s.IsActive ? "Inactive" : s.IsDisposed ? "Disposed" : s.IsWriteOff ? "Write Off" : s.IsSold ? "Mark Sold"
+            s.IsDisposed ? "Disposed" : s.IsWriteOff ? "Write Off" : s.IsSold ? "Mark Sold" : !s.IsActive ? "Inactive"
             : s.IsMissing ? (s.IsTransferTransit ? "Missing In Transit" : "Missing From Stock Take") : s.IsTransferTransit ? "In Transit"
             : s.IsIssued ? "Issued" : s.IsPicked ? "Picked" : s.IsReceived ? "Received" : "Active";
 
