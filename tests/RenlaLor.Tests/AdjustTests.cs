@@ -183,6 +183,28 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void AdjustmentCountsEachUpcScanAsOneUnitOfOneLotInTheSubWarehouse()
+        {
+            session.SignIn();
+            session.Send("tap Adjustment");
+            WaitFor("Warehouse Location");
+            session.Send("pick 2 A-01-01");
+            session.Send("pick 4 Found in stock");
+            for (var i = 0; i < 3; i++)
+            {
+                session.Send("tap UPC Input");
+                session.Send("answer 955012340043");
+            }
+            WaitFor("row: SN000032");
+            Assert.DoesNotContain("row: ", session.Send("tap Invalid"));
+            session.Send("tap Scanning");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) adjusted in to A-01-01 (Found in stock)");
+            Assert.Equal((53, 5), ((int)session.Store.Serials.Single(s => s.SerialNo == "SN000032").Qty, (int)session.Store.Serials.Single(s => s.SerialNo == "SN000033").Qty));
+        }
+
+        [Fact]
         public void MigrationSendsTheTagsReadToTheChosenLocation()
         {
             session.SignIn();

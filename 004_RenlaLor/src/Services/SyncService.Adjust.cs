@@ -50,8 +50,8 @@ namespace RenlaLor.Services
             AdjustRequest<JsonLocationResponse>("Adjustment/GetSubWarehouses", Method.Get, null, ("WarehouseId", GlobalVariables.LoginAuth.Location.WarehouseId.ToString()));
 
         /// <summary>
-        /// The serials the scanned codes name (EPC, serial number, or a UPC's untagged lots), by
-        /// item, each with its state; a code the server does not know is left out.
+        /// The serials the scanned codes name (EPC, serial number, or a UPC's untagged lots, the UPC
+        /// then the item's Remark), by item, each with its state; a code the server does not know is left out.
         /// </summary>
         public static Task<JsonSkuResponse> CheckEpcReceivingStatusAsync(List<string> epcList) =>
             AdjustRequest<JsonSkuResponse>("Data/CheckEpcReceivingStatus", Method.Get, epcList);

@@ -14,9 +14,9 @@ namespace RenlaLor.ViewModels
 {
     /// <summary>
     /// Stock adjustment of a sub-warehouse with an adjustment type: adjust in takes registered
-    /// serials that are not in stock here, adjust out those that are; an untagged lot (its UPC)
-    /// counts one more each time it is scanned. The types and sub-warehouses not handed in come
-    /// from the server.
+    /// serials that are not in stock here, adjust out those that are; each scan of an untagged
+    /// item's UPC counts one unit more on one lot of it in the sub-warehouse. The types and
+    /// sub-warehouses not handed in come from the server.
     /// </summary>
     public class AdjustmentViewModel : SerialListViewModel
     {

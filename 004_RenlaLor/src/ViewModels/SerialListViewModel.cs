@@ -160,12 +160,15 @@ namespace RenlaLor.ViewModels
                 return new ResponseMessage { Message = resp.Message };
             }
             var found = resp.Details.SelectMany(d => d.OrderSerialList.Select(s => (Sku: d, Serial: s))).ToList();
+            // A UPC (its item's Remark) names the item's untagged lots: a scan of it takes one of them, a valid one where there is.
+            var byUpc = found.Where(f => f.Sku.Remark != null && f.Serial.EPC == null && !codes.Any(c => Same(f.Serial.Serial, c))).ToList();
+            found = found.Except(byUpc).Concat(byUpc.GroupBy(f => f.Sku).Select(g => g.OrderBy(f => Invalid(f.Serial) != null).First())).ToList();
             var done = new TaskCompletionSource<bool>();
             Device.BeginInvokeOnMainThread(() =>
             {
                 foreach (var (sku, serial) in found)
                     Add(sku, serial);
-                foreach (var code in codes.Where(c => !found.Any(f => Same(f.Serial.EPC, c) || Same(f.Serial.Serial, c))))
+                foreach (var code in codes.Where(c => !found.Any(f => Same(f.Serial.EPC, c) || Same(f.Serial.Serial, c) || Same(f.Sku.Remark, c))))
                     if (!AllSerials.Any(s => s.SerialNo == code))
                         AllSerials.Add(new JsonItemSerial { SerialNo = code, EpcNo = code, Remarks = "Not registered", IsInvalid = true, BoxColor = "Red" });
                 Refresh();

@@ -297,7 +297,7 @@ namespace WmsServer.Routes
         }
 
         /// <summary>The serials the codes name, by item: an EPC or serial number names one; a UPC (when
-        /// upc) the item's untagged lots.</summary>
+        /// upc) the item's untagged lots, and is the item's Remark.</summary>
         static JsonSkuResponse Check(Store store, List<string> codes, bool upc)
         {
             lock (store)
@@ -306,7 +306,10 @@ namespace WmsServer.Routes
                 if (upc)
                     found.AddRange(store.Items.Where(i => i.Barcodes.Any(b => codes.Any(c => Same(b.Code, c))))
                         .SelectMany(i => store.Serials.Where(s => s.ItemMasterCode == i.Code && s.Epc == null && s.IsActive)).Except(found));
-                return new JsonSkuResponse { Success = true, StatusCode = HttpStatusCode.OK, Details = Group(store, found) };
+                var details = Group(store, found);
+                if (upc)
+                    details.ForEach(d => d.Remark = codes.FirstOrDefault(c => store.Items.First(i => i.Code == d.ItemMasterCode).Barcodes.Any(b => Same(b.Code, c))));
+                return new JsonSkuResponse { Success = true, StatusCode = HttpStatusCode.OK, Details = details };
             }
         }
 
