@@ -250,6 +250,29 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void SubWarehouseTransferOfAUpcMovesOneUnitOfOneLotAScanAsANewLot()
+        {
+            session.SignIn();
+            session.Send("tap Sub-Warehouse Transfer");
+            WaitFor("A-01-01 / A-01-02");
+            session.Send("pick 2 A-01-01");
+            session.Send("pick 4 RCV-01");
+            for (var i = 0; i < 2; i++)
+            {
+                session.Send("tap UPC Input");
+                session.Send("answer 955012340043");
+            }
+            WaitFor("row: BAG-PPR-S");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) transferred from A-01-01 to RCV-01");
+            var lots = session.Store.Serials.Where(s => s.ItemMasterCode == "BAG-PPR-S" && s.WarehouseId == 1).Select(s => (s.SerialNo, s.BinCode, Qty: (int)s.Qty)).ToList();
+            Assert.Contains(("SN000032", "A-01-01", 48), lots);
+            Assert.Contains(("SN000033", "A-01-01", 5), lots);
+            Assert.Single(lots, l => l.BinCode == "RCV-01" && l.Qty == 2);
+        }
+
+        [Fact]
         public void TagConversionTagsTheScannedUntaggedStock()
         {
             session.SignIn();

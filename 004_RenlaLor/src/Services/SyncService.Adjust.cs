@@ -92,14 +92,14 @@ namespace RenlaLor.Services
                 SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
             });
 
-        /// <summary>Posts the transfer of serials from one sub-warehouse to another.</summary>
+        /// <summary>Posts the transfer of serials from one sub-warehouse to another; an untagged lot's line carries its quantity (AdjustedQty).</summary>
         public static Task<JsonResponse> UpdateSubWarehouseTransfer(JsonLocation origin, JsonLocation destination, List<JsonItemSerial> serials) =>
             AdjustRequest<JsonResponse>("Transfer/UpdateSubWarehouseTransfer", Method.Post, new JsonSerialAdjustPosting
             {
                 WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
                 Remark = origin.Code,
                 Remark2 = destination.Code,
-                SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
+                SerialDetailList = serials.Select(s => new JsonOrderSerial { ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.EpcNo, BaseQty = s.AdjustedQty }).ToList()
             });
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Text.Json;
 using System.Threading.Tasks;
 using JsonDataClass;
 using JsonDataClass.HHT;
@@ -50,16 +49,6 @@ namespace RenlaLor.ViewModels
             if (serial.IsIssued || serial.IsSold)
                 return "Issued or sold";
             return serial.EPC != null && InStock(serial) ? "In stock already" : null;
-        }
-
-        protected override void Rescanned(JsonItemSerial serial)
-        {
-            if (serial.EpcNo != null || serial.IsInvalid)
-                return;
-            var more = JsonSerializer.Deserialize<JsonItemSerial>(JsonSerializer.Serialize(serial));
-            more.AdjustedQty++;
-            AllSerials[AllSerials.IndexOf(serial)] = more;
-            ScannedSerials[ScannedSerials.IndexOf(serial)] = more;
         }
 
         public async void TakePhoto(JsonItemSerial item)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Threading.Tasks;
 using JsonDataClass;
 using JsonDataClass.HHT;
@@ -211,8 +212,16 @@ namespace RenlaLor.ViewModels
                 ScannedSerials.Add(item);
         }
 
-        /// <summary>A serial listed already is read again (an untagged lot's UPC scanned once more).</summary>
-        protected virtual void Rescanned(JsonItemSerial serial) { }
+        /// <summary>A serial listed already is read again: a valid untagged lot (its UPC scanned once more) counts one more.</summary>
+        void Rescanned(JsonItemSerial serial)
+        {
+            if (serial.EpcNo != null || serial.IsInvalid)
+                return;
+            var more = JsonSerializer.Deserialize<JsonItemSerial>(JsonSerializer.Serialize(serial));
+            more.AdjustedQty++;
+            AllSerials[AllSerials.IndexOf(serial)] = more;
+            ScannedSerials[ScannedSerials.IndexOf(serial)] = more;
+        }
 
         /// <summary>Shows the lists again after a change.</summary>
         protected virtual void Refresh()

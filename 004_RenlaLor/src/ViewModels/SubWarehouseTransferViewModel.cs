@@ -12,8 +12,9 @@ namespace RenlaLor.ViewModels
 {
     /// <summary>
     /// Transfer between two sub-warehouses of the working location: the serials scanned that are
-    /// in stock in the origin go to the destination (UpdateSubWarehouseTransfer). The sub-warehouses
-    /// not handed in come from the server.
+    /// in stock in the origin go to the destination (UpdateSubWarehouseTransfer); each scan of an
+    /// untagged item's UPC moves one unit of one lot of it. The sub-warehouses not handed in come
+    /// from the server.
     /// </summary>
     public class SubWarehouseTransferViewModel : SerialListViewModel
     {

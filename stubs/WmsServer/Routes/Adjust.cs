@@ -151,17 +151,7 @@ namespace WmsServer.Routes
                     var bad = split.FirstOrDefault(d => d.BaseQty <= 0 || d.BaseQty >= lots.First(s => s.ItemSerialId == (long)d.ItemSerialId).Qty);
                     if (bad != null)
                         return Refused($"Split quantity {bad.BaseQty} must be above 0 and below the quantity of {bad.Serial}");
-                    var created = split.Select(d =>
-                    {
-                        var lot = lots.First(s => s.ItemSerialId == (long)d.ItemSerialId);
-                        lot.Qty -= d.BaseQty;
-                        var copy = System.Text.Json.JsonSerializer.Deserialize<Serial>(System.Text.Json.JsonSerializer.Serialize(lot));
-                        copy.ItemSerialId = store.Serials.Max(s => s.ItemSerialId) + 1;
-                        copy.SerialNo = $"SN{copy.ItemSerialId:000000}";
-                        copy.Qty = d.BaseQty;
-                        store.Serials.Add(copy);
-                        return copy.SerialNo;
-                    }).ToList();
+                    var created = split.Select(d => SplitOff(store, lots.First(s => s.ItemSerialId == (long)d.ItemSerialId), d.BaseQty).SerialNo).ToList();
                     return Done("New serial(s) " + string.Join(", ", created));
                 }
             });
@@ -215,17 +205,24 @@ namespace WmsServer.Routes
                 }
             });
 
-            // Transfer between two sub-warehouses (bins) of the warehouse (Remark: from, Remark2: to).
+            // Transfer between two sub-warehouses (bins) of the warehouse (Remark: from, Remark2: to;
+            // BaseQty: the quantity of an untagged lot, which moves as a new lot when less than the lot).
             app.MapPost(Api + "Transfer/UpdateSubWarehouseTransfer", (JsonSerialAdjustPosting posting) =>
             {
                 lock (store)
                 {
                     if (posting.Remark == posting.Remark2 || !store.Bins.Any(b => b.Code == posting.Remark2 && b.WarehouseId == posting.WarehouseId))
                         return Refused($"Sub warehouse {posting.Remark2} cannot be transferred to");
-                    var refusal = Serials(store, posting.SerialIdDetails, s => store.InStock(s, posting.WarehouseId) && s.BinCode == posting.Remark, "transferred", out var serials);
+                    var lines = posting.SerialDetailList ?? new List<JsonOrderSerial>();
+                    var refusal = Serials(store, lines.Select(l => l.ItemSerialId).ToList(),
+                        s => store.InStock(s, posting.WarehouseId) && s.BinCode == posting.Remark && (s.Epc != null || s.Qty >= Line(lines, s).BaseQty), "transferred", out var serials);
                     if (refusal != null)
                         return refusal;
-                    serials.ForEach(s => s.BinCode = posting.Remark2);
+                    foreach (var s in serials)
+                    {
+                        var qty = s.Epc == null ? Line(lines, s).BaseQty : 0;
+                        (qty > 0 && qty < s.Qty ? SplitOff(store, s, qty) : s).BinCode = posting.Remark2;
+                    }
                     return Done($"{serials.Count} serial(s) transferred from {posting.Remark} to {posting.Remark2}");
                 }
             });
@@ -275,6 +272,18 @@ namespace WmsServer.Routes
             !s.IsDisposed && !s.IsWriteOff && !s.IsSold && !s.IsIssued && (s.Epc == null || !store.InStock(s, warehouseId));
 
         static JsonOrderSerial Line(List<JsonOrderSerial> lines, Serial s) => lines.First(l => l.ItemSerialId == (ulong)s.ItemSerialId);
+
+        /// <summary>Takes qty off the untagged lot into a new serial beside it, as a split does.</summary>
+        static Serial SplitOff(Store store, Serial lot, int qty)
+        {
+            lot.Qty -= qty;
+            var copy = System.Text.Json.JsonSerializer.Deserialize<Serial>(System.Text.Json.JsonSerializer.Serialize(lot));
+            copy.ItemSerialId = store.Serials.Max(s => s.ItemSerialId) + 1;
+            copy.SerialNo = $"SN{copy.ItemSerialId:000000}";
+            copy.Qty = qty;
+            store.Serials.Add(copy);
+            return copy;
+        }
 
         /// <summary>The serials of the ids, or the refusal: none given, one unknown, or one that fits not.</summary>
         static JsonResponse Serials(Store store, IEnumerable<ulong> ids, Func<Serial, bool> fits, string done, out List<Serial> serials)
