@@ -63,6 +63,14 @@ namespace RenlaLor.Tests
             session.Send("answer Yes");
             WaitFor("1 serial(s) written off");
             Assert.True(session.Store.Serials.Single(s => s.SerialNo == "SN000023").IsWriteOff);
+            // Item Query names the write-off, not the serial's being inactive.
+            session.Send("answer OK");
+            session.Send("menu");
+            session.Send("tap Item Query");
+            session.Send("type Search... SN000023");
+            session.Send("tap searchWhite.png");
+            WaitFor("-- popup ItemDetailsPopupPage");
+            Assert.Contains("Status: Write Off", session.Host.Screen);
         }
 
         [Fact]
@@ -183,6 +191,28 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void AdjustmentCountsEachUpcScanAsOneUnitOfOneLotInTheSubWarehouse()
+        {
+            session.SignIn();
+            session.Send("tap Adjustment");
+            WaitFor("Warehouse Location");
+            session.Send("pick 2 A-01-01");
+            session.Send("pick 4 Found in stock");
+            for (var i = 0; i < 3; i++)
+            {
+                session.Send("tap UPC Input");
+                session.Send("answer 955012340043");
+            }
+            WaitFor("row: SN000032");
+            Assert.DoesNotContain("row: ", session.Send("tap Invalid"));
+            session.Send("tap Scanning");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) adjusted in to A-01-01 (Found in stock)");
+            Assert.Equal((53, 5), ((int)session.Store.Serials.Single(s => s.SerialNo == "SN000032").Qty, (int)session.Store.Serials.Single(s => s.SerialNo == "SN000033").Qty));
+        }
+
+        [Fact]
         public void MigrationSendsTheTagsReadToTheChosenLocation()
         {
             session.SignIn();
@@ -225,6 +255,29 @@ namespace RenlaLor.Tests
             WaitFor("1 serial(s) transferred from A-01-01 to RCV-01");
             Assert.Equal("RCV-01", session.Store.Serials.Single(s => s.SerialNo == "SN000001").BinCode);
             Assert.Equal("A-01-02", session.Store.Serials.Single(s => s.SerialNo == "SN000004").BinCode);
+        }
+
+        [Fact]
+        public void SubWarehouseTransferOfAUpcMovesOneUnitOfOneLotAScanAsANewLot()
+        {
+            session.SignIn();
+            session.Send("tap Sub-Warehouse Transfer");
+            WaitFor("A-01-01 / A-01-02");
+            session.Send("pick 2 A-01-01");
+            session.Send("pick 4 RCV-01");
+            for (var i = 0; i < 2; i++)
+            {
+                session.Send("tap UPC Input");
+                session.Send("answer 955012340043");
+            }
+            WaitFor("row: BAG-PPR-S");
+            session.Send("tap Confirm");
+            session.Send("answer Yes");
+            WaitFor("1 serial(s) transferred from A-01-01 to RCV-01");
+            var lots = session.Store.Serials.Where(s => s.ItemMasterCode == "BAG-PPR-S" && s.WarehouseId == 1).Select(s => (s.SerialNo, s.BinCode, Qty: (int)s.Qty)).ToList();
+            Assert.Contains(("SN000032", "A-01-01", 48), lots);
+            Assert.Contains(("SN000033", "A-01-01", 5), lots);
+            Assert.Single(lots, l => l.BinCode == "RCV-01" && l.Qty == 2);
         }
 
         [Fact]

@@ -50,8 +50,8 @@ namespace RenlaLor.Services
             AdjustRequest<JsonLocationResponse>("Adjustment/GetSubWarehouses", Method.Get, null, ("WarehouseId", GlobalVariables.LoginAuth.Location.WarehouseId.ToString()));
 
         /// <summary>
-        /// The serials the scanned codes name (EPC, serial number, or a UPC's untagged lots), by
-        /// item, each with its state; a code the server does not know is left out.
+        /// The serials the scanned codes name (EPC, serial number, or a UPC's untagged lots, the UPC
+        /// then the item's Remark), by item, each with its state; a code the server does not know is left out.
         /// </summary>
         public static Task<JsonSkuResponse> CheckEpcReceivingStatusAsync(List<string> epcList) =>
             AdjustRequest<JsonSkuResponse>("Data/CheckEpcReceivingStatus", Method.Get, epcList);
@@ -92,14 +92,14 @@ namespace RenlaLor.Services
                 SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
             });
 
-        /// <summary>Posts the transfer of serials from one sub-warehouse to another.</summary>
+        /// <summary>Posts the transfer of serials from one sub-warehouse to another; an untagged lot's line carries its quantity (AdjustedQty).</summary>
         public static Task<JsonResponse> UpdateSubWarehouseTransfer(JsonLocation origin, JsonLocation destination, List<JsonItemSerial> serials) =>
             AdjustRequest<JsonResponse>("Transfer/UpdateSubWarehouseTransfer", Method.Post, new JsonSerialAdjustPosting
             {
                 WarehouseId = GlobalVariables.LoginAuth.Location.WarehouseId,
                 Remark = origin.Code,
                 Remark2 = destination.Code,
-                SerialIdDetails = serials.Select(s => (ulong)s.ItemSerialId).ToList()
+                SerialDetailList = serials.Select(s => new JsonOrderSerial { ItemSerialId = (ulong)s.ItemSerialId, Serial = s.SerialNo, EPC = s.EpcNo, BaseQty = s.AdjustedQty }).ToList()
             });
 
         /// <summary>

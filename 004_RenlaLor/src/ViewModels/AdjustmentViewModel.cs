@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Text.Json;
 using System.Threading.Tasks;
 using JsonDataClass;
 using JsonDataClass.HHT;
@@ -14,9 +13,9 @@ namespace RenlaLor.ViewModels
 {
     /// <summary>
     /// Stock adjustment of a sub-warehouse with an adjustment type: adjust in takes registered
-    /// serials that are not in stock here, adjust out those that are; an untagged lot (its UPC)
-    /// counts one more each time it is scanned. The types and sub-warehouses not handed in come
-    /// from the server.
+    /// serials that are not in stock here, adjust out those that are; each scan of an untagged
+    /// item's UPC counts one unit more on one lot of it in the sub-warehouse. The types and
+    /// sub-warehouses not handed in come from the server.
     /// </summary>
     public class AdjustmentViewModel : SerialListViewModel
     {
@@ -50,16 +49,6 @@ namespace RenlaLor.ViewModels
             if (serial.IsIssued || serial.IsSold)
                 return "Issued or sold";
             return serial.EPC != null && InStock(serial) ? "In stock already" : null;
-        }
-
-        protected override void Rescanned(JsonItemSerial serial)
-        {
-            if (serial.EpcNo != null || serial.IsInvalid)
-                return;
-            var more = JsonSerializer.Deserialize<JsonItemSerial>(JsonSerializer.Serialize(serial));
-            more.AdjustedQty++;
-            AllSerials[AllSerials.IndexOf(serial)] = more;
-            ScannedSerials[ScannedSerials.IndexOf(serial)] = more;
         }
 
         public async void TakePhoto(JsonItemSerial item)

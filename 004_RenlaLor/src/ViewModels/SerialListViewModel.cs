@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Threading.Tasks;
 using JsonDataClass;
 using JsonDataClass.HHT;
@@ -160,12 +161,15 @@ namespace RenlaLor.ViewModels
                 return new ResponseMessage { Message = resp.Message };
             }
             var found = resp.Details.SelectMany(d => d.OrderSerialList.Select(s => (Sku: d, Serial: s))).ToList();
+            // A UPC (its item's Remark) names the item's untagged lots: a scan of it takes one of them, a valid one where there is.
+            var byUpc = found.Where(f => f.Sku.Remark != null && f.Serial.EPC == null && !codes.Any(c => Same(f.Serial.Serial, c))).ToList();
+            found = found.Except(byUpc).Concat(byUpc.GroupBy(f => f.Sku).Select(g => g.OrderBy(f => Invalid(f.Serial) != null).First())).ToList();
             var done = new TaskCompletionSource<bool>();
             Device.BeginInvokeOnMainThread(() =>
             {
                 foreach (var (sku, serial) in found)
                     Add(sku, serial);
-                foreach (var code in codes.Where(c => !found.Any(f => Same(f.Serial.EPC, c) || Same(f.Serial.Serial, c))))
+                foreach (var code in codes.Where(c => !found.Any(f => Same(f.Serial.EPC, c) || Same(f.Serial.Serial, c) || Same(f.Sku.Remark, c))))
                     if (!AllSerials.Any(s => s.SerialNo == code))
                         AllSerials.Add(new JsonItemSerial { SerialNo = code, EpcNo = code, Remarks = "Not registered", IsInvalid = true, BoxColor = "Red" });
                 Refresh();
@@ -208,8 +212,16 @@ namespace RenlaLor.ViewModels
                 ScannedSerials.Add(item);
         }
 
-        /// <summary>A serial listed already is read again (an untagged lot's UPC scanned once more).</summary>
-        protected virtual void Rescanned(JsonItemSerial serial) { }
+        /// <summary>A serial listed already is read again: a valid untagged lot (its UPC scanned once more) counts one more.</summary>
+        void Rescanned(JsonItemSerial serial)
+        {
+            if (serial.EpcNo != null || serial.IsInvalid)
+                return;
+            var more = JsonSerializer.Deserialize<JsonItemSerial>(JsonSerializer.Serialize(serial));
+            more.AdjustedQty++;
+            AllSerials[AllSerials.IndexOf(serial)] = more;
+            ScannedSerials[ScannedSerials.IndexOf(serial)] = more;
+        }
 
         /// <summary>Shows the lists again after a change.</summary>
         protected virtual void Refresh()
