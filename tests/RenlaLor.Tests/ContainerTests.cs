@@ -106,7 +106,7 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void ChecksACartonAgainstWhatItHoldsAndQueriesAContainer()
+        public void ChecksACartonAgainstWhatItHoldsAndQueriesAContainerScannedOrKeyedIn()
         {
             session.SignIn();
             ChainwayModel.readerModel.Connect();
@@ -123,17 +123,12 @@ namespace RenlaLor.Tests
             session.Send("tap Container Query");
             session.Send("scan CTN-0001");
             Assert.True(session.Host.WaitFor("row: TS-RED-L | Cotton T-Shirt Red L | 2 | PCS", TimeSpan.FromSeconds(10)), session.Host.Screen);
-        }
-
-        [Fact]
-        public void TheContainerQueryTileQueriesATypedCodeAndCancelLeavesIt()
-        {
-            session.SignIn();
+            Assert.DoesNotContain("ContainerQueryPopupPage", session.Send("tap Cancel"));
+            // A code keyed in and confirmed is queried as a scanned one is.
             session.Send("tap Container Query");
             session.Send("type Input... CTN-0001");
             session.Send("tap Confirm");
             Assert.True(session.Host.WaitFor("row: TS-RED-L | Cotton T-Shirt Red L | 2 | PCS", TimeSpan.FromSeconds(10)), session.Host.Screen);
-            Assert.DoesNotContain("ContainerQueryPopupPage", session.Send("tap Cancel"));
         }
     }
 }

@@ -72,20 +72,12 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
-        public void SettingsBackShowsTheShellsMainMenu()
-        {
-            session.SignIn();
-            session.Send("menu");
-            session.Send("tap Settings");
-            Assert.StartsWith("== AboutPage \"Main Menu\"", session.Send("tap Back.png"));
-        }
-
-        [Fact]
-        public void TheShellsMenuOpensSettingsAndSignsOut()
+        public void TheShellsMenuOpensSettingsWhoseBackShowsTheMainMenuAndSignsOut()
         {
             session.SignIn();
             session.Send("menu");
             Assert.StartsWith("== SettingsPage", session.Send("tap Settings"));
+            Assert.StartsWith("== AboutPage \"Main Menu\"", session.Send("tap Back.png"));
             session.Send("menu");
             session.Send("tap Logout");
             session.Send("tap Yes");
