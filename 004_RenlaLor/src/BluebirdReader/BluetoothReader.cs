@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
@@ -466,10 +467,14 @@ namespace RenlaLor.BluebirdReader
                 List<string> split = epc.Split(";").ToList();
                 var tag = new TagModel();
 
-                // Skips the first four characters of the ID field. A field shorter than that
-                // throws here, as does an RSSI text that is not a number.
+                // Skips the first four characters of the ID field. A record whose ID field is
+                // shorter than that, or whose RSSI text is not a number, is dropped.
+                if (split[0].Length < 4 || !double.TryParse(split[1].Replace("rssi:", ""), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double parsedRssi))
+                {
+                    return;
+                }
                 tag.TagID = split[0].Substring(4);
-                tag.RSSI = double.Parse(split[1].Replace("rssi:", ""));
+                tag.RSSI = parsedRssi;
                 tag.COUNT = 1;
 
                 // In normal mode each read is reported on its own, as a one-element array with
