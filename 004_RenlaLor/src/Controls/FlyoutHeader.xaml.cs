@@ -8,6 +8,7 @@ namespace RenlaLor.Controls
     {
         public FlyoutHeader()
         {
+            InitializeComponent();
         }
     }
 }
