@@ -44,17 +44,17 @@ namespace RenlaLor.Data
         {
             if (type == "")
             {
-                // In C#, && binds tighter than ||, so the company filter applies only to the
-                // Warehouse match here.
-                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId).AsEnumerable();
+                // In C#, && binds tighter than ||, so the keyword matches are grouped before the
+                // company filter applies.
+                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => (cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword)) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId).AsEnumerable();
             }
             else if (type == "Group")
             {
-                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId).AsEnumerable();
+                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => (cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword)) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId).AsEnumerable();
             }
             else
             {
-                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId).AsEnumerable();
+                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => (cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword)) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId).AsEnumerable();
             }
         }
 
@@ -73,9 +73,9 @@ namespace RenlaLor.Data
             {
                 if (type == "")
                 {
-                    // In C#, && binds tighter than ||, so only the Warehouse match is limited to
-                    // the current company.
-                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId);
+                    // In C#, && binds tighter than ||, so the keyword matches are grouped and every
+                    // match is limited to the current company.
+                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => (cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword)) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId);
                     item.ToList();
                     if (item != null)
                     {
@@ -85,7 +85,7 @@ namespace RenlaLor.Data
                 }
                 else if (type == "Group")
                 {
-                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId);
+                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => (cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword)) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId);
                     item.ToList();
                     if (item != null)
                     {
@@ -94,7 +94,7 @@ namespace RenlaLor.Data
                 }
                 else
                 {
-                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId);
+                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(cust => (cust.SerialNo.Contains(keyword) || cust.ItemCode.Contains(keyword) || cust.Location.Contains(keyword) || cust.UOM.Contains(keyword) || cust.Warehouse.Contains(keyword)) && cust.CompanyId == GlobalVariables.LoginAuth.CompanyId);
                     item.ToList();
                     if (item != null)
                     {
@@ -110,7 +110,7 @@ namespace RenlaLor.Data
             // Uses the same lock as the writers so reads here do not interleave with a save.
             lock (collisionLock)
             {
-                return GlobalVariables.DBConn.database.Query<BlindStockCountSNItemData>("SELECT * FROM Item WHERE BlindStockCountSNItemDataNo = ? AND ", itemCode);
+                return GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().Where(x => x.ItemCode == itemCode && x.CompanyId == GlobalVariables.LoginAuth.CompanyId).ToList();
             }
         }
 
@@ -199,13 +199,17 @@ namespace RenlaLor.Data
                 }
                 if (itemInstance.SerialNo != "")
                 {
-                    // This match is by serial only, with no company filter, so a serial saved
-                    // under another company still leads to Update.
-                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().FirstOrDefault(x => x.SerialNo == itemInstance.SerialNo);                    
+                    // This match is by serial within the current company, so a serial saved
+                    // under another company leads to Insert.
+                    var item = GlobalVariables.DBConn.database.Table<BlindStockCountSNItemData>().FirstOrDefault(x => x.SerialNo == itemInstance.SerialNo && x.CompanyId == GlobalVariables.LoginAuth.CompanyId);
                     if (item != null)
                     {
-                        // Update matches on the primary key of itemInstance, not on the row found
-                        // above.
+                        // Update matches on the primary key of itemInstance; a new record takes
+                        // the key of the row found above.
+                        if (itemInstance.Id == 0)
+                        {
+                            itemInstance.Id = item.Id;
+                        }
                         GlobalVariables.DBConn.database.Update(itemInstance);
                         GlobalVariables.DBConn.database.Commit();
                         return itemInstance.Id;
