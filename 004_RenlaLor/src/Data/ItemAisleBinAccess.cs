@@ -75,12 +75,11 @@ namespace RenlaLor.Data
 			return GlobalVariables.DBConn.database.Table<ItemAisleBin>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.IsActive == true).ToList();
 		}
 		/// <summary>
-		/// The warehouse argument is not used in the filter; this returns the same rows as the
-		/// parameterless overload.
+		/// Returns the active rows of the parameterless overload that belong to the given warehouse.
 		/// </summary>
 		public List<ItemAisleBin> GetAllItemAisleBin(string warehouse)
 		{
-			return GlobalVariables.DBConn.database.Table<ItemAisleBin>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.IsActive == true).ToList();
+			return GlobalVariables.DBConn.database.Table<ItemAisleBin>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.IsActive == true && i.Warehouse == warehouse).ToList();
 		}
 
 		public int SaveItemAisleBin(ItemAisleBin itemInstance)
