@@ -75,8 +75,8 @@ namespace RenlaLor.Data
 		}
 		public List<ItemBin> GetAllItemBin(string warehouse)
 		{
-			// The warehouse parameter plays no part in the query.
-			return GlobalVariables.DBConn.database.Table<ItemBin>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.IsActive == true).ToList();
+			// Only active bins of the given warehouse are returned.
+			return GlobalVariables.DBConn.database.Table<ItemBin>().Where(i => i.Warehouse == warehouse && i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.IsActive == true).ToList();
 		}
 
 		public int SaveItemBin(ItemBin itemInstance)
