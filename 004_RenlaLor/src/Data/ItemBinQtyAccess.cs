@@ -80,9 +80,8 @@ namespace RenlaLor.Data
 
         public decimal GetItemBinCount(int itemId, int locationId, string uom)
         {
-            // Reads Qty straight from FirstOrDefault, so a missing item/bin/UOM row throws
-            // NullReferenceException instead of returning 0.
-            return GlobalVariables.DBConn.database.Table<ItemBinQty>().FirstOrDefault(i => i.ItemId == itemId && i.BinId == locationId && i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.UOM == uom).Qty;
+            // Reads Qty from FirstOrDefault; a missing item/bin/UOM row yields 0.
+            return GlobalVariables.DBConn.database.Table<ItemBinQty>().FirstOrDefault(i => i.ItemId == itemId && i.BinId == locationId && i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.UOM == uom)?.Qty ?? 0;
         }
 
         public ItemBinQty GetItemBinQty(int id)
