@@ -162,7 +162,7 @@ namespace RenlaLor.Data
         {
             lock (collisionLock)
             {
-                return GlobalVariables.DBConn.database.Query<RenlaLor.Models.ItemData>("SELECT * FROM Item WHERE ItemCode = ? AND ", itemCode).AsEnumerable();
+                return GlobalVariables.DBConn.database.Query<RenlaLor.Models.ItemData>("SELECT * FROM Item WHERE ItemCode = ?", itemCode).AsEnumerable();
             }
         }
 
