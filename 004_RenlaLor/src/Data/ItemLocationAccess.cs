@@ -79,12 +79,15 @@ namespace RenlaLor.Data
         {
             lock (collisionLock)
             {
-                // An existing row is detected by code and warehouse among active rows of this
-                // company, yet Update matches on the primary key, so the instance must carry the
-                // Id of that row for the update to hit it.
-                if (GetItemLocation(itemInstance.Code, itemInstance.WarehouseId) != null)
+                // Update matches on the primary key; an instance without an Id takes the Id of the
+                // active row of this company with the same code and warehouse, if there is one.
+                ItemLocation existing = GetItemLocation(itemInstance.Code, itemInstance.WarehouseId);
+                if (itemInstance.Id == 0 && existing != null)
                 {
-                    GlobalVariables.DBConn.database.Update(itemInstance);
+                    itemInstance.Id = existing.Id;
+                }
+                if (itemInstance.Id != 0 && GlobalVariables.DBConn.database.Update(itemInstance) > 0)
+                {
                     return itemInstance.Id;
                 }
                 else
