@@ -70,9 +70,8 @@ namespace RenlaLor.Data
 
         public decimal GetItemLocationCount(int itemId, int locationId, string uom)
         {
-            // Throws NullReferenceException when no row matches, because Qty is read from a null
-            // result; use GetItemLocationQty first if the row may be missing.
-            return GlobalVariables.DBConn.database.Table<ItemLocationQty>().FirstOrDefault(i => i.ItemId == itemId && i.LocationId == locationId && i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.UOM == uom).Qty;
+            // Returns zero when no row matches.
+            return GlobalVariables.DBConn.database.Table<ItemLocationQty>().FirstOrDefault(i => i.ItemId == itemId && i.LocationId == locationId && i.CompanyId == GlobalVariables.LoginAuth.CompanyId && i.UOM == uom)?.Qty ?? 0m;
         }
 
         public ItemLocationQty GetItemLocationQty(int id)
