@@ -87,9 +87,8 @@ namespace RenlaLor.Data
         {
             lock (collisionLock)
             {
-                // Raw SQL here skips the company and IsActive filters the LINQ lookups apply, so
-                // inactive rows and other companies' rows are returned.
-                var v = GlobalVariables.DBConn.database.Query<ItemUOM>("SELECT * FROM ItemUOM WHERE ItemCode = ? AND UOM = ?", itemCode, uom);
+                // Raw SQL here applies the same company and IsActive filters as the LINQ lookups.
+                var v = GlobalVariables.DBConn.database.Query<ItemUOM>("SELECT * FROM ItemUOM WHERE ItemCode = ? AND UOM = ? AND IsActive = 1 AND CompanyId = ?", itemCode, uom, GlobalVariables.LoginAuth.CompanyId);
 
                 return v.AsEnumerable();
             }
