@@ -82,6 +82,7 @@ namespace RenlaLor.Data
                 }
                 catch (System.Exception)
                 {
+                    throw;
                 }
 
             }
@@ -118,6 +119,7 @@ namespace RenlaLor.Data
                 }
                 catch (System.Exception)
                 {
+                    throw;
                 }
             }
         }
@@ -138,6 +140,7 @@ namespace RenlaLor.Data
                 }
                 catch (System.Exception)
                 {
+                    throw;
                 }
             }
         }
@@ -160,6 +163,7 @@ namespace RenlaLor.Data
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }
