@@ -105,7 +105,7 @@ namespace RenlaLor.Data
         {
             lock (collisionLock)
             {
-                return GlobalVariables.DBConn.database.Query<StockCountSNItemData>("SELECT * FROM Item WHERE StockCountSNItemDataNo = ? AND ", itemCode);
+                return GlobalVariables.DBConn.database.Table<StockCountSNItemData>().Where(i => i.ItemCode == itemCode).ToList();
             }
         }
 
@@ -195,8 +195,8 @@ namespace RenlaLor.Data
 
         /// <summary>
         /// A row counts as existing when any row has the same SerialNo, whatever its company. The
-        /// Update then writes by itemInstance's own primary key. An empty SerialNo writes nothing
-        /// and returns the incoming Id.
+        /// Update then writes by itemInstance's own primary key; where that key matches no row, the
+        /// instance is inserted. An empty SerialNo writes nothing and returns the incoming Id.
         /// </summary>
         public int SaveItem(StockCountSNItemData itemInstance)
         {
@@ -215,7 +215,10 @@ namespace RenlaLor.Data
 
                     if (xxx != null)
                     {
-                        GlobalVariables.DBConn.database.Update(itemInstance);
+                        if (GlobalVariables.DBConn.database.Update(itemInstance) == 0)
+                        {
+                            GlobalVariables.DBConn.database.Insert(itemInstance);
+                        }
                         GlobalVariables.DBConn.database.Commit();
                         return itemInstance.Id;
                     }
@@ -242,8 +245,9 @@ namespace RenlaLor.Data
                     GlobalVariables.DBConn.database.BeginTransaction();
                 }
 
-                // This lookup runs against the Items snapshot, so a row stored since the last
-                // rebuild is not found here.
+                // The Items snapshot is rebuilt from the table first, so this lookup sees rows
+                // stored or deleted by any other path.
+                Items = new ObservableCollection<StockCountSNItemData>(GlobalVariables.DBConn.database.Table<StockCountSNItemData>());
                 var xxx = GetItem(itemInstance.SerialNo, uom, loc);
                 
                 if (xxx != null)
