@@ -39,9 +39,8 @@ namespace RenlaLor.Data
         {
             lock (collisionLock)
             {
-                // This query filters on name only, so groups of every company and inactive ones
-                // are returned.
-                return GlobalVariables.DBConn.database.Query<StockGroup>("SELECT * FROM StockGroup WHERE StockGroupName = ?", stockGroupName);
+                // This query filters on name, the current company and active status.
+                return GlobalVariables.DBConn.database.Query<StockGroup>("SELECT * FROM StockGroup WHERE StockGroupName = ? AND CompanyId = ? AND IsActive = 1", stockGroupName, GlobalVariables.LoginAuth.CompanyId);
             }
         }
 
