@@ -66,7 +66,7 @@ namespace RenlaLor.Tests
             session.Send("tap Sign here");
             Assert.Contains("? Success: Delivery order DO-0001 delivered", session.Send("tap Confirm"));
             Assert.True(session.Store.Orders.First(o => o.OrderNo == "DO-0001").IsClosed);
-            var saved = File.ReadAllBytes(Path.Combine(Android.Content.Context.DataDir, "storage", "Pictures", "signature.png"));
+            var saved = File.ReadAllBytes(Path.Combine(Android.Content.Context.DataDir, "storage", "Pictures", "DO-0001.png"));
             Assert.Equal(new byte[] { 137, 80, 78, 71 }, saved[..4]);
             Assert.DoesNotContain("DO-0001", session.Send("answer OK"));
         }

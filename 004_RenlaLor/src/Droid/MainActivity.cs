@@ -154,8 +154,8 @@ namespace RenlaLor.Droid
 
         private async Task<bool> OnSaveSignature(System.IO.Stream bitmap, string filename)
         {
-            string path = System.IO.Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).AbsolutePath, "signature.png");
-            using (var dest = System.IO.File.OpenWrite(path))
+            string path = System.IO.Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).AbsolutePath, filename);
+            using (var dest = System.IO.File.Create(path))
             {
                 await bitmap.CopyToAsync(dest);
             }
@@ -265,7 +265,7 @@ namespace RenlaLor.Droid
                     }
 
                 }
-                catch (Java.Lang.Exception ex)
+                catch (System.Exception ex)
                 {
                     System.Console.WriteLine("Sample app Exception " + ex.Message);
                 }
