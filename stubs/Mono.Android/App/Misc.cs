@@ -41,7 +41,10 @@ namespace Android.Media
         Java.IO.FileDescriptor source;
         public void SetDataSource(Java.IO.FileDescriptor fd, long offset, long length) => source = fd;
         public void Prepare() { if (source == null) throw new Java.Lang.IllegalStateException(); }
-        public void Start() { }
+        public event EventHandler Completion;
+        // No sound is played here: playback completes as soon as it starts.
+        public void Start() => Completion?.Invoke(this, EventArgs.Empty);
+        public void Release() => source = null;
     }
 }
 

@@ -22,6 +22,7 @@ namespace RenlaLor.Droid.Util
                 var fd = Android.App.Application.Context.Assets.OpenFd(fileName);
                 player.SetDataSource(fd.FileDescriptor, fd.StartOffset, fd.Length);
                 player.Prepare();
+                player.Completion += (sender, e) => player.Release();
                 player.Start();
             }
             catch (Exception ex)
