@@ -68,11 +68,20 @@ namespace RenlaLor.Models
                         {
                             // These run only after a successful connect, each awaited before the
                             // next, so the reader gets its setup commands in this order.
-                            await kciModel.SendOpenComm();
-                            await kciModel.SendGetVersion();
-                            await kciModel.SendGetType();
-                            await kciModel.SendSetDefaultParam();
-                            await kciModel.SendSetTagFocus(0);                            
+                            try
+                            {
+                                await kciModel.SendOpenComm();
+                                await kciModel.SendGetVersion();
+                                await kciModel.SendGetType();
+                                await kciModel.SendSetDefaultParam();
+                                await kciModel.SendSetTagFocus(0);
+                            }
+                            catch (Exception)
+                            {
+                                // A reader whose setup did not finish is not reported as connected.
+                                status = false;
+                                await kciModel.Disconnect(null);
+                            }
                         }                        
                     }
                 }
