@@ -29,8 +29,8 @@ namespace RenlaLor.Services
 		{
 		    try
 		    {
-		        _isAutoLogin = isAutoLogin;
                 await DisconnectAsync(); // Cleanup existing connection
+		        _isAutoLogin = isAutoLogin;
                 var hubUrl = $"{GlobalSettings.ServerHost}:{GlobalSettings.ServerPort}/logouthub";
 		        // Automatic reconnect tries after 0, 2, 5 and 10 seconds, then stops, and the
 		        // connection closes.
