@@ -199,6 +199,7 @@ namespace RenlaLor.ViewModels
                             x.ItemMasterId == scannedItemMasterId).OrderSerialList.FirstOrDefault(x => x.EPC == data)
                         .IsScan = true;
                     ScannedSerialCount++;
+                    PendingSerialCount--;
                 }
             }
         }
