@@ -343,8 +343,7 @@ namespace RenlaLor.ViewModels
 
         /// <summary>
         /// Moves pending reads from EpcQueryList into a batch on EpcQueryQueue. EPCs already in
-        /// ScannedEpcList are filtered out, and Distinct is applied only when nothing has been
-        /// scanned yet.
+        /// ScannedEpcList are filtered out, and Distinct is applied so each EPC is queued once.
         /// </summary>
         public void QueueProduce()
         {
@@ -356,7 +355,7 @@ namespace RenlaLor.ViewModels
 
                     if (ScannedEpcList.Count > 0)
                     {
-                        foreach (string epc in EpcQueryList.ToList())
+                        foreach (string epc in EpcQueryList.Distinct().ToList())
                         {
                             if (!ScannedEpcList.Any(x => x.Equals(epc)))
                             {
@@ -587,6 +586,10 @@ namespace RenlaLor.ViewModels
             }
             catch (Exception)
             {
+                foreach (var epc in epcList)
+                {
+                    ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                }
             }
             return success;
         }
