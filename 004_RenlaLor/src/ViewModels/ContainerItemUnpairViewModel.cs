@@ -218,9 +218,11 @@ namespace RenlaLor.ViewModels
 
             // Tags arrive sorted by RSSI then COUNT, both descending, so index 0 is the strongest
             // read above the threshold.
-            ToBeSelectedEpc = passingTags[0].TagID.Trim().ToUpper();
+            var epc = passingTags[0].TagID.Trim().ToUpper();
+            var isNewEpc = epc != ToBeSelectedEpc;
+            ToBeSelectedEpc = epc;
 
-            if (!IsConfirming)
+            if (!IsConfirming || isNewEpc)
             {
                 IsConfirming = true;
                 // The timer starts only on the first strong read of a run; ShowMoveCloser,
