@@ -642,7 +642,10 @@ namespace RenlaLor.ViewModels
         {
             if (CrossConnectivity.Current.IsConnected && GlobalSettings.AutoQuery)
             {
-                EpcQueryList.Add(data);
+                lock (EpcQueryList)
+                {
+                    EpcQueryList.Add(data);
+                }
             }
             else
             {
@@ -726,15 +729,18 @@ namespace RenlaLor.ViewModels
                         // The batch is recorded as scanned before it is queried, so repeat reads
                         // that arrive while the query is in flight are filtered out above.
                         ScannedEpcList.AddRange(queryList);
-                        EpcQueryQueue.Enqueue(queryList);
-                        EpcQueryList.Clear();
-
-                        // Starts a worker only when none is queued or running. Later batches are
-                        // picked up by the existing loop.
-                        if (!_delegateQueuedOrRunning)
+                        lock (EpcQueryQueue)
                         {
-                            _delegateQueuedOrRunning = true;
-                            ThreadPool.UnsafeQueueUserWorkItem(ProcessQueuedItems, null);
+                            EpcQueryQueue.Enqueue(queryList);
+                            EpcQueryList.Clear();
+
+                            // Starts a worker only when none is queued or running. Later batches are
+                            // picked up by the existing loop.
+                            if (!_delegateQueuedOrRunning)
+                            {
+                                _delegateQueuedOrRunning = true;
+                                ThreadPool.UnsafeQueueUserWorkItem(ProcessQueuedItems, null);
+                            }
                         }
                     }
                 }
@@ -791,8 +797,8 @@ namespace RenlaLor.ViewModels
         }
 
         /// <summary>
-        /// Returns true whenever the call completes without throwing, even when the final response
-        /// is unsuccessful. OfflineQuery uses this to decide whether to clear the offline list.
+        /// Returns true only when the call completes without throwing and the final response is
+        /// successful. OfflineQuery uses this to decide whether to clear the offline list.
         /// </summary>
         public bool QueueConsume(List<string> epcList)
         {
@@ -863,15 +869,25 @@ namespace RenlaLor.ViewModels
                     // On an unsuccessful response the EPCs are taken back out of ScannedEpcList so
                     // a later scan queries them again. The snapshot is iterated because the lambda
                     // captures the loop variable.
+                    lock (EpcQueryList)
+                    {
+                        foreach (string epc in epcList.ToList())
+                        {
+                            ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                        }
+                    }
+                }
+                result = resp.Success;
+            }
+            catch (Exception ex)
+            {
+                lock (EpcQueryList)
+                {
                     foreach (string epc in epcList.ToList())
                     {
                         ScannedEpcList.RemoveAll(x => x.Equals(epc));
                     }
                 }
-                result = true;
-            }
-            catch (Exception ex)
-            {
             }
             return result;
         }
