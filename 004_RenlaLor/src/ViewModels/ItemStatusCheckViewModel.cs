@@ -487,8 +487,8 @@ namespace RenlaLor.ViewModels
                                 {
                                     if (SelectedEntityLocationCode.Contains(serial.WarehouseCode) && serial.IsReceived && !serial.IsSold)
                                     {
-                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).OrderSerialList.Add(serial);
-                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).ScannedQty++;
+                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).OrderSerialList.Add(serial);
+                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).ScannedQty++;
                                         // The first line always gives true and the second always
                                         // gives false, so the first valid serial shows the detail
                                         // list and hides the empty placeholder. The same pair
@@ -505,8 +505,8 @@ namespace RenlaLor.ViewModels
                                     if (serial.WarehouseCode.Equals(GlobalVariables.LoginAuth.Location.Code, StringComparison.OrdinalIgnoreCase) &&
                                     serial.IsReceived && !serial.IsSold)
                                     {
-                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).OrderSerialList.Add(serial);
-                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).ScannedQty++;
+                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).OrderSerialList.Add(serial);
+                                        SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).ScannedQty++;
                                         DetailListVisible = DetailListVisible ? DetailListVisible : true;
                                         EmptyListVisible = !EmptyListVisible && EmptyListVisible;
                                         ValidSerialCount++;
@@ -551,7 +551,7 @@ namespace RenlaLor.ViewModels
                             //scan by warehouse
                             else
                             {
-                                if (detail.OrderSerialList.Any(x => x.IsReceived && !x.IsSold))
+                                if (detail.OrderSerialList.Any(x => x.WarehouseCode.Equals(GlobalVariables.LoginAuth.Location.Code, StringComparison.OrdinalIgnoreCase) && x.IsReceived && !x.IsSold))
                                 {
                                     SkuDetailList.Add(new JsonSKU()
                                     {
@@ -564,7 +564,8 @@ namespace RenlaLor.ViewModels
                                 }
                                 foreach (var serial in detail.OrderSerialList)
                                 {
-                                    if (serial.IsReceived && !serial.IsSold)
+                                    if (serial.WarehouseCode.Equals(GlobalVariables.LoginAuth.Location.Code, StringComparison.OrdinalIgnoreCase) &&
+                                        serial.IsReceived && !serial.IsSold)
                                     {
                                         SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).OrderSerialList.Add(serial);
                                         SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).ScannedQty++;
@@ -804,8 +805,12 @@ namespace RenlaLor.ViewModels
             }
             else
             {
-                // The EPCs were already added to ScannedEpcList above before this limit was
-                // reached.
+                // The EPCs were added to ScannedEpcList above before this limit was reached, so
+                // they are taken off again and can be queried later in smaller batches.
+                foreach (var serial in queryList)
+                {
+                    ScannedEpcList.RemoveAll(x => x == serial);
+                }
                 scannedList.Success = false;
                 scannedList.Message = $"Maximum serial count ({maxSerialCountPerQuery}) exceeded";
             }
