@@ -933,7 +933,10 @@ namespace RenlaLor.ViewModels
             }
             catch (Exception ex)
             {
-
+                foreach (var epc in epcList)
+                {
+                    ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                }
             }
 
             return success;
@@ -952,7 +955,7 @@ namespace RenlaLor.ViewModels
                 var sku = OrderSkuDetailList.FirstOrDefault(x => x.ItemMasterId == detail.ItemMasterId);
                 if (sku != null)
                 {
-                    success = detail.BaseQty <= (sku.PendingQty - sku.OrderSerialList.Count);
+                    success &= detail.BaseQty <= (sku.PendingQty - sku.OrderSerialList.Count);
                 }
             }
 
