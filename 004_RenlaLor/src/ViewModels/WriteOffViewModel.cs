@@ -352,7 +352,7 @@ namespace RenlaLor.ViewModels
 
                 foreach (JsonOrderSerial serial in InvalidLocationList)
                 {
-                    ScannedEpcList.Remove(serial.Serial);
+                    ScannedEpcList.RemoveAll(x => x == serial.EPC || x == serial.Serial);
                 }
 
                 InvalidLocationList.Clear();
