@@ -72,12 +72,12 @@ namespace RenlaLor.Views
 
         ISimpleAudioPlayer player = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
         /// <summary>
-        /// Task.Run only starts CheckBarcode and does not await it. The returned task finishes
-        /// before the check does, so the throw below never sees its failures.
+        /// The main-thread call only starts CheckBarcode and does not await it. The returned task
+        /// may finish before the check does, so the throw below never sees its failures.
         /// </summary>
         public Task BarCodeDetectedCommand(string e)
         {
-            return Task.Run(() =>
+            return MainThread.InvokeOnMainThreadAsync(() =>
             {
                 try
                 {
@@ -94,7 +94,7 @@ namespace RenlaLor.Views
         public Command _BarCodeDetectedCommand2 { get; }
         public Task BarCodeDetectedCommand2(string e)
         {
-            return Task.Run(() =>
+            return MainThread.InvokeOnMainThreadAsync(() =>
             {
                 _ = CheckBarcode2(e);
             });
@@ -331,13 +331,12 @@ namespace RenlaLor.Views
                 string signalRConnectionData3 = "{" + hubcon_ID + "," + substring1 + "}";
 
 
-                // The JSON goes into the query string as it is. The id and every member value are
-                // placed in the URL without being encoded.
-                HttpResponseMessage Response1 = _RestConnection.GetData("api/RTWebRequestTrfApi/GetOpenOutstandPosLine2?connectionData=" + signalRConnectionData3, "application/json", false);
+                // The JSON is encoded before it is placed in the query string.
+                HttpResponseMessage Response1 = _RestConnection.GetData("api/RTWebRequestTrfApi/GetOpenOutstandPosLine2?connectionData=" + Uri.EscapeDataString(signalRConnectionData3), "application/json", false);
                 if (Response1.IsSuccessStatusCode)
                 {
                     // .Result blocks the calling thread until the body is read. This method runs
-                    // from the scan path on a pool thread.
+                    // from the scan path on the main thread.
                     strResult = Response1.Content.ReadAsStringAsync().Result;
                     var lb_location = System.Text.Json.JsonSerializer.Deserialize<List<OpenPullPackDetails>>(strResult);
                     detailsList = lb_location;
@@ -388,12 +387,12 @@ namespace RenlaLor.Views
                     StatusList.Add(HDInLB.status);
                 }
 
-                // The ALL count is the number of lines minus one. With 5 lines it shows 4, and
-                // with 0 lines it shows -1.
+                // The ALL count is the number of lines. With 5 lines it shows 5, and
+                // with 0 lines it shows 0.
                 this.lbstatuslist.Add(new OpenPullPackStatus()
                 {
                     Status = "ALL",
-                    Quantity = StatusList.Count - 1
+                    Quantity = StatusList.Count
                 });
                 foreach (string Status in StatusList.Distinct().ToList())
                 {
@@ -406,8 +405,7 @@ namespace RenlaLor.Views
                         Quantity = Qty.Count
                     });
                 }
-                // Builds labels such as "ALL(4)" and "Started(2)". Nothing in this method assigns
-                // StatusList2.
+                // Builds labels such as "ALL(4)" and "Started(2)" for the status picker.
                 foreach (OpenPullPackStatus Status in lbstatuslist)
                 {
                     string[] array = new string[3] { Status.Status, "(",
@@ -416,7 +414,7 @@ namespace RenlaLor.Views
                 }
 
                 this.ddl_Location.ItemsSource = UniqueLocList;
-                this.ddl_Location.ItemsSource = UniqueLocList;
+                this.ddl_Status.ItemsSource = StatusList2;
             }
             catch (Exception)
             {
@@ -453,7 +451,7 @@ namespace RenlaLor.Views
                 string hubcon_ID = "\"connectionID\":\"" + ExLog_Code + "\"";
                 string signalRConnectionData3 = "{" + hubcon_ID + "," + substring1 + "}";
 
-                HttpResponseMessage Response1 = _RestConnection.GetData("api/RTWebRequestTrfApi/GetIslandPackLine2byMasterCode?connectionData=" + signalRConnectionData3, "application/json", false);
+                HttpResponseMessage Response1 = _RestConnection.GetData("api/RTWebRequestTrfApi/GetIslandPackLine2byMasterCode?connectionData=" + Uri.EscapeDataString(signalRConnectionData3), "application/json", false);
                 if (Response1.IsSuccessStatusCode)
                 {
                     strResult = Response1.Content.ReadAsStringAsync().Result;
@@ -520,9 +518,10 @@ namespace RenlaLor.Views
 
             islandscanstopenpage = true;
             islandDetailsLayout.IsEnabled = true;
-            // Turns the cameras off and clears islandscanstopenpage. The flag was set just above,
-            // so Connect runs with it false and loads nothing.
+            // Turns the cameras off and clears islandscanstopenpage, so the flag is set again
+            // after it and Connect runs with it true.
             LandingPageUIStackLayout();
+            islandscanstopenpage = true;
             ddl_Location.Text = null;
             ddl_Status.Text = null;
             islandDetailsLayout.IsVisible = true;
@@ -541,6 +540,7 @@ namespace RenlaLor.Views
             islandDetailsLayout.IsEnabled = true;
             PackPickQtyPopupView.IsVisible = false;
             LandingPageUIStackLayout();
+            islandscanstopenpage = true;
             ddl_Location.Text = null;
             ddl_Status.Text = null;
             islandDetailsLayout.IsVisible = true;
@@ -564,15 +564,22 @@ namespace RenlaLor.Views
         }
         async void PackPickedSearch(object sender, TextChangedEventArgs e)
         {
-            var keyword = e.NewTextValue;
-            // Refreshes TempDetailsList before filtering. If the search runs first, DODetails may
-            // be missing.
-            await GetIslandPullPackLinePickQty(true);
-            // Uppercasing both sides makes the filter case-insensitive. A null Product throws.
-            keyword = keyword.ToUpperInvariant();
-            detailsList4 = TempDetailsList.DODetails.FindAll(x => (x.Product.ToUpperInvariant().Contains(keyword)));
+            try
+            {
+                var keyword = e.NewTextValue;
+                // Refreshes TempDetailsList before filtering. If the search runs first, DODetails may
+                // be missing.
+                await GetIslandPullPackLinePickQty(true);
+                // Uppercasing both sides makes the filter case-insensitive. A null Product throws.
+                keyword = keyword.ToUpperInvariant();
+                detailsList4 = TempDetailsList.DODetails.FindAll(x => (x.Product.ToUpperInvariant().Contains(keyword)));
 
-            PackPickedListView.ItemsSource = detailsList4;
+                PackPickedListView.ItemsSource = detailsList4;
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
         }
 
     }
