@@ -1430,12 +1430,10 @@ namespace RenlaLor.Views
 
                     var getSubTransferNo = 0;
 
-                    // The lookup has two parts. The first Where checks that some row has this
-                    // PhyDocNo. The row whose sequence number is used is then found by
-                    // ItemMasterCode against the first 15 characters of the barcode. A barcode
-                    // shorter than 15 characters makes Remove throw into the catch, and a miss on
-                    // the second query throws a NullReferenceException.
-                    getSubTransferNo = DocumentDetails.Where(z => z.PhyDocNo == barcodeNo).Count() > 0 ? DocumentDetails.Where(z => z.ItemMasterCode == barcodeNo.Remove(15)).FirstOrDefault().Sku_Seq_No : 0;
+                    // The row is found by ItemMasterCode, matched against the whole barcode or
+                    // its first 15 characters. A miss leaves the sequence number at 0.
+                    var skuRow = DocumentDetails.Where(z => z.ItemMasterCode == barcodeNo || (barcodeNo.Length > 15 && z.ItemMasterCode == barcodeNo.Remove(15))).FirstOrDefault();
+                    getSubTransferNo = skuRow != null ? skuRow.Sku_Seq_No : 0;
 
 
                     scanTransferDtlcode.Text = string.Empty;
@@ -1445,10 +1443,8 @@ namespace RenlaLor.Views
                     {
                         lvTransfer.ItemsSource = TransDetails;
 
-                        // The line is looked up in TransDetails by Sku_Seq_No, but the constructor
-                        // arguments below index TransDetails by that same number. A number outside
-                        // the list's range throws into the catch.
-                        var skuMaster = TransDetails.Where(z => z.Sku_Seq_No == getSubTransferNo).FirstOrDefault();
+                        // The line is the row of DocumentDetails matched above.
+                        var skuMaster = skuRow;
 
                         string skuCode = "";
                         string skuDesc = "";
@@ -1463,11 +1459,10 @@ namespace RenlaLor.Views
 
                         ContentPage nextPage;
 
-                        // skuMaster is dereferenced here even when the lookup above returned null;
-                        // a null result throws into the catch.
+                        // skuMaster is the matched row, so it is not null here.
                         if (skuMaster.IsNonRFID)
                         {
-                            nextPage = new AdhocTransferNoneRFIDItem(TransDetails[getSubTransferNo].Sku_Seq_No, TransDetails[getSubTransferNo].PhyDocNo, TransDetails[getSubTransferNo].Reference, TransDetails[getSubTransferNo].CommCode, displaySkuCode, DocumentDetails.Where(z => z.Sku_Seq_No == getSubTransferNo).FirstOrDefault().ExpectedQty);
+                            nextPage = new AdhocTransferNoneRFIDItem(skuMaster.Sku_Seq_No, skuMaster.PhyDocNo, skuMaster.Reference, skuMaster.CommCode, displaySkuCode, skuMaster.ExpectedQty);
 
                             await Navigation.PushAsync(nextPage);
                         }
