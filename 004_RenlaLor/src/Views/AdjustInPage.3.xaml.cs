@@ -63,6 +63,7 @@ namespace RenlaLor.Views
                 skuDetListView.ItemsSource = null;
                 skuDetListView.ItemsSource = SkuDetDB;
             });
+            TakePhotoButton.Clicked -= TakePhotoButton_Clicked;
             TakePhotoButton.Clicked += TakePhotoButton_Clicked;
         }
         #endregion OnAppearing
