@@ -459,7 +459,7 @@ namespace RenlaLor.Views
                         scanner.OnStatusChanged -= this.ScannedStatusChanged;
                     }
                 }
-                else
+                else if (_viewModel.ScanBarcode && !(_viewModel.IsConnected && _viewModel.TransportType == ENUM_TRANSPORT.Bluetooth.ToString()))
                 {
                     IScanner scanner = FreshIOC.Container.Resolve<IScanner>();
 
