@@ -126,9 +126,10 @@ namespace RenlaLor.Views
             try
             {
                 var scanPage = new ZXingScannerPage();
-                // The result handler is attached after the push; each result pops the scanner page
-                // before the lookup runs.
+                // The result handler is attached after the push; only the first result pops the
+                // scanner page before the lookup runs.
                 await Navigation.PushAsync(scanPage);
+                var handled = false;
 
                 scanPage.OnScanResult += (result) =>
                 {
@@ -136,6 +137,10 @@ namespace RenlaLor.Views
                     // marshalled to the main thread.
                     Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                     {
+                        if (handled)
+                            return;
+                        handled = true;
+
                         await Navigation.PopAsync();
 
                         scannedCode = result.Text;
@@ -181,8 +186,8 @@ namespace RenlaLor.Views
 
                 await Navigation.PopAsync();
                 // Completed after the pop so the caller resumes with this page already gone; a
-                // second completion would throw.
-                tcs.SetResult(true);
+                // second completion is ignored.
+                tcs.TrySetResult(true);
             }
         }
 
