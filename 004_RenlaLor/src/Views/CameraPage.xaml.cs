@@ -101,6 +101,12 @@ namespace RenlaLor.Views
                     return;
                 }
             }
+            // A second confirm while the first is still popping does nothing.
+            if (OnConfirm)
+            {
+                return;
+            }
+            OnConfirm = true;
             // The page is popped before the result is set, so the caller resumes only after
             // navigation has finished.
             await Navigation.PopAsync();
