@@ -23,19 +23,20 @@ namespace RenlaLor.Views
         public void OnNavigatedFrom(INavigationParameters parameters)
         {
             Debug.WriteLine("Container Item Pairing Page OnNavigatedFrom Fired.");
+            // Only a page left by going back lets its handler go: a page left for one pushed over
+            // it gets OnNavigatedTo, not OnNavigatingTo, when it shows again.
+            if (parameters.GetNavigationMode() == NavigationMode.Back)
+                App.CustomBTDevice.DataPassed -= OnDataPassing_ContainerItemPairing;
         }
 
         public void OnNavigatingTo(INavigationParameters parameters)
         {
             Debug.WriteLine("Container Item Pairing Page OnNavigatingTo Fired.");
 
-            // Each call adds a new handler through a lambda that is never removed, so every
-            // navigation to this page stacks another subscription and scans reach
-            // OnDataPassing_ContainerItemPairing once per arrival.
-            App.CustomBTDevice.DataPassed += (sender, e) =>
-            {
-                OnDataPassing_ContainerItemPairing(sender, e);
-            };
+            // The handler is removed before it is added, so at most one subscription exists and
+            // scans reach OnDataPassing_ContainerItemPairing once.
+            App.CustomBTDevice.DataPassed -= OnDataPassing_ContainerItemPairing;
+            App.CustomBTDevice.DataPassed += OnDataPassing_ContainerItemPairing;
 
             // Runs after the handler is attached, so any data the scanner sends in reply to this
             // notice already has a listener.
