@@ -154,9 +154,13 @@ namespace RenlaLor.Views
                     EmptyListLabel.IsVisible = false;
                     NoNetworkLabel.IsVisible = false;
                     NoResultLabel.IsVisible = false;
+
+                    orderNo.Text = skuResponse.OrderNo;
+                    orderNo.IsVisible = true;
                 }
                 else
                 {
+                    orderNo.IsVisible = false;
                     skuSummaryList.IsVisible = false;
                     EmptyListLabel.IsVisible = false;
                     NoNetworkLabel.IsVisible = false;
@@ -165,10 +169,12 @@ namespace RenlaLor.Views
             }
             else
             {
+                var isConnected = Plugin.Connectivity.CrossConnectivity.Current.IsConnected;
+                orderNo.IsVisible = false;
                 skuSummaryList.IsVisible = false;
                 EmptyListLabel.IsVisible = false;
-                NoNetworkLabel.IsVisible = false;
-                NoResultLabel.IsVisible = true;
+                NoNetworkLabel.IsVisible = !isConnected;
+                NoResultLabel.IsVisible = isConnected;
             }
         }
 
@@ -204,6 +210,7 @@ namespace RenlaLor.Views
             if (_transportType == Com.Zebra.Rfid.Api3.ENUM_TRANSPORT.Bluetooth.ToString())
             {
                 _viewModel.UpdateBarcodeOut();
+                FreshIOC.Container.Resolve<IScanner>().OnScanDataCollected -= ScannedDataCollected;
             }
             else
             {
