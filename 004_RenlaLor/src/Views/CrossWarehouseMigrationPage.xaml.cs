@@ -61,9 +61,9 @@ namespace RenlaLor.Views
             {
                 DetailLines = request.DetailLines;
             }
-            // LineEntity becomes null when DetailLines is null, which is possible when static mode
-            // is off and the request has no lines. The loops over LineEntity in the transfer
-            // methods assume it is not null.
+            // A request with no lines leaves DetailLines, and so LineEntity, empty rather than
+            // null, as the loops over them in the transfer methods need.
+            DetailLines ??= new List<MigrationDetailInfo>();
             LineEntity = DetailLines?.Select(m => new MenuEntity
             {
                 ItemMasterCode = m.ItemMasterCode,
@@ -123,6 +123,11 @@ namespace RenlaLor.Views
         private MigrationMobileResponse ArgsResponse;
         private IList<MigrationDetailInfo> DetailLines;
         private List<MenuEntity> LineEntity = new List<MenuEntity>();
+
+        private static InventoryRecord CopyRecord(InventoryRecord source)
+        {
+            return JsonConvert.DeserializeObject<InventoryRecord>(JsonConvert.SerializeObject(source));
+        }
 
         #region 明细模板
         /// <summary>
@@ -233,7 +238,7 @@ namespace RenlaLor.Views
                 if (!m.IsCompleted)
                     continue;
 
-                InventoryRecord MarkOut = model;
+                InventoryRecord MarkOut = CopyRecord(model);
                 // A temp hold is queued for every completed line, even one whose scanned quantity
                 // and weight are both zero, although no transaction is written for that line.
                 if (ArgsResponse.EnableTempInventory == "Y") //暂存库存
@@ -260,6 +265,7 @@ namespace RenlaLor.Views
                 MarkOut.SetMoreValue("RequestQty", m.RequestQty);
 
                 //创建入库事务
+                MarkIn = CopyRecord(MarkIn);
                 Guid guid = Guid.NewGuid();
                 MarkIn.Id = guid;
                 MarkIn.BillMasterGuid = m.Guid;
@@ -289,9 +295,10 @@ namespace RenlaLor.Views
                 int affectedTemp;
                 foreach (var guid in tempReservations)
                 {
+                    var line = DetailLines.First(p => p.Guid == guid);
                     // Each hold uses the line's Guid as its bill guid, so it can be looked up from
-                    // the transfer line. Item, warehouse and category data come from
-                    // InventoryTransfer, not from the line.
+                    // the transfer line. Item data come from the line; warehouse and category data
+                    // come from InventoryTransfer.
                     BarcodeAllocation tempdata = new BarcodeAllocation
                     {
                         Id = Guid.NewGuid().ToString(),
@@ -304,11 +311,11 @@ namespace RenlaLor.Views
                         ModuleTypeValue = MovementModuleType.Transfer.ToString(),
                         TypeCode = "75B7A836-BF1C-4BBD-B011-DC75C3C18009",
                         TypeName = "暂存产出库存",
-                        ItemMasterCode = InventoryTransfer.ItemMasterCode,
-                        ItemMasterDesc = InventoryTransfer.ItemMasterDesc,
-                        ItemUomCode = InventoryTransfer.ItemUomCode,
-                        ItemUomDesc = InventoryTransfer.ItemUomDesc,
-                        ItemUomQty = Convert.ToDouble(InventoryTransfer.ItemUomQty),
+                        ItemMasterCode = line.ItemMasterCode,
+                        ItemMasterDesc = line.ItemMasterDesc,
+                        ItemUomCode = line.ItemUomCode,
+                        ItemUomDesc = line.ItemUomDesc,
+                        ItemUomQty = Convert.ToDouble(line.ItemUomQty),
                         UomConversionCode = InventoryTransfer.UomConversionCode,
                         WarehouseCode = InventoryTransfer.InventoryOutWarehouseCode,
                         WarehouseDesc = InventoryTransfer.InventoryOutWarehouseDesc,
@@ -401,6 +408,7 @@ namespace RenlaLor.Views
                     MarkOut.Gr = menu.ScannedGr;
                 }
                 MarkoutRecordList.Add(MarkOut);
+                MarkOut = CopyRecord(MarkOut);
             }
             #endregion
             #region build MarkInRecord
@@ -429,6 +437,7 @@ namespace RenlaLor.Views
             MarkinRecordList.Clear();
             foreach (var line in LineEntity)
             {
+                MarkIn = CopyRecord(MarkIn);
                 Guid guid = Guid.NewGuid();
                 MarkIn.Id = guid;
                 MarkIn.BillMasterGuid = line.Guid;
@@ -440,9 +449,8 @@ namespace RenlaLor.Views
                 MarkIn.BarCode = line.ScannedBarCode;
                 MarkIn.Qty = line.ScannedQty;
                 MarkIn.Gr = line.ScannedGr;
-                // OldInvRecordGuid takes MarkOut's current Id, which after the outgoing loop holds
-                // the id assigned in its last pass.
-                MarkIn.SetMoreValue("OldInvRecordGuid", MarkOut.Id.ToString());
+                // OldInvRecordGuid takes the Id of the outgoing record built for the same line.
+                MarkIn.SetMoreValue("OldInvRecordGuid", MarkoutRecordList.Find(p => p.BillMasterGuid == line.Guid).Id.ToString());
 
                 MarkinRecordList.Add(MarkIn);
             }
@@ -514,6 +522,7 @@ namespace RenlaLor.Views
                     MarkOut.Gr = menu.ScannedGr;
                 }
                 MarkoutRecordList.Add(MarkOut);
+                MarkOut = CopyRecord(MarkOut);
             }
             #endregion
             #region build MarkInRecord
@@ -542,6 +551,7 @@ namespace RenlaLor.Views
             };
             foreach (var line in LineEntity)
             {
+                MarkIn = CopyRecord(MarkIn);
                 Guid guid = Guid.NewGuid();
                 MarkIn.Id = guid;
                 MarkIn.BillMasterGuid = line.Guid;
@@ -553,9 +563,8 @@ namespace RenlaLor.Views
                 MarkIn.BarCode = line.ScannedBarCode;
                 MarkIn.Qty = line.ScannedQty;
                 MarkIn.Gr = line.ScannedGr;
-                // OldInvRecordGuid takes the Id that MarkOut holds after the outgoing loop has
-                // finished.
-                MarkIn.SetMoreValue("OldInvRecordGuid", MarkOut.Id.ToString());
+                // OldInvRecordGuid takes the Id of the outgoing record built for the same line.
+                MarkIn.SetMoreValue("OldInvRecordGuid", MarkoutRecordList.Find(p => p.BillMasterGuid == line.Guid).Id.ToString());
 
                 MarkinRecordList.Add(MarkIn);
             }
@@ -754,16 +763,17 @@ namespace RenlaLor.Views
             {
                 // This guid ties the hold row to its incoming record and its allocation.
                 Guid curguid = Guid.NewGuid();
+                var line = DetailLines.First(p => p.Guid == m.Guid);
                 //转移预约
                 HoldWarehouse model = new HoldWarehouse
                 {
                     Id = curguid,
                     OrderNumber = ArgsResponse.BIVNO,
-                    ItemMasterCode = InventoryTransfer.ItemMasterCode,
-                    ItemMasterDesc = InventoryTransfer.ItemMasterDesc,
-                    ItemUomCode = InventoryTransfer.ItemUomCode,
-                    ItemUomDesc = InventoryTransfer.ItemUomDesc,
-                    ItemUomQty = Convert.ToDouble(InventoryTransfer.ItemUomQty),
+                    ItemMasterCode = line.ItemMasterCode,
+                    ItemMasterDesc = line.ItemMasterDesc,
+                    ItemUomCode = line.ItemUomCode,
+                    ItemUomDesc = line.ItemUomDesc,
+                    ItemUomQty = Convert.ToDouble(line.ItemUomQty),
                     UomConversion = InventoryTransfer.UomConversionCode,
                     WarehouseNumber = InventoryTransfer.InventoryOutWarehouseCode,
                     LocationNumber = InventoryTransfer.InventoryOutLocation,
@@ -786,11 +796,11 @@ namespace RenlaLor.Views
                     BillMasterGuid = curguid.ToString(),
                     InventoryOrderNo = ArgsResponse.BIVNO,
                     InventoryAdjustmentType = "CrossWarehouse",
-                    ItemMasterCode = InventoryTransfer.ItemMasterCode,
-                    ItemMasterDesc = InventoryTransfer.ItemMasterDesc,
-                    ItemUomCode = InventoryTransfer.ItemUomCode,
-                    ItemUomDesc = InventoryTransfer.ItemUomDesc,
-                    UomQty = Convert.ToDouble(InventoryTransfer.ItemUomQty),
+                    ItemMasterCode = line.ItemMasterCode,
+                    ItemMasterDesc = line.ItemMasterDesc,
+                    ItemUomCode = line.ItemUomCode,
+                    ItemUomDesc = line.ItemUomDesc,
+                    UomQty = Convert.ToDouble(line.ItemUomQty),
                     BatchNumber = LocalDataBaseHelper.UniqueBatchNumber(),
                     WarehouseNumber = InventoryTransfer.InventoryInWarehouseCode,
                     LocationNumber = InventoryTransfer.InventoryInLocation,
@@ -824,11 +834,11 @@ namespace RenlaLor.Views
                     ModuleTypeValue = MovementModuleType.Transfer.ToString(),
                     TypeCode = m.ScannedQty >= m.RequestQty ? "F7718FFD-3116-45DF-BCAE-59F8E8B73D72" : "3D2DC605-9EA1-4A78-B52E-E6ABFD74A5A9",
                     TypeName = m.ScannedQty >= m.RequestQty ? "预约库存" : "部分预约",
-                    ItemMasterCode = InventoryTransfer.ItemMasterCode,
-                    ItemMasterDesc = InventoryTransfer.ItemMasterDesc,
-                    ItemUomCode = InventoryTransfer.ItemUomCode,
-                    ItemUomDesc = InventoryTransfer.ItemUomDesc,
-                    ItemUomQty = Convert.ToDouble(InventoryTransfer.ItemUomQty),
+                    ItemMasterCode = line.ItemMasterCode,
+                    ItemMasterDesc = line.ItemMasterDesc,
+                    ItemUomCode = line.ItemUomCode,
+                    ItemUomDesc = line.ItemUomDesc,
+                    ItemUomQty = Convert.ToDouble(line.ItemUomQty),
                     UomConversionCode = InventoryTransfer.UomConversionCode,
                     WarehouseCode = InventoryTransfer.InventoryOutWarehouseCode,
                     WarehouseDesc = InventoryTransfer.InventoryOutWarehouseDesc,
