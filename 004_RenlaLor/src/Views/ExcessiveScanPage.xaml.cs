@@ -226,6 +226,7 @@ namespace RenlaLor.Views
         private async void BarcodeScanClicked(object sender, EventArgs e)
         {
             string scannedCode = string.Empty;
+            bool scanHandled = false;
             try
             {
                 ZXing.Net.Mobile.Forms.ZXingScannerPage scanPage = new ZXing.Net.Mobile.Forms.ZXingScannerPage();
@@ -235,6 +236,11 @@ namespace RenlaLor.Views
                 // navigation and the lookup are marshalled to the main thread.
                 scanPage.OnScanResult += (result) => Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (scanHandled)
+                        return;
+                    scanHandled = true;
+                    scanPage.IsScanning = false;
+
                     await Navigation.PopAsync();
 
                     
