@@ -150,9 +150,9 @@ namespace RenlaLor.Views
 
             // The three models must be assigned before the Is*Selected setters run below. Each
             // setter calls UpdateSelectedCount, which dereferences all three models.
-            binFilterModel = existingFiltering.ContainsKey(FilterType.Bin) ? existingFiltering[FilterType.Bin] : new FilteringViewModel(new FilterModel());
-            skuFilterModel = existingFiltering.ContainsKey(FilterType.SKU) ? existingFiltering[FilterType.SKU] : new FilteringViewModel(new FilterModel());
-            palletFilterModel = existingFiltering.ContainsKey(FilterType.Pallet) ? existingFiltering[FilterType.Pallet] : new FilteringViewModel(new FilterModel());
+            binFilterModel = _keyValueViewModel.ContainsKey(FilterType.Bin) ? _keyValueViewModel[FilterType.Bin] : new FilteringViewModel(new FilterModel());
+            skuFilterModel = _keyValueViewModel.ContainsKey(FilterType.SKU) ? _keyValueViewModel[FilterType.SKU] : new FilteringViewModel(new FilterModel());
+            palletFilterModel = _keyValueViewModel.ContainsKey(FilterType.Pallet) ? _keyValueViewModel[FilterType.Pallet] : new FilteringViewModel(new FilterModel());
 
             // Initialize from existing viewmodels
             IsBinsSelected = binFilterModel.IsChecked;
