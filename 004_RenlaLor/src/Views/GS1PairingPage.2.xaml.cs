@@ -95,7 +95,7 @@ namespace RenlaLor.Views
                 Children =
                 {
                     CreateCountFrame(0, "Total", Color.Black, "TotalCount"),
-                    CreateCountFrame(1, "Valid", Color.Green, "ScannedCount"),
+                    CreateCountFrame(1, "Valid", Color.Green, "ValidCount"),
                     CreateCountFrame(2, "Invalid", Color.DarkRed, "InvalidCount")
                 }
             };
@@ -421,8 +421,8 @@ namespace RenlaLor.Views
         {
             var listView = sender as ListView;
 
-            // Taps are ignored while a navigation is in progress or when nothing is selected.
-            if (pairingViewModel.IsNavigating || listView.SelectedItem == null)
+            // Taps are ignored while a navigation is in progress or when no item was tapped.
+            if (pairingViewModel.IsNavigating || e.Item == null)
                 return;
 
             var model = e.Item as CheckedInventoryModel;
@@ -439,7 +439,7 @@ namespace RenlaLor.Views
         {
             var listView = sender as ListView;
 
-            if (pairingViewModel.IsNavigating || listView.SelectedItem == null)
+            if (pairingViewModel.IsNavigating || e.Item == null)
                 return;
 
             var model = e.Item as CheckedInventoryModel;
