@@ -506,12 +506,34 @@ namespace RenlaLor.Views
         protected override void OnAppearing()
         {
             _viewModel.UpdateIn();
+            if (_viewModel.ScanBarcode)
+            {
+                var scanner = FreshMvvm.FreshIOC.Container.Resolve<RenlaLor.Services.IScanner>();
+                if (scanner != null)
+                {
+                    scanner.Enable();
+                    scanner.OnScanDataCollected -= ScannedDataCollected;
+                    scanner.OnStatusChanged -= ScannedStatusChanged;
+                    scanner.OnScanDataCollected += ScannedDataCollected;
+                    scanner.OnStatusChanged += ScannedStatusChanged;
+                }
+            }
             base.OnAppearing();
         }
 
         protected override void OnDisappearing()
         {
             _viewModel.UpdateOut();
+            if (_viewModel.ScanBarcode)
+            {
+                var scanner = FreshMvvm.FreshIOC.Container.Resolve<RenlaLor.Services.IScanner>();
+                if (scanner != null)
+                {
+                    scanner.Disable();
+                    scanner.OnScanDataCollected -= ScannedDataCollected;
+                    scanner.OnStatusChanged -= ScannedStatusChanged;
+                }
+            }
             base.OnDisappearing();
         }
 
