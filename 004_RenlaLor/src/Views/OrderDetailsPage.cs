@@ -334,17 +334,16 @@ namespace RenlaLor.Views {
 							// SelectAllClicked, or the header tick would be worked out over a
 							// different set of rows than the list is showing.
 							if ((ctnNoMatch.Score > itemMatch.Score)) {
-								// The match on CtnNo and ItemMasterCode lowercases the field but
-								// not the search text, so a search typed with capitals only
-								// matches fields that have no letters in those places.
-								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.CtnNo.ToLower().Contains(this._viewModel.Search));
+								// The match on CtnNo and ItemMasterCode lowercases both the field
+								// and the search text, so the test does not depend on letter case.
+								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.CtnNo.ToLower().Contains(this._viewModel.Search.ToLower()));
 							}
 							else {
-								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search));
+								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search.ToLower()));
 							}
 						}
 						else {
-							detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search));
+							detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search.ToLower()));
 						}
 					}
 					else {
@@ -379,14 +378,14 @@ namespace RenlaLor.Views {
 							global::FuzzySharp.Extractor.ExtractedResult<string> ctnNoMatch = this.FindBestMatch(this._viewModel.Search, this._viewModel.Details.Select((x) => x.CtnNo).ToList());
 							global::FuzzySharp.Extractor.ExtractedResult<string> itemMatch = this.FindBestMatch(this._viewModel.Search, this._viewModel.Details.Select((x) => x.ItemMasterCode).ToList());
 							if ((ctnNoMatch.Score > itemMatch.Score)) {
-								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.CtnNo.ToLower().Contains(this._viewModel.Search));
+								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.CtnNo.ToLower().Contains(this._viewModel.Search.ToLower()));
 							}
 							else {
-								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search));
+								detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search.ToLower()));
 							}
 						}
 						else {
-							detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search));
+							detailsQuery = this._viewModel.Details.ToList().Where((x) => x.ItemMasterCode.ToLower().Contains(this._viewModel.Search.ToLower()));
 						}
 					}
 					else {
@@ -543,21 +542,21 @@ namespace RenlaLor.Views {
 							// otherwise. The fuzzy score only chooses the column; rows are then
 							// kept by a plain substring test.
 							if ((ctnNoMatch.Score > itemMatch.Score)) {
-								this.MultiOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.CtnNo.ToLower().Contains(e.NewTextValue));
+								this.MultiOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.CtnNo.ToLower().Contains(e.NewTextValue.ToLower()));
 							}
 							else {
-								this.MultiOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.ItemMasterCode.ToLower().Contains(e.NewTextValue));
+								this.MultiOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.ItemMasterCode.ToLower().Contains(e.NewTextValue.ToLower()));
 							}
 						}
 						else {
-							this.MultiOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.ItemMasterCode.ToLower().Contains(e.NewTextValue));
+							this.MultiOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.ItemMasterCode.ToLower().Contains(e.NewTextValue.ToLower()));
 						}
 					}
 					else {
 						// In the single-order list the fuzzy result is worked out but not used;
 						// rows are kept only by the SKU substring test.
 						global::FuzzySharp.Extractor.ExtractedResult<string> match = this.FindBestMatch(e.NewTextValue, detailsList.Select((x) => x.ItemMasterCode).ToList());
-						this.SingleOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.ItemMasterCode.ToLower().Contains(e.NewTextValue));
+						this.SingleOrderDetailsListView.ItemsSource = detailsList.Where((x) => x.ItemMasterCode.ToLower().Contains(e.NewTextValue.ToLower()));
 					}
 				}
 			}
@@ -586,7 +585,9 @@ namespace RenlaLor.Views {
 			barcode.Type = a_status.BarcodeType;
 			global::System.Console.WriteLine(barcode.Data);
 			if ((this.checkBox != null)) {
-				this.checkBox.IsChecked = false;
+				global::Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
+					this.checkBox.IsChecked = false;
+				});
 			}
 			// With several orders shown a scan only fills the search bar, which then filters
 			// through HandleTextChanged; a scan goes straight to pairing only in the single-order
@@ -634,8 +635,8 @@ namespace RenlaLor.Views {
 				}
 				// Only a line whose ItemMasterId matches the scanned SKU opens the pairing step; a
 				// scan that matches no line does nothing. When the server query fails, Sku may be
-				// unset and this lookup throws, and this method has no try block around it.
-				global::JsonDataClass.V2.JsonDetail itemDetail = this._viewModel.Details.FirstOrDefault((x) => (x.ItemMasterId == skuresp.Sku.ItemMasterId));
+				// unset, and then no line is looked up.
+				global::JsonDataClass.V2.JsonDetail itemDetail = (((skuresp != null) && (skuresp.Sku != null)) ? this._viewModel.Details.FirstOrDefault((x) => (x.ItemMasterId == skuresp.Sku.ItemMasterId)) : null);
 				if ((itemDetail != null)) {
 					await this.Navigation.PushAsync(new global::RenlaLor.Views.RfidPairingPage(itemDetail, this._viewModel.OrderNos.FirstOrDefault()) {
 								Title = "Pairing"});
