@@ -521,7 +521,7 @@ namespace RenlaLor.Views
                     }
                 }
                 else if (GlobalVariables.OpMode == OperationMode.ReceivingPutaway || GlobalVariables.OpMode == OperationMode.TransferPutaway ||
-                    GlobalVariables.OpMode == OperationMode.Issuance || GlobalVariables.OpMode == OperationMode.TransferIssuance)
+                    GlobalVariables.OpMode == OperationMode.TransferIssuance)
                 {
                 }
                 else if (GlobalVariables.OpMode == OperationMode.CompleteIssuance)
