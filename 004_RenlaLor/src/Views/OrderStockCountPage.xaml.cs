@@ -204,13 +204,13 @@ namespace RenlaLor.Views
             // Empty or whitespace-only search text brings back the full list.
             if (string.IsNullOrEmpty(e.NewTextValue) || string.IsNullOrWhiteSpace(e.NewTextValue))
             {
-                AllList.ItemsSource = _viewModel.OrderList;
+                AllList.ItemsSource = _viewModel.StockCountList;
             }
             else
             {
                 // Setting ItemsSource directly replaces the StockCountList binding from the XAML.
-                // The match is case-insensitive, on OrderNo or Remark.
-                AllList.ItemsSource = _viewModel.OrderList.Where(x => x.OrderNo.ToUpper().Contains(e.NewTextValue.ToUpper()) || x.Remark.ToUpper().Contains(e.NewTextValue.ToUpper()));
+                // The match is case-insensitive, on the bin's Code or Details.
+                AllList.ItemsSource = _viewModel.StockCountList.Where(x => x.Code.ToUpper().Contains(e.NewTextValue.ToUpper()) || x.Details?.ToUpper().Contains(e.NewTextValue.ToUpper()) == true);
             }
         }
 
