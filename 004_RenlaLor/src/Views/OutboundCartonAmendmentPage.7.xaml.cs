@@ -239,9 +239,9 @@ namespace RenlaLor.Views
                 CO.PACK_JOB = txtPackJob.Text;
             if (txtCustomerOrder.Text != null)
                 CO.CUSTOMER_ORDER_NO = txtCustomerOrder.Text;
-            // The picker's selected value overwrites any customer order typed above, because the
-            // later assignment wins.
-            if (cbOrder.Text != null)
+            // The picker's selected value is used only when one exists and no customer order was
+            // typed above.
+            if (cbOrder.SelectedValue != null && string.IsNullOrEmpty(txtCustomerOrder.Text))
             {
                 CO.CUSTOMER_ORDER_NO = cbOrder.SelectedValue.ToString();
             }
@@ -338,6 +338,7 @@ namespace RenlaLor.Views
         {
             searchBarLayout.Children.Remove(mySearchBar);
             searchBarLayout.IsVisible = false;
+            todoListview.IsVisible = true;
         }
 
         private void btnClrsearchOutbound_Clicked(object sender, EventArgs e)
