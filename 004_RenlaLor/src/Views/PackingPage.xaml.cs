@@ -306,7 +306,24 @@ namespace RenlaLor.Views
             // enabled whenever the page shows.
             if (GlobalVariables.LoginAuth.IsRFID == true)
             {
-                _viewModel.UpdateIn();
+                if (_viewModel.ScanBarcode)
+                {
+                    var scanner = FreshIOC.Container.Resolve<IScanner>();
+                    scanner.Enable();
+                    scanner.OnScanDataCollected += ScannedDataCollected;
+                    scanner.OnStatusChanged += ScannedStatusChanged;
+
+                    ZebraScannerConfig config = new ZebraScannerConfig
+                    {
+                        IsUPCE0 = false,
+                        IsUPCE1 = false
+                    };
+                    scanner.SetConfig(config);
+                }
+                else
+                {
+                    _viewModel.UpdateIn();
+                }
             }
             else
             {
