@@ -36,15 +36,15 @@ namespace RenlaLor.Views
 				BindingContext = _viewModel = viewModel;
 
 				audioFocus = new FormsAudioFocus();
-				// CrossSimpleAudioPlayer.Current is used for all three sounds, so each Load may
-				// replace the previous clip on the same player.
+				// Each of the three sounds has its own player, so one Load does not
+				// replace the clip of another.
 				successSound = CrossSimpleAudioPlayer.Current;
 				successSound.Load(AudioResource.Beep);
 
-				ErrorSound = CrossSimpleAudioPlayer.Current;
+				ErrorSound = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
 				ErrorSound.Load(AudioResource.WrongBarcode);
 
-				errorItemSound = CrossSimpleAudioPlayer.Current;
+				errorItemSound = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
 				errorItemSound.Load(AudioResource.InvalidSKU);
 			}
 			catch (Exception ex)
