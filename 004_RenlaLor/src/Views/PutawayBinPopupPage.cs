@@ -72,9 +72,8 @@ namespace RenlaLor.Views
 					bool hasResult;
 					if (BinFilterOption.Equals("With Same Item", System.StringComparison.InvariantCultureIgnoreCase))
 					{
-						// The filtered query is lazy and is enumerated again by the list and by
-						// Any(), so a later change to BinDetailList shows up in the bound list
-						// without re-filtering.
+						// The filtered query is lazy and is enumerated by the list when bound and
+						// by Any(); a refresh rebinds the list to the full BinDetailList.
 						var filtered = BinDetailList.Where(item => item.ItemQty > 0);
 						BinList.ItemsSource = filtered;
 						hasResult = filtered.Any();
@@ -146,12 +145,15 @@ namespace RenlaLor.Views
 						var detail = response.Details.FirstOrDefault();
 						BinDetailList.Clear();
 						BinDetailList.AddRange(detail.BinList);
-						// DetailListVisible and EmptyDetailListVisible are only ever set to true,
-						// so after a refresh that moves from bins to none, or from none to bins,
-						// both flags can be true.
+						BinFilterOption = "All";
+						BinList.ItemsSource = BinDetailList;
+						NoResultVisible = false;
+						// DetailListVisible and EmptyDetailListVisible are set as a pair, so only
+						// one of the two views is shown after a refresh.
 						if (BinDetailList.Any())
 						{
 							DetailListVisible = true;
+							EmptyDetailListVisible = false;
 							// The first suggested bin becomes the item's default bin; BinId is
 							// cast to uint, so a negative id would wrap around.
 							ItemDetail.BinId = (uint)BinDetailList.FirstOrDefault().BinId;
@@ -161,6 +163,7 @@ namespace RenlaLor.Views
 						else
 						{
 							EmptyDetailListVisible = true;
+							DetailListVisible = false;
 							// With no suggestions the item is reset to bin 0 with code "-".
 							ItemDetail.BinId = 0;
 							ItemDetail.BinCode = "-";
