@@ -65,7 +65,7 @@ namespace RenlaLor.Views
             Grid.SetColumn(itemFrame, 0);
             // A dynamic resource rather than a fixed color, so the card background follows a theme
             // change at runtime without rebuilding cells.
-            itemFrame.SetDynamicResource(VisualElement.BackgroundColorProperty, "CardBackground");
+            itemFrame.SetDynamicResource(Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
 
             var itemStack = new StackLayout { Spacing = 0 };
 
@@ -89,7 +89,7 @@ namespace RenlaLor.Views
             // Pending quantity
             var pendingFrame = new Frame { CornerRadius = 10f, Padding = new Thickness(10, 5) };
             Grid.SetColumn(pendingFrame, 1);
-            pendingFrame.SetDynamicResource(VisualElement.BackgroundColorProperty, "CardBackground");
+            pendingFrame.SetDynamicResource(Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
 
             var pendingStack = new StackLayout { Spacing = 0 };
 
@@ -111,7 +111,7 @@ namespace RenlaLor.Views
             // Scanned quantity
             var scannedFrame = new Frame { CornerRadius = 10f, Padding = new Thickness(10, 5) };
             Grid.SetColumn(scannedFrame, 2);
-            scannedFrame.SetDynamicResource(VisualElement.BackgroundColorProperty, "CardBackground");
+            scannedFrame.SetDynamicResource(Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
 
             var scannedStack = new StackLayout { Spacing = 0 };
 
