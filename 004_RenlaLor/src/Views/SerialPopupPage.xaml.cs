@@ -202,6 +202,8 @@ namespace RenlaLor.Views
         /// </summary>
         void Handle_TextChanged(object sender, TextChangedEventArgs e)
         {
+            if (SkuList.ItemsSource != null)
+                return;
             object noFilter;
             Application.Current.Resources.TryGetValue("NoFilterText", out noFilter);
             object pending;
@@ -249,6 +251,8 @@ namespace RenlaLor.Views
         /// </summary>
         void ViewModeFilterTapped(object sender, EventArgs e)
         {
+            if (SkuList.ItemsSource != null)
+                return;
             // The search boxes are cleared first. Clearing them raises TextChanged, which resets
             // the list to everything, so the filtered source assigned below must come after this
             // step to stay in effect.
