@@ -145,8 +145,13 @@ namespace RenlaLor.Views
                 // The handler is attached after PushAsync returns, and result callbacks are
                 // marshalled to the main thread so the pop and the view-model update run on the UI
                 // thread.
+                var handled = false;
                 scanPage.OnScanResult += (result) => Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (handled)
+                        return;
+                    handled = true;
+                    scanPage.IsScanning = false;
                     await Navigation.PopAsync();
                     scannedCode = result.Text;
                     ScanBarcode(scannedCode);
