@@ -52,6 +52,8 @@ namespace RenlaLor.Views
         {
             // Set before popping so OnDisappearing does not also complete the task. A tapped null
             // or empty item pops without a result, so the task stays pending.
+            if (itemSelected)
+                return;
             itemSelected = true;
             string item = args.Item as string;
             if (!string.IsNullOrEmpty(item))
