@@ -667,9 +667,17 @@ namespace RenlaLor.Views
                 // before RFID is started. Starting RFID first would run it before power is
                 // applied.
                 Application.Current.Resources.TryGetValue("ConnectingText", out var connectingText);
-                using (_Dialogs.Loading(connectingText.ToString()))
+                try
                 {
-                    await _viewModel.ConfigurePower();
+                    using (_Dialogs.Loading(connectingText.ToString()))
+                    {
+                        await _viewModel.ConfigurePower();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    var popupView = new ErrorPopupPage(ex.Message);
+                    await PopupNavigation.Instance.PushAsync(popupView);
                 }
                 StartRFID();
             }
