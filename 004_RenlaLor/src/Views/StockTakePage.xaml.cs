@@ -182,8 +182,7 @@ namespace RenlaLor.Views
         {
             IsEnabled = false;
             bool isRfid = false;
-            // A dismissed sheet returns neither option, so it falls through as Clear All with
-            // isRfid false.
+            // A dismissed sheet returns neither option, so nothing is cleared.
             var stringValue = await DisplayActionSheet("Receiving types", null, null, "Clear All", "Clear RFID");
             switch (stringValue)
             {
@@ -192,6 +191,9 @@ namespace RenlaLor.Views
                 case "Clear RFID":
                     isRfid = true;
                     break;
+                default:
+                    IsEnabled = true;
+                    return;
             }
 
             // A false result from ClearData leaves the page and goes back.
@@ -302,16 +304,19 @@ namespace RenlaLor.Views
             }
             else
             {
-                IScanner scanner = FreshIOC.Container.Resolve<IScanner>();
-                scanner.Enable();
-                scanner.OnScanDataCollected += ScannedDataCollected;
-                scanner.OnStatusChanged += ScannedStatusChanged;
-                // UPC-E0 and UPC-E1 are switched off each time the scanner is re-enabled, as in
-                // BarcodeToggled.
-                ZebraScannerConfig zebraScannerConfig = new ZebraScannerConfig();
-                zebraScannerConfig.IsUPCE0 = false;
-                zebraScannerConfig.IsUPCE1 = false;
-                scanner.SetConfig(zebraScannerConfig);
+                if (_viewModel.ScanBarcode)
+                {
+                    IScanner scanner = FreshIOC.Container.Resolve<IScanner>();
+                    scanner.Enable();
+                    scanner.OnScanDataCollected += ScannedDataCollected;
+                    scanner.OnStatusChanged += ScannedStatusChanged;
+                    // UPC-E0 and UPC-E1 are switched off each time the scanner is re-enabled, as in
+                    // BarcodeToggled.
+                    ZebraScannerConfig zebraScannerConfig = new ZebraScannerConfig();
+                    zebraScannerConfig.IsUPCE0 = false;
+                    zebraScannerConfig.IsUPCE1 = false;
+                    scanner.SetConfig(zebraScannerConfig);
+                }
 
                 // Zero or negative typed values are raised to one. For example, typing 0 shows 1
                 // when the field loses focus.
@@ -454,6 +459,23 @@ namespace RenlaLor.Views
             _viewModel.UpdateBarcodeIn();
             _viewModel.UpdateIn();
 
+            if (_viewModel.ScanBarcode)
+            {
+                IScanner scanner = FreshIOC.Container.Resolve<IScanner>();
+                if (scanner != null)
+                {
+                    scanner.OnScanDataCollected -= ScannedDataCollected;
+                    scanner.OnStatusChanged -= ScannedStatusChanged;
+                    scanner.Enable();
+                    scanner.OnScanDataCollected += ScannedDataCollected;
+                    scanner.OnStatusChanged += ScannedStatusChanged;
+                    ZebraScannerConfig zebraScannerConfig = new ZebraScannerConfig();
+                    zebraScannerConfig.IsUPCE0 = false;
+                    zebraScannerConfig.IsUPCE1 = false;
+                    scanner.SetConfig(zebraScannerConfig);
+                }
+            }
+
             base.OnAppearing();
         }
 
@@ -465,6 +487,17 @@ namespace RenlaLor.Views
         {
             _viewModel.UpdateBarcodeOut();
             _viewModel.UpdateOut();
+
+            if (_viewModel.ScanBarcode)
+            {
+                IScanner scanner = FreshIOC.Container.Resolve<IScanner>();
+                if (scanner != null)
+                {
+                    scanner.Disable();
+                    scanner.OnScanDataCollected -= ScannedDataCollected;
+                    scanner.OnStatusChanged -= ScannedStatusChanged;
+                }
+            }
 
             base.OnDisappearing();
         }
