@@ -114,7 +114,7 @@ namespace RenlaLor.Views
                         await (Application.Current as App).HubConnectHelper.SendMessage("SubmitPopupInfo", _alertTitle,  _alertMessage,  arrivetime, _alertMessage, _alertType, Settings.userid);
                     }
                     else if (Settings.WorkerNo != workerno && masterPopup.IsShowing
-                        && (int.Parse(BRIVAVIAHelper.ConvertTimeDiff(arrivetime, "TimeOut").ToString("0.#")) % int.Parse(maxtime)) == 0)
+                        && (double.Parse(BRIVAVIAHelper.ConvertTimeDiff(arrivetime, "TimeOut").ToString("0.#")) % int.Parse(maxtime)) == 0)
                     {
                         // The popup is closed before ShowPopup is called again, so the new title,
                         // message and type replace the old ones.
@@ -165,8 +165,8 @@ namespace RenlaLor.Views
             // TimeOut below zero gives Graveyard, below mintime gives Alert1, and anything else
             // gives Alert2. With mintime 10, TimeOut -2 gives Graveyard, 5 gives Alert1 and 12
             // gives Alert2.
-            string alerttype = int.Parse(timeout) < 0 ? "Graveyard" :
-                                         int.Parse(timeout) < int.Parse(mintime) ? "Alert1" : "Alert2";
+            string alerttype = double.Parse(timeout) < 0 ? "Graveyard" :
+                                         double.Parse(timeout) < int.Parse(mintime) ? "Alert1" : "Alert2";
 
             return alerttype;
         }
