@@ -226,11 +226,14 @@ namespace RenlaLor.ViewModels
         private void HandleEpcConfirmation(TagModel[] passingTags)
         {
             AllowDecay = true;
-            ToBeSelectedEpc = passingTags[0].TagID.Trim().ToUpper();
+            var epc = passingTags[0].TagID.Trim().ToUpper();
+            var isNewEpc = epc != ToBeSelectedEpc;
+            ToBeSelectedEpc = epc;
 
             // The hold only starts here. ShowMoveCloser and TickDecay clear IsConfirming, so a
-            // weak read or a pause restarts the hold from zero.
-            if (!IsConfirming)
+            // weak read or a pause restarts the hold from zero, as does another tag becoming the
+            // strongest.
+            if (!IsConfirming || isNewEpc)
             {
                 IsConfirming = true;
                 ConfirmStartTime = DateTime.UtcNow;
