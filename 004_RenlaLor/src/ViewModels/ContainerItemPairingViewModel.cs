@@ -302,15 +302,18 @@ namespace RenlaLor.ViewModels
 
         /// <summary>
         /// Each passing read replaces the candidate with the strongest tag. The hold timer starts
-        /// at the first passing read and keeps running across later reads. For example, with
+        /// at the first passing read and keeps running across later reads of the same tag; another
+        /// tag becoming the strongest starts it again. For example, with
         /// ContainerConfirmDuration 1.5 the hold is 1500 ms, so 750 ms into it the progress is 0.5.
         /// </summary>
         private void HandleEpcConfirmation(TagModel[] passingTags)
         {
             AllowDecay = true;
-            ToBeSelectedEpc = passingTags[0].TagID.Trim().ToUpper();
+            var epc = passingTags[0].TagID.Trim().ToUpper();
+            var isNewEpc = epc != ToBeSelectedEpc;
+            ToBeSelectedEpc = epc;
 
-            if (!IsConfirming)
+            if (!IsConfirming || isNewEpc)
             {
                 IsConfirming = true;
                 ConfirmStartTime = DateTime.UtcNow;
