@@ -886,8 +886,8 @@ namespace RenlaLor.ViewModels
                                             {
                                                 if (SelectedEntityLocationCode.Contains(serial.WarehouseCode) && serial.IsReceived && !serial.IsSold)
                                                 {
-                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).OrderSerialList.Add(serial);
-                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).ScannedQty++;
+                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).OrderSerialList.Add(serial);
+                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).ScannedQty++;
                                                     DetailListVisible = DetailListVisible ? DetailListVisible : true;
                                                     EmptyListVisible = !EmptyListVisible && EmptyListVisible;
                                                     ValidSerialCount++;
@@ -899,8 +899,8 @@ namespace RenlaLor.ViewModels
                                                 if (serial.WarehouseCode.Equals(GlobalVariables.LoginAuth.Location.Code, StringComparison.OrdinalIgnoreCase) &&
                                                  serial.IsReceived && !serial.IsSold)
                                                 {
-                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).OrderSerialList.Add(serial);
-                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode == detail.ItemMasterCode).ScannedQty++;
+                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).OrderSerialList.Add(serial);
+                                                    SkuDetailList.FirstOrDefault(x => x.ItemMasterCode.Equals(detail.ItemMasterCode, StringComparison.OrdinalIgnoreCase)).ScannedQty++;
                                                     DetailListVisible = DetailListVisible ? DetailListVisible : true;
                                                     EmptyListVisible = !EmptyListVisible && EmptyListVisible;
                                                     ValidSerialCount++;
