@@ -710,8 +710,9 @@ namespace RenlaLor.ViewModels
                     List<string> queryList = new List<string>();
                     if (ScannedEpcList.Count > 0)
                     {
-                        // This iterates a copy so the loop does not enumerate the live list.
-                        foreach (string epc in EpcQueryList.ToList())
+                        // This iterates a copy so the loop does not enumerate the live list; each
+                        // EPC is queued once.
+                        foreach (string epc in EpcQueryList.Distinct().ToList())
                         {
                             if (!ScannedEpcList.Any(x => x.Equals(epc)))
                             {
