@@ -325,7 +325,10 @@ namespace RenlaLor.ViewModels
         {
             if (CrossConnectivity.Current.IsConnected && GlobalSettings.AutoQuery)
             {
-                EpcQueryList.Add(data);
+                lock (EpcQueryList)
+                {
+                    EpcQueryList.Add(data);
+                }
             }
             else
             {
@@ -374,18 +377,21 @@ namespace RenlaLor.ViewModels
                         // tags are filtered while the batch is in flight.
                         ScannedEpcList.AddRange(newEpcs);
 
-                        EpcQueryQueue.Enqueue(newEpcs);
-                        // The pending list is cleared only when a batch was queued. If every
-                        // pending EPC was already scanned, they stay and are filtered again on the
-                        // next call.
-                        EpcQueryList.Clear();
-
-                        // Starts a worker only when none is queued or running. The flag is cleared
-                        // by the worker once it finds the queue empty.
-                        if (!_delegateQueuedOrRunning)
+                        lock (EpcQueryQueue)
                         {
-                            _delegateQueuedOrRunning = true;
-                            ThreadPool.UnsafeQueueUserWorkItem(ProcessQueuedItems, null);
+                            EpcQueryQueue.Enqueue(newEpcs);
+                            // The pending list is cleared only when a batch was queued. If every
+                            // pending EPC was already scanned, they stay and are filtered again on
+                            // the next call.
+                            EpcQueryList.Clear();
+
+                            // Starts a worker only when none is queued or running. The flag is
+                            // cleared by the worker once it finds the queue empty.
+                            if (!_delegateQueuedOrRunning)
+                            {
+                                _delegateQueuedOrRunning = true;
+                                ThreadPool.UnsafeQueueUserWorkItem(ProcessQueuedItems, null);
+                            }
                         }
                     }
                 }
@@ -565,11 +571,14 @@ namespace RenlaLor.ViewModels
                         InvalidSerialCount += epcList.Count;
                         InvalidNotRegisterCount += epcList.Count;
 
-                        foreach (var epc in epcList)
+                        lock (EpcQueryList)
                         {
-                            // Taken out of ScannedEpcList so a later read of the same tag is
-                            // queried again.
-                            ScannedEpcList.Remove(epc);
+                            foreach (var epc in epcList)
+                            {
+                                // Taken out of ScannedEpcList so a later read of the same tag is
+                                // queried again.
+                                ScannedEpcList.Remove(epc);
+                            }
                         }
                     }
                     success = true;
@@ -578,17 +587,23 @@ namespace RenlaLor.ViewModels
                 {
                     // On a failed query, every EPC of the batch leaves ScannedEpcList so the next
                     // read of those tags can queue them again. No counters change.
-                    foreach (var epc in epcList)
+                    lock (EpcQueryList)
                     {
-                        ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                        foreach (var epc in epcList)
+                        {
+                            ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                        }
                     }
                 }
             }
             catch (Exception)
             {
-                foreach (var epc in epcList)
+                lock (EpcQueryList)
                 {
-                    ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                    foreach (var epc in epcList)
+                    {
+                        ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                    }
                 }
             }
             return success;
