@@ -545,7 +545,10 @@ namespace RenlaLor.ViewModels
                     }
                     else
                     {
-                        EpcQueryList.Add(platformData);
+                        lock (EpcQueryList)
+                        {
+                            EpcQueryList.Add(platformData);
+                        }
                     }
                 }
             }
@@ -672,13 +675,16 @@ namespace RenlaLor.ViewModels
                 {
                     ScannedEpcList.AddRange(toQueryList);
 
-                    EpcQueryQueue.Enqueue(toQueryList);
-
-                    EpcQueryList.Clear();
-                    if (!_delegateQueuedOrRunning)
+                    lock (EpcQueryQueue)
                     {
-                        _delegateQueuedOrRunning = true;
-                        ThreadPool.UnsafeQueueUserWorkItem(ProcessQueuedItems, null);
+                        EpcQueryQueue.Enqueue(toQueryList);
+
+                        EpcQueryList.Clear();
+                        if (!_delegateQueuedOrRunning)
+                        {
+                            _delegateQueuedOrRunning = true;
+                            ThreadPool.UnsafeQueueUserWorkItem(ProcessQueuedItems, null);
+                        }
                     }
                 }
             }
@@ -925,17 +931,23 @@ namespace RenlaLor.ViewModels
                 }
                 else
                 {
-                    foreach (var epc in epcList)
+                    lock (EpcQueryList)
                     {
-                        ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                        foreach (var epc in epcList)
+                        {
+                            ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                        }
                     }
                 }
             }
             catch (Exception ex)
             {
-                foreach (var epc in epcList)
+                lock (EpcQueryList)
                 {
-                    ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                    foreach (var epc in epcList)
+                    {
+                        ScannedEpcList.RemoveAll(x => x.Equals(epc));
+                    }
                 }
             }
 
