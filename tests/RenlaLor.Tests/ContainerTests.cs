@@ -118,6 +118,8 @@ namespace RenlaLor.Tests
             Assert.True(session.Host.WaitFor("TS-RED-L | ( | PCS | ) | 2 | Pending | 0 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
             ReadTag("E2801100000200000000001D E28011000001000000000008");
             Assert.True(session.Host.WaitFor("TS-RED-L | ( | PCS | ) | 2 | Pending | 1 | Scanned", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            // Of the two serials the carton should hold, one is read: one is still pending.
+            Assert.Matches(@"\. 1\r?\n\d+\. Pending Serial", session.Host.Screen);
 
             session.Send("tap Back.png");
             session.Send("tap Container Query");
