@@ -23,6 +23,7 @@ namespace RenlaLor.Views
             if (_transportType == ENUM_TRANSPORT.Bluetooth.ToString())
             {
                 _viewModel.UpdateBarcodeOut();
+                FreshIOC.Container.Resolve<IScanner>().OnScanDataCollected -= ScannedDataCollected;
             }
             else
             {
