@@ -127,11 +127,13 @@ namespace RenlaLor.Views
             if (_transportType == Com.Zebra.Rfid.Api3.ENUM_TRANSPORT.Bluetooth.ToString())
             {
                 viewModel.UpdateBarcodeOut();
+                FreshMvvm.FreshIOC.Container.Resolve<IScanner>().OnScanDataCollected -= ScannedDataCollected;
             }
             else if (GlobalVariables.DeviceModel == DeviceModel.Chainway)
             {
                 viewModel.UpdateBarcodeOut();
                 TC20BaseViewModel.chainwayModel.BarcodeRead -= ScannedDataCollected;
+                FreshMvvm.FreshIOC.Container.Resolve<IScanner>().OnScanDataCollected -= ScannedDataCollected;
             }
             else
             {
