@@ -500,8 +500,8 @@ namespace RenlaLor.Views {
                 this.ItemDetailSection.IsVisible = false;
                 this.FilterButtonFrame.IsVisible = false;
                 this.EmptyListLabel.IsVisible = false;
-                this.NoNetworkLabel.IsVisible = false;
-                this.NoResultLabel.IsVisible = true;
+                this.NoNetworkLabel.IsVisible = (global::Plugin.Connectivity.CrossConnectivity.Current.IsConnected == false);
+                this.NoResultLabel.IsVisible = global::Plugin.Connectivity.CrossConnectivity.Current.IsConnected;
                 this.originalTransactionList = new global::RenlaLor.Models.FasterObservableCollection<global::JsonDataClass.HHT.JsonSerialTran>();
                 this.serialTransactionList.ItemsSource = this.originalTransactionList;
             }
