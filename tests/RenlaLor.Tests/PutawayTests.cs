@@ -141,6 +141,23 @@ namespace RenlaLor.Tests
             Assert.Equal("A-01-02", Bin("SN000015"));
         }
 
+        /// <summary>The camera goes on reading the bin it gave; the bin page takes it once and stays.</summary>
+        [Fact]
+        public void ABinReadByTheCameraIsTakenOnce()
+        {
+            session.Send("tap Putaway");
+            session.Send("tab Putaway");
+            KeyIn("SN000015");
+            WaitFor("Scan Serial - 1 scanned");
+            session.Send("tap Confirm");
+            session.Send("tap Search");
+            session.Send("scan A-01-02");
+            WaitFor("entry [Serial No.]: A-01-02");
+            session.Send("scan A-01-02");
+            session.Send("tap Confirm");
+            WaitFor("Recommended Bin | A-01-01 | JN-BLK-32");
+        }
+
         [Fact]
         public void UnknownOrPutAwaySerialsAreRefusedAndConfirmWantsASerial()
         {
