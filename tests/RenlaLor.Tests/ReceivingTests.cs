@@ -140,6 +140,29 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void ABarcodeOfNoItemScannedOnAPairingOrdersLinesOpensNothingAndAnItemsBarcodeOpensItsLine()
+        {
+            Exception thrown = null;
+            Action<Exception> caught = e => thrown = e;
+            UiThread.UnhandledException += caught;
+            try
+            {
+                session.SignIn();
+                session.Send("tap Receiving");
+                session.Send("tab Pairing");
+                session.Send("tap PO-0003");
+                session.Send("scan 12345");
+                session.Send("scan 955012340012");
+                Assert.True(session.Host.WaitFor("== RfidPairingPage", TimeSpan.FromSeconds(10)), session.Host.Screen);
+                Assert.Null(thrown);
+            }
+            finally
+            {
+                UiThread.UnhandledException -= caught;
+            }
+        }
+
+        [Fact]
         public void RegistersNewTagsOfAnItemFromTheTagRegistrationTile()
         {
             session.SignIn();
