@@ -211,6 +211,24 @@ namespace RenlaLor.Tests
         }
 
         [Fact]
+        public void PackingsBarcodeSwitchStillTakesScansAfterTheCameraPageCloses()
+        {
+            Start();
+            session.Send("tap Picking");
+            session.Send("tab Packing");
+            Wait("row: DO-0001");
+            session.Send("tap 1");
+            session.Send("tap Confirm");
+            var screen = Wait("== PackingPage");
+            session.Send("tap " + Regex.Match(screen, @"(\d+)\. switch off").Groups[1].Value);
+            session.Send("tap Search");
+            session.Send("tap Done");
+            session.Send("scan SN000017");
+            Wait("row: SN000017");
+            session.Send("back");
+        }
+
+        [Fact]
         public void OutletOutboundTakesItemsTheGoodsIssueDoesNotListYet()
         {
             Start();
