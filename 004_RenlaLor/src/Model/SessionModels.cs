@@ -1,6 +1,6 @@
 namespace RenlaLor.Model
 {
-    // The session lists and models that App (App.2.xaml.cs) keeps for the pages. The first commit
+    // The session lists and models that App (App.Session.xaml.cs) keeps for the pages. The first commit
     // holds no members of them; they are plain classes until a page gives them content.
     public class LogInModel { }
     public class SeasonModel { }
@@ -17,7 +17,7 @@ namespace RenlaLor.Model
 
 namespace RenlaLor.Module.Shipping.Delivery
 {
-    // Pages App (App.2.xaml.cs) keeps references to; the first commit holds no content for them.
+    // Pages App (App.Session.xaml.cs) keeps references to; the first commit holds no content for them.
     public class DeliveryPage : Xamarin.Forms.ContentPage { }
     public class ShipQtyItemSectionPage : Xamarin.Forms.ContentPage { }
 }
