@@ -28,9 +28,9 @@ namespace RenlaLor.Views
             BindingContext = _viewModel = new CartonCheckingViewModel();
         }
 
-        object LoadSkuSummaryTemplate() => new cq { root = this }.LoadDataTemplate();
+        object LoadSkuSummaryTemplate() => new SkuSummaryTemplate { root = this }.LoadDataTemplate();
 
-        private sealed partial class cq
+        private sealed partial class SkuSummaryTemplate
         {
             internal CartonCheckingPage root;
         }

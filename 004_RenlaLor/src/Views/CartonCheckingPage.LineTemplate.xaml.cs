@@ -4,7 +4,7 @@ namespace RenlaLor.Views {
 
     public partial class CartonCheckingPage : ContentPage {
 
-        private sealed partial class cq {
+        private sealed partial class SkuSummaryTemplate {
 
             /// <summary>
             /// Builds one row template for the carton's line list and returns it as object, so each

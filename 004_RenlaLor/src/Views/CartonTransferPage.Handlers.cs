@@ -24,11 +24,11 @@ namespace RenlaLor.Views
         {
             InitializeComponent();
             BindingContext = _viewModel = new CartonTransferViewModel();
-            SummaryList.ItemTemplate = new DataTemplate(new dt { root = this }.LoadDataTemplate);
+            SummaryList.ItemTemplate = new DataTemplate(new SummaryItemTemplate { root = this }.LoadDataTemplate);
             NotRegisteredList.ItemTemplate = new DataTemplate(LoadDataTemplate);
         }
 
-        private sealed partial class dt
+        private sealed partial class SummaryItemTemplate
         {
             internal CartonTransferPage root;
         }

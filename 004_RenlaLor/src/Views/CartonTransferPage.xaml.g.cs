@@ -12,7 +12,7 @@ namespace RenlaLor.Views {
     
     
     public partial class CartonTransferPage {
-        private sealed partial class dt {
+        private sealed partial class SummaryItemTemplate {
             internal object LoadDataTemplate() {
                 var selectCell = new ViewCell();
 

@@ -13,11 +13,11 @@ namespace RenlaLor.Views
         /// Builds the visual for one list row; each call returns a new ViewCell, so no views are
         /// shared between rows.
         /// </summary>
-        private sealed class ls
+        private sealed class ContainerItemTemplate
     {
         internal object[] parentValues;
         internal DisposalPage root;
-            public ls() { }
+            public ContainerItemTemplate() { }
             internal object LoadDataTemplate() {
             var tapGesture = new TapGestureRecognizer();
             // root must be set before this runs, or subscribing to Tapped throws on a null
@@ -62,11 +62,11 @@ namespace RenlaLor.Views
             return cell;
             }
         }
-        private sealed partial class lt
+        private sealed partial class SkuBeforeAfterTemplate
     {
         internal object[] parentValues;
         internal DisposalPage root;
-            public lt() { }
+            public SkuBeforeAfterTemplate() { }
         }
     }
 }

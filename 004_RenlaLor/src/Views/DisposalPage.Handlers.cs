@@ -72,7 +72,7 @@ namespace RenlaLor.Views
             }
         }
 
-        /// <summary>The row templates' taps (lr, lt, ls): the tapped row's item in a message.</summary>
+        /// <summary>The row templates' taps (SkuItemTemplate, SkuBeforeAfterTemplate, ContainerItemTemplate): the tapped row's item in a message.</summary>
         async void SkuDetailTapped(object sender, EventArgs e) => await ShowRow(sender);
         async void EditSkuQtyTapped(object sender, EventArgs e) => await ShowRow(sender);
         async void ContainerDetailTapped(object sender, EventArgs e) => await ShowRow(sender);

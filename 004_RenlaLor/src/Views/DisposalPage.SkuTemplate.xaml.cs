@@ -4,7 +4,7 @@ namespace RenlaLor.Views
 {
     public partial class DisposalPage : Xamarin.Forms.ContentPage
     {
-        private sealed partial class lt
+        private sealed partial class SkuBeforeAfterTemplate
         {
             /// <summary>
             /// Builds one row of the disposal list. The text comes from bindings on the row's item

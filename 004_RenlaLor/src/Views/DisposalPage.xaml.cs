@@ -4,7 +4,7 @@ using Xamarin.Forms;
 namespace RenlaLor.Views {
     public partial class DisposalPage {
 
-        private sealed partial class lr {
+        private sealed partial class SkuItemTemplate {
             internal DisposalPage root;
 
             /// <summary>

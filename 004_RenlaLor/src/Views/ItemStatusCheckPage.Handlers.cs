@@ -17,7 +17,7 @@ namespace RenlaLor.Views
         readonly ItemStatusCheckViewModel vm;
         readonly QueryScanning scanning;
 
-        private sealed partial class iz
+        private sealed partial class SkuItemTemplate
         {
             internal ItemStatusCheckPage root;
         }
@@ -27,7 +27,7 @@ namespace RenlaLor.Views
             BindingContext = vm = new ItemStatusCheckViewModel(entityLocationList);
             SetBinding(TitleProperty, new Binding(nameof(vm.Title)));
             scanning = new QueryScanning(vm, vm.CheckScan, vm.QueueProduce, vm.QueueConsume);
-            Content = QueryScanning.CheckingLayout(new DataTemplate(new iz { root = this }.LoadDataTemplate), CreateItemStatusTemplate(),
+            Content = QueryScanning.CheckingLayout(new DataTemplate(new SkuItemTemplate { root = this }.LoadDataTemplate), CreateItemStatusTemplate(),
                 QueryScanning.Button("Mode", ModeClicked), QueryScanning.Button("Clear", ClearClicked));
         }
 

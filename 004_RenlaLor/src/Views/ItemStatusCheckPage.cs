@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace RenlaLor.Views {
     public partial class ItemStatusCheckPage {
-        private sealed partial class iz {
+        private sealed partial class SkuItemTemplate {
             /// <summary>
             /// Builds one row for the item status list; returns a ViewCell so the host list can use
             /// it as an item template, called once per realized row.

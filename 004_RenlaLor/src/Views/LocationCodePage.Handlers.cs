@@ -40,7 +40,7 @@ namespace RenlaLor.Views
         }
 
         /// <summary>Builds a list row from CreateLocationItemTemplate for the list's item template.</summary>
-        class rl
+        class LocationItemTemplate
         {
             public LocationCodePage root;
             public object[] parentValues;

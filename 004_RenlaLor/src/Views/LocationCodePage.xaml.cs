@@ -298,7 +298,7 @@ namespace RenlaLor.Views
             GroupsListView.SetBinding(ListView.RefreshCommandProperty, new Binding("RefreshCommand"));
             GroupsListView.SetBinding(ListView.IsRefreshingProperty, new Binding("IsBusy", BindingMode.TwoWay));
 
-            var itemTemplateLoader = new rl { root = this };
+            var itemTemplateLoader = new LocationItemTemplate { root = this };
             var itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
             itemTemplateLoader.parentValues = new object[] { itemTemplate, GroupsListView, content, this };
             GroupsListView.ItemTemplate = itemTemplate;

@@ -18,7 +18,7 @@ namespace RenlaLor.Views
         readonly ItemStatusCheckViewModel vm;
         readonly QueryScanning scanning;
 
-        private sealed partial class tb
+        private sealed partial class SkuItemTemplate
         {
             internal MarkSoldPage root;
         }
@@ -28,7 +28,7 @@ namespace RenlaLor.Views
             BindingContext = vm = new ItemStatusCheckViewModel { Title = GlobalVariables.FunctionName.MarkSold ?? "Mark Sold" };
             SetBinding(TitleProperty, new Binding(nameof(vm.Title)));
             scanning = new QueryScanning(vm, vm.CheckScan, vm.QueueProduce, vm.QueueConsume);
-            Content = QueryScanning.CheckingLayout(new DataTemplate(new tb { root = this }.LoadDataTemplate), CreateItemTemplate(),
+            Content = QueryScanning.CheckingLayout(new DataTemplate(new SkuItemTemplate { root = this }.LoadDataTemplate), CreateItemTemplate(),
                 QueryScanning.Button("Clear", (s, e) => vm.ClearAll()), QueryScanning.Button("Mark Sold", MarkSoldClicked));
         }
 

@@ -4,7 +4,7 @@ namespace RenlaLor.Views
 {
     public partial class MarkSoldPage : ContentPage
     {
-        private sealed partial class tb
+        private sealed partial class SkuItemTemplate
         {
             internal object LoadDataTemplate()
             {

@@ -73,7 +73,7 @@ namespace RenlaLor.Views
         List<JsonOrder> allOrders;
         string courier;
 
-        private sealed class xh
+        private sealed class OrderItemTemplate
         {
             internal object[] parentValues;
             internal OrderSinglePage root;
@@ -118,7 +118,7 @@ namespace RenlaLor.Views
             NavigationPage.SetHasNavigationBar(this, false);
         }
 
-        private sealed partial class wn
+        private sealed partial class OrderItemTemplate
         {
             internal object[] parentValues;
             internal OrderMultiplePage root;

@@ -4,7 +4,7 @@ namespace RenlaLor.Views
 {
     public partial class OrderMultiplePage
     {
-        private sealed partial class wn
+        private sealed partial class OrderItemTemplate
         {
             /// <summary>
             /// Builds one list cell per order; bindings resolve against that order as

@@ -183,7 +183,7 @@ namespace RenlaLor.Views
             AllList.SetBinding(VisualElement.IsVisibleProperty, "AllListVisible");
 
             var itemTemplate = new DataTemplate();
-            var itemTemplateLoader = new wn
+            var itemTemplateLoader = new OrderItemTemplate
             {
                 parentValues = new object[] { itemTemplate, AllList, pageLayout, this },
                 root = this

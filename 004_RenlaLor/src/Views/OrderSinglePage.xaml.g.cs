@@ -232,7 +232,7 @@ namespace RenlaLor.Views {
             AllList.HasUnevenRows = true;
 
             var itemTemplate = new DataTemplate();
-            ((IDataTemplate)itemTemplate).LoadTemplate = new System.Func<object>(new xh {
+            ((IDataTemplate)itemTemplate).LoadTemplate = new System.Func<object>(new OrderItemTemplate {
                 parentValues = new object[] { itemTemplate, AllList, listGrid, rootGrid, this },
                 root = this
             }.LoadDataTemplate);

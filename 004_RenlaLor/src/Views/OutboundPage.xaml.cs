@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace RenlaLor.Views {
     public partial class OutboundPage {
-        private sealed partial class pe {
+        private sealed partial class SkuItemTemplate {
             /// <summary>
             /// Builds one row of the outbound item list per call, so each row gets its own controls
             /// and bindings. The returned object is a ViewCell whose bindings resolve against that

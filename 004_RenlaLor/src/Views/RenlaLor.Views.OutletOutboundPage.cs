@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace RenlaLor.Views {
     public partial class OutletOutboundPage : global::Xamarin.Forms.ContentPage {
-        private sealed partial class qx {
+        private sealed partial class SkuItemTemplate {
             /// <summary>
             /// Builds one list row per call, so every row gets its own views and tap handler. The
             /// row's data comes from its binding context, not from the template.

@@ -36,7 +36,7 @@ namespace RenlaLor.Views
 
     public partial class OutboundPage
     {
-        private sealed partial class pe
+        private sealed partial class SkuItemTemplate
         {
             internal OutboundPage root;
         }
@@ -46,7 +46,7 @@ namespace RenlaLor.Views
 
     public partial class OutletOutboundPage
     {
-        private sealed partial class qx
+        private sealed partial class SkuItemTemplate
         {
             internal OutletOutboundPage root;
         }
@@ -89,7 +89,7 @@ namespace RenlaLor.Views
 
     public partial class TransferReceivingPage
     {
-        private sealed partial class asi
+        private sealed partial class SkuItemTemplate
         {
             internal TransferReceivingPage root;
         }

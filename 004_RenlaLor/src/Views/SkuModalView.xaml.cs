@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace RenlaLor.Views {
     public partial class TransferReceivingPage : ContentPage {
-        private sealed partial class asi {
+        private sealed partial class SkuItemTemplate {
             /// <summary>
             /// Builds one row of the receiving list; the returned ViewCell is bound per item, so
             /// every binding path here must exist on the row's item type. Taps on the card, item,

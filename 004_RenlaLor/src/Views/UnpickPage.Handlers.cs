@@ -11,7 +11,7 @@ namespace RenlaLor.Views
 {
     /// <summary>
     /// Unpick of an order's picked items, as the Unpick tab's order list opens it: the picked lines
-    /// (the avb row), the reader or the barcode scanner by scan mode, a line's actions on a tap, Submit.
+    /// (the SkuSummaryTemplate row), the reader or the barcode scanner by scan mode, a line's actions on a tap, Submit.
     /// </summary>
     public partial class UnpickPage
     {
@@ -22,10 +22,10 @@ namespace RenlaLor.Views
         {
             InitializeComponent();
             BindingContext = _viewModel = new UnpickViewModel(order);
-            skuSummaryList.ItemTemplate = new DataTemplate(new avb { root = this }.LoadDataTemplate);
+            skuSummaryList.ItemTemplate = new DataTemplate(new SkuSummaryTemplate { root = this }.LoadDataTemplate);
         }
 
-        private sealed partial class avb
+        private sealed partial class SkuSummaryTemplate
         {
             internal UnpickPage root;
         }

@@ -5,7 +5,7 @@ namespace RenlaLor.Views {
     
     public partial class UnpickPage : global::Xamarin.Forms.ContentPage {
         
-        private sealed partial class avb {
+        private sealed partial class SkuSummaryTemplate {
             
             /// <summary>
             /// Builds one list row. Every binding uses a bare Path with no Source, so values

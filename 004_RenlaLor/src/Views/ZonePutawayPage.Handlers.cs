@@ -14,7 +14,7 @@ namespace RenlaLor.Views
     {
         public List<string> HighlightedContainers { get; set; } = new List<string>();
 
-        private sealed partial class aco
+        private sealed partial class SkuItemTemplate
         {
             internal ZonePutawayPage root;
         }

@@ -4,7 +4,7 @@ namespace RenlaLor.Views
 {
     public partial class ZonePutawayPage : ContentPage
     {
-        private sealed partial class aco
+        private sealed partial class SkuItemTemplate
         {
             /// <summary>
             /// Builds the cell for one put-away row, bound by name to the row's ItemMasterCode,
