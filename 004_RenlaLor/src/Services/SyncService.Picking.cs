@@ -284,7 +284,7 @@ namespace RenlaLor.Services
         }
 
         /// <summary>The scanned codes the server knows, for an outbound amendment (blocking, for the scan queue's worker).</summary>
-        public static JsonSerialResponse CheckAmendementPickingEpc(List<string> epcList) =>
+        public static JsonSerialResponse CheckAmendmentPickingEpc(List<string> epcList) =>
             Task.Run(() => CheckEpcList("Picking/CheckAmendementPickingEpc", epcList)).GetAwaiter().GetResult();
 
         /// <summary>The scanned codes the server knows, with their carton, for a carton transfer (blocking).</summary>

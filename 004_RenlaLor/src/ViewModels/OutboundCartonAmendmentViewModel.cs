@@ -736,7 +736,7 @@ namespace RenlaLor.ViewModels
                         sleepDurationProvider: retryAttempt => TimeSpan.FromSeconds(3));
 
                 var response = retryPolicy
-                    .Execute(() => SyncService.CheckAmendementPickingEpc(epcList));
+                    .Execute(() => SyncService.CheckAmendmentPickingEpc(epcList));
 
                 if (response.Success)
                 {

@@ -40,10 +40,10 @@ namespace RenlaLor.Views
         private async Task LoadData()
         {
 
-            transfer = ((PuttawayViewModel)BindingContext).data;
+            transfer = ((PutawayViewModel)BindingContext).data;
             // The first filtered key is the item this page shows, and its location fills the
             // location entry.
-            var item = ((PuttawayViewModel)BindingContext).data.filteredItemKeys.FirstOrDefault();
+            var item = ((PutawayViewModel)BindingContext).data.filteredItemKeys.FirstOrDefault();
             LocationBarcodeEntry.Text = item.Value.location;
 
             try

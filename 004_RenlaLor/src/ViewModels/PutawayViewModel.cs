@@ -3,7 +3,7 @@ using ObletixDTO;
 namespace RenlaLor.ViewModels
 {
     /// <summary>ZonePutawayPage's binding context: the zone putaway's data.</summary>
-    public class PuttawayViewModel
+    public class PutawayViewModel
     {
         public PuttawayTransfer data { get; set; } = new PuttawayTransfer();
     }
