@@ -52,7 +52,7 @@ namespace RenlaLor.Services
                 // Retry only on 404, and only when the default route differs from the first route,
                 // ignoring case. This caps it at one retry, and a 404 from the default route falls
                 // through to the generic failure branch.
-                if ((int)response.StatusCode == 404 && !string.IsNullOrEmpty(defaultApiRoute) &&
+                if (response.StatusCode == System.Net.HttpStatusCode.NotFound && !string.IsNullOrEmpty(defaultApiRoute) &&
                     !customApiRoute.Equals(defaultApiRoute, StringComparison.InvariantCultureIgnoreCase))
                 {
                     //retry on new route
@@ -64,14 +64,14 @@ namespace RenlaLor.Services
                     response = await restClient.ExecuteAsync(request);
                 }
 
-                if ((int)response.StatusCode == 200)
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     // On 200 the server's reply replaces resp entirely. Property names are matched
                     // ignoring case.
                     resp = JsonSerializer.Deserialize<JsonResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
                 }
-                else if ((int)response.StatusCode == 401)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
                     resp.Success = false;
                     // Only this branch copies the HTTP status into resp, which lets callers tell
@@ -80,13 +80,13 @@ namespace RenlaLor.Services
                     Application.Current.Resources.TryGetValue("UnauthorizeErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 0)
+                else if (response.StatusCode == 0)
                 {
                     resp.Success = false;
                     Application.Current.Resources.TryGetValue("TimeoutErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 403)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Forbidden)
                 {
                     var serverResponse = JsonSerializer.Deserialize<JsonResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
@@ -127,7 +127,7 @@ namespace RenlaLor.Services
 
                 var response = await restClient.ExecuteAsync(request);
 
-                if ((int)response.StatusCode == 404 && !string.IsNullOrEmpty(defaultApiRoute) &&
+                if (response.StatusCode == System.Net.HttpStatusCode.NotFound && !string.IsNullOrEmpty(defaultApiRoute) &&
                     !customApiRoute.Equals(defaultApiRoute, StringComparison.InvariantCultureIgnoreCase))
                 {
                     //retry on new route
@@ -140,25 +140,25 @@ namespace RenlaLor.Services
                     response = await restClient.ExecuteAsync(request);
                 }
 
-                if ((int)response.StatusCode == 200)
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     resp = JsonSerializer.Deserialize<JsonSerialResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
                 }
-                else if ((int)response.StatusCode == 401)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
                     resp.Success = false;
                     resp.StatusCode = response.StatusCode;
                     Application.Current.Resources.TryGetValue("UnauthorizeErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 0)
+                else if (response.StatusCode == 0)
                 {
                     resp.Success = false;
                     Application.Current.Resources.TryGetValue("TimeoutErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 403)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Forbidden)
                 {
                     var serverResponse = JsonSerializer.Deserialize<JsonResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
@@ -204,7 +204,7 @@ namespace RenlaLor.Services
 
                 var response = await restClient.ExecuteAsync(request);
 
-                if ((int)response.StatusCode == 404 && !string.IsNullOrEmpty(defaultApiRoute) &&
+                if (response.StatusCode == System.Net.HttpStatusCode.NotFound && !string.IsNullOrEmpty(defaultApiRoute) &&
                     !customApiRoute.Equals(defaultApiRoute, StringComparison.InvariantCultureIgnoreCase))
                 {
                     //retry on new route
@@ -215,25 +215,25 @@ namespace RenlaLor.Services
                     response = await restClient.ExecuteAsync(request);
                 }
 
-                if ((int)response.StatusCode == 200)
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     resp = JsonSerializer.Deserialize<JsonSkuResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
                 }
-                else if ((int)response.StatusCode == 401)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
                     resp.Success = false;
                     resp.StatusCode = response.StatusCode;
                     Application.Current.Resources.TryGetValue("UnauthorizeErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 0)
+                else if (response.StatusCode == 0)
                 {
                     resp.Success = false;
                     Application.Current.Resources.TryGetValue("TimeoutErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 403)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Forbidden)
                 {
                     var serverResponse = JsonSerializer.Deserialize<JsonResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
@@ -286,7 +286,7 @@ namespace RenlaLor.Services
 
                 var response = await restClient.ExecuteAsync(request);
 
-                if ((int)response.StatusCode == 404 && !string.IsNullOrEmpty(defaultApiRoute) &&
+                if (response.StatusCode == System.Net.HttpStatusCode.NotFound && !string.IsNullOrEmpty(defaultApiRoute) &&
                     !customApiRoute.Equals(defaultApiRoute, StringComparison.InvariantCultureIgnoreCase))
                 {
                     //retry on new route
@@ -297,25 +297,25 @@ namespace RenlaLor.Services
                     response = await restClient.ExecuteAsync(request);
                 }
 
-                if ((int)response.StatusCode == 200)
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     resp = JsonSerializer.Deserialize<JsonResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });
                 }
-                else if ((int)response.StatusCode == 401)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
                     resp.Success = false;
                     resp.StatusCode = response.StatusCode;
                     Application.Current.Resources.TryGetValue("UnauthorizeErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 0)
+                else if (response.StatusCode == 0)
                 {
                     resp.Success = false;
                     Application.Current.Resources.TryGetValue("TimeoutErrorText", out var isError);
                     resp.Message = isError.ToString();
                 }
-                else if ((int)response.StatusCode == 403)
+                else if (response.StatusCode == System.Net.HttpStatusCode.Forbidden)
                 {
                     var serverResponse = JsonSerializer.Deserialize<JsonResponse>(response.Content,
                         new JsonSerializerOptions() { PropertyNameCaseInsensitive = true });

@@ -170,7 +170,7 @@ namespace RenlaLor.Views
 						}
 						LastUpdatedDateTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 					}
-					else if ((int)response.StatusCode == 401)
+					else if (response.StatusCode == global::RenlaLor.Data.ResponseStatus.UnAuthorized)
 					{
 						var errorPopupView = new ErrorPopupPage(response.Message, true);
 						await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(errorPopupView, true);

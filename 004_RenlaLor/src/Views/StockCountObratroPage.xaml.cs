@@ -438,7 +438,7 @@ namespace RenlaLor.Views
 
                                 _viewModel.ClearAll();
                             }
-                            else if (!batchResponse.Success && (int)batchResponse.StatusCode==401)
+                            else if (!batchResponse.Success && batchResponse.StatusCode == Data.ResponseStatus.UnAuthorized)
                             {
                                 var errorPopupView = new ErrorPopupPage(batchResponse.Message);
                                 await PopupNavigation.Instance.PushAsync(errorPopupView);
@@ -574,7 +574,7 @@ namespace RenlaLor.Views
                         _viewModel.OfflineScanVisible = false;
                         _viewModel.OnlineScanVisible = true;
                     }
-                    else if (!response.Success && (int)response.StatusCode == 401)
+                    else if (!response.Success && response.StatusCode == Data.ResponseStatus.UnAuthorized)
                     {
                         var errorPopupView = new ErrorPopupPage(response.Message);
                         await PopupNavigation.Instance.PushAsync(errorPopupView);
