@@ -49,20 +49,17 @@ namespace RenlaLor.Data
         public RepairReasonModel GetRepairReason(int reasonId)
         {
             // Returns null when no reason has this id for the current company.
-            var item = GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.ReasonId == reasonId && i.CompanyId == GlobalVariables.LoginAuth.CompanyId).FirstOrDefault();
-            return item;
+            return GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.ReasonId == reasonId && i.CompanyId == GlobalVariables.LoginAuth.CompanyId).FirstOrDefault();
         }
         public RepairReasonModel GetRepairReason(string code)
         {
             // Returns null when nothing matches. If a code appears more than once, only the first
             // row comes back.
-            var item = GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.Code == code && i.CompanyId == GlobalVariables.LoginAuth.CompanyId).FirstOrDefault();
-            return item;
+            return GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.Code == code && i.CompanyId == GlobalVariables.LoginAuth.CompanyId).FirstOrDefault();
         }
         public List<RepairReasonModel> GetAllRepairReasonList()
         {
-            var collection = GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId).ToList();
-            return collection;
+            return GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId).ToList();
         }
 
         /// <summary>
@@ -81,8 +78,7 @@ namespace RenlaLor.Data
         }
         public List<RepairReasonModel> GetAllRepairReason(string code)
         {
-            var collection = GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId&&i.Code==code).ToList();
-            return collection;
+            return GlobalVariables.DBConn.database.Table<RepairReasonModel>().Where(i => i.CompanyId == GlobalVariables.LoginAuth.CompanyId&&i.Code==code).ToList();
         }
         /// <summary>
         /// Id 0 means the row is not stored yet, so it is inserted; any other Id updates the

@@ -233,8 +233,7 @@ namespace RenlaLor.Data
 
         public StockCountItemData GetItem(string item, string uom, string loc)
         {
-            var items = GlobalVariables.DBConn.database.Table<StockCountItemData>().FirstOrDefault(i => i.ItemCode == item && i.UOM == uom && i.Location==loc && i.IsActive && i.CompanyId == GlobalVariables.LoginAuth.CompanyId);
-            return items;
+            return GlobalVariables.DBConn.database.Table<StockCountItemData>().FirstOrDefault(i => i.ItemCode == item && i.UOM == uom && i.Location==loc && i.IsActive && i.CompanyId == GlobalVariables.LoginAuth.CompanyId);
         }
 
         /// <summary>

@@ -76,8 +76,7 @@ namespace RenlaLor.Views {
                 qtyFrame.Content = qtyStack;
                 grid.Children.Add(qtyFrame);
 
-                var cell = new ViewCell { View = grid };
-                return cell;
+                return new ViewCell { View = grid };
             }
         }
     }

@@ -77,8 +77,7 @@ namespace RenlaLor.Views
                 grid.Children.Add(frame);
                 grid.Children.Add(scanframe);
 
-                var viewCell = new ViewCell { View = grid };
-                return viewCell;
+                return new ViewCell { View = grid };
             });
         }
     }
