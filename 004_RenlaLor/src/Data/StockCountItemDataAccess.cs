@@ -128,7 +128,7 @@ namespace RenlaLor.Data
 		{
 			lock (collisionLock)
 			{
-				return (IEnumerable<StockCountItemData>)GlobalVariables.DBConn.database.Query<StockCountItemData>("SELECT * FROM Item WHERE ItemCode = ?", itemCode);
+				return GlobalVariables.DBConn.database.Query<StockCountItemData>("SELECT * FROM Item WHERE ItemCode = ?", itemCode);
 			}
 		}
 		public StockCountItemData GetItem(int id)

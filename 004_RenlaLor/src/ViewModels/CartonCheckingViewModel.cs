@@ -185,7 +185,7 @@ namespace RenlaLor.ViewModels
             {
                 // A result of 0 means no expected serial carries this EPC, and the check below
                 // then skips counting.
-                var scannedItemMasterId = (ulong)(SelectedSerialDetailList.FirstOrDefault(x => x.Epc == data) == null
+                var scannedItemMasterId = (SelectedSerialDetailList.FirstOrDefault(x => x.Epc == data) == null
                     ? 0
                     : SelectedSerialDetailList.FirstOrDefault(x => x.Epc == data).ItemMasterId);
                 // Counting needs both a positive ItemMasterId and a matching SKU row; otherwise

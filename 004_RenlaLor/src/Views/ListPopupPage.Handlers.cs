@@ -68,7 +68,7 @@ namespace RenlaLor.Views
         /// <summary>All rows, then the scanned ones, then those not scanned.</summary>
         void ViewModeFilterTapped(object sender, EventArgs e)
         {
-            scannedFilter = scannedFilter == null ? true : scannedFilter == true ? false : (bool?)null;
+            scannedFilter = scannedFilter == null ? true : scannedFilter == true ? false : null;
             ViewModeFilter.Text = scannedFilter == null ? Text("NoFilterText") : scannedFilter == true ? "Scanned" : "Not Scanned";
             ShowItems();
         }

@@ -55,7 +55,7 @@ namespace RenlaLor.Views
                 // other transport, or no connection, enables the scanner service instead.
                 if (_viewModel.IsConnected)
                 {
-                    if (_viewModel.TransportType == ((Com.Zebra.Rfid.Api3.ENUM_TRANSPORT)Com.Zebra.Rfid.Api3.ENUM_TRANSPORT.Bluetooth).ToString())
+                    if (_viewModel.TransportType == Com.Zebra.Rfid.Api3.ENUM_TRANSPORT.Bluetooth.ToString())
                     {
                         try
                         {
@@ -135,7 +135,7 @@ namespace RenlaLor.Views
 
                 if (_viewModel.IsConnected)
                 {
-                    if (_viewModel.TransportType == ((Com.Zebra.Rfid.Api3.ENUM_TRANSPORT)Com.Zebra.Rfid.Api3.ENUM_TRANSPORT.Bluetooth).ToString())
+                    if (_viewModel.TransportType == Com.Zebra.Rfid.Api3.ENUM_TRANSPORT.Bluetooth.ToString())
                     {
                         try
                         {

@@ -400,7 +400,7 @@ namespace RenlaLor.Views
                     }
                     else
                     {
-                        detail.ReceivedQty = (decimal)0;
+                        detail.ReceivedQty = 0;
                         detail.BoxColor = "#000000";
                         await Application.Current.MainPage.DisplayAlert("Error", "Cannot exceed order qty", "OK");
                         // The field text is set as well as the model, so the entry shows 0 after

@@ -34,10 +34,10 @@ namespace RenlaLor.Views
                 // A dynamic resource follows later changes to "CardBackground" in the resources,
                 // for example a theme switch. A plain value would be fixed at creation.
                 frame.SetDynamicResource(global::Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
-                frame.CornerRadius = (float)10;
+                frame.CornerRadius = 10;
                 frame.Padding = new global::Xamarin.Forms.Thickness(10, 5);
                 var stackLayout = new global::Xamarin.Forms.StackLayout();
-                stackLayout.Spacing = (double)0;
+                stackLayout.Spacing = 0;
                 var label = new global::Xamarin.Forms.Label();
                 label.SetBinding(global::Xamarin.Forms.Label.TextProperty, new global::Xamarin.Forms.Binding{Path = "Code"});
                 label.FontSize = captionSize;
@@ -68,10 +68,10 @@ namespace RenlaLor.Views
                 var frame0 = new global::Xamarin.Forms.Frame();
                 frame0.SetValue(global::Xamarin.Forms.Grid.ColumnProperty, 1);
                 frame0.SetDynamicResource(global::Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
-                frame0.CornerRadius = (float)10;
+                frame0.CornerRadius = 10;
                 frame0.Padding = new global::Xamarin.Forms.Thickness(10, 5);
                 var stackLayout0 = new global::Xamarin.Forms.StackLayout();
-                stackLayout0.Spacing = (double)0;
+                stackLayout0.Spacing = 0;
                 var label1 = new global::Xamarin.Forms.Label();
                 label1.Text = "-";
                 // The placeholder uses the same warning colour as the bound value, so the column
@@ -93,11 +93,11 @@ namespace RenlaLor.Views
                 var frame1 = new global::Xamarin.Forms.Frame();
                 frame1.SetValue(global::Xamarin.Forms.Grid.ColumnProperty, 1);
                 frame1.SetDynamicResource(global::Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
-                frame1.CornerRadius = (float)10;
+                frame1.CornerRadius = 10;
                 frame1.Padding = new global::Xamarin.Forms.Thickness(10, 5);
                 frame1.SetBinding(global::Xamarin.Forms.VisualElement.IsVisibleProperty, new global::Xamarin.Forms.Binding{Path = "HasMaxQty"});
                 var stackLayout1 = new global::Xamarin.Forms.StackLayout();
-                stackLayout1.Spacing = (double)0;
+                stackLayout1.Spacing = 0;
                 var label3 = new global::Xamarin.Forms.Label();
                 label3.SetBinding(global::Xamarin.Forms.Label.TextProperty, new global::Xamarin.Forms.Binding{Path = "MaxQty"});
                 label3.SetDynamicResource(global::Xamarin.Forms.Label.TextColorProperty, "WarningLabel");
@@ -116,10 +116,10 @@ namespace RenlaLor.Views
                 var frame2 = new global::Xamarin.Forms.Frame();
                 frame2.SetValue(global::Xamarin.Forms.Grid.ColumnProperty, 2);
                 frame2.SetDynamicResource(global::Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
-                frame2.CornerRadius = (float)10;
+                frame2.CornerRadius = 10;
                 frame2.Padding = new global::Xamarin.Forms.Thickness(10, 5);
                 var stackLayout2 = new global::Xamarin.Forms.StackLayout();
-                stackLayout2.Spacing = (double)0;
+                stackLayout2.Spacing = 0;
                 var label5 = new global::Xamarin.Forms.Label();
                 label5.Text = "-";
                 label5.SetDynamicResource(global::Xamarin.Forms.Label.TextColorProperty, "SuccessLabel");
@@ -138,11 +138,11 @@ namespace RenlaLor.Views
                 var frame3 = new global::Xamarin.Forms.Frame();
                 frame3.SetValue(global::Xamarin.Forms.Grid.ColumnProperty, 2);
                 frame3.SetDynamicResource(global::Xamarin.Forms.VisualElement.BackgroundColorProperty, "CardBackground");
-                frame3.CornerRadius = (float)10;
+                frame3.CornerRadius = 10;
                 frame3.Padding = new global::Xamarin.Forms.Thickness(10, 5);
                 frame3.SetBinding(global::Xamarin.Forms.VisualElement.IsVisibleProperty, new global::Xamarin.Forms.Binding{Path = "HasAvailQty"});
                 var stackLayout3 = new global::Xamarin.Forms.StackLayout();
-                stackLayout3.Spacing = (double)0;
+                stackLayout3.Spacing = 0;
                 var label7 = new global::Xamarin.Forms.Label();
                 label7.SetBinding(global::Xamarin.Forms.Label.TextProperty, new global::Xamarin.Forms.Binding{Path = "AvailQty"});
                 label7.SetDynamicResource(global::Xamarin.Forms.Label.TextColorProperty, "SuccessLabel");

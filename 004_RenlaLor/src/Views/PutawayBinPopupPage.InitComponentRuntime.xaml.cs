@@ -15,7 +15,7 @@ namespace RenlaLor.Views
         {
             global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(PutawayBinPopupPage));
             // Returns null if the layout defines no element named "BinList".
-            this.BinList = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.ListView>((global::Xamarin.Forms.Element)this, "BinList")
+            this.BinList = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.ListView>(this, "BinList")
             ;
         }
     }

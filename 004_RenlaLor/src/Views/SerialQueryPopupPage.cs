@@ -100,7 +100,7 @@ namespace RenlaLor.Views {
             this._viewModel = viewModel;
             // A one-second repeating timer that feeds CheckConnectivityTimerEvent. Elapsed fires
             // on a thread-pool thread, not the UI thread.
-            this.checkConnectivityTimer = new global::System.Timers.Timer((double)(1000));
+            this.checkConnectivityTimer = new global::System.Timers.Timer(1000);
             this.checkConnectivityTimer.AutoReset = true;
             this.checkConnectivityTimer.Elapsed += this.CheckConnectivityTimerEvent;
         }
@@ -117,7 +117,7 @@ namespace RenlaLor.Views {
             this._transportType = transportType;
             this._viewModel = viewModel;
             this.UserEntry.Text = serial;
-            this.checkConnectivityTimer = new global::System.Timers.Timer((double)(1000));
+            this.checkConnectivityTimer = new global::System.Timers.Timer(1000);
             this.checkConnectivityTimer.AutoReset = true;
             this.checkConnectivityTimer.Elapsed += this.CheckConnectivityTimerEvent;
             // A missing network and an empty serial both take the no-result path below. No error

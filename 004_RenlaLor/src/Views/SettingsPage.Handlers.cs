@@ -110,7 +110,7 @@ namespace RenlaLor.Views
             var themes = Application.Current.Resources.MergedDictionaries;
             foreach (var theme in themes.Where(d => d is Theme.DarkTheme || d is Theme.LightTheme).ToList())
                 themes.Remove(theme);
-            themes.Add(e.Value ? (ResourceDictionary)new Theme.DarkTheme() : new Theme.LightTheme());
+            themes.Add(e.Value ? new Theme.DarkTheme() : new Theme.LightTheme());
         }
 
         async void DefaultSettingTapped(object sender, EventArgs e)

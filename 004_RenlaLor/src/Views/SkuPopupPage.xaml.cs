@@ -37,7 +37,7 @@ namespace RenlaLor.Views
         {
             if (string.IsNullOrWhiteSpace(e.NewTextValue))
             {
-                SkuList.ItemsSource = (IEnumerable<string>)SkuView;
+                SkuList.ItemsSource = SkuView;
                 SkuList.HeightRequest = 240;
                 return;
             }

@@ -162,7 +162,7 @@ namespace RenlaLor.Views
                                 _viewModel.ValidSerialCount -= obj.ScannedQty;
                                 // If TotalSerialCount is 0, this double division produces NaN or
                                 // Infinity instead of throwing.
-                                _viewModel.ScanningProgress = (double)_viewModel.ValidSerialCount / (double)_viewModel.TotalSerialCount * 100.0;
+                                _viewModel.ScanningProgress = (double)_viewModel.ValidSerialCount / _viewModel.TotalSerialCount * 100.0;
 
                                 foreach (var serial in obj.OrderSerialList)
                                 {
@@ -255,7 +255,7 @@ namespace RenlaLor.Views
                                 // totals first, then scan history, then the serial list and
                                 // counters.
                                 _viewModel.ValidSerialCount -= obj.ScannedQty;
-                                _viewModel.ScanningProgress = (double)_viewModel.ValidSerialCount / (double)_viewModel.TotalSerialCount * 100.0;
+                                _viewModel.ScanningProgress = (double)_viewModel.ValidSerialCount / _viewModel.TotalSerialCount * 100.0;
 
                                 foreach (var serial in obj.OrderSerialList)
                                 {
