@@ -15,7 +15,7 @@ namespace JsonDataClass.Standard
             {
                 // Casts to decimal before dividing so integer division does not drop the fraction,
                 // e.g. 3 of 40 gives 7.50. Returns 0 when there are no orders.
-                return TotalOrder > 0 ? Math.Round((decimal)TotalBackorder / (decimal)TotalOrder * 100, 2) : 0;
+                return TotalOrder > 0 ? Math.Round((decimal)TotalBackorder / TotalOrder * 100, 2) : 0;
             }
         }
     }

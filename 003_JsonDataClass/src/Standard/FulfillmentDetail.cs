@@ -14,7 +14,7 @@ namespace JsonDataClass.Standard
             get
             {
                 // 37 of 40 gives 92.50; 0 when TotalOrder is zero or below.
-                return TotalOrder > 0 ? Math.Round((decimal)TotalFulfilledOrder / (decimal)TotalOrder * 100, 2) : 0;
+                return TotalOrder > 0 ? Math.Round((decimal)TotalFulfilledOrder / TotalOrder * 100, 2) : 0;
             }
         }
     }

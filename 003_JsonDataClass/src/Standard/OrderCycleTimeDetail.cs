@@ -16,7 +16,7 @@ namespace JsonDataClass.Standard
                 // 45 days over 12 orders gives 3.75; 0 when no orders are fulfilled, so the
                 // division is never by zero.
                 return this.TotalFulfilledOrder > 0
-                    ? Math.Round(TotalFulfillmentDays / (decimal)TotalFulfilledOrder, 2)
+                    ? Math.Round(TotalFulfillmentDays / TotalFulfilledOrder, 2)
                     : 0;
             }
         }
