@@ -1,7 +1,10 @@
 // Replacement for Xamarin.Essentials, whose served build throws off the device: the members the
-// program calls, done here (main thread = Android.StandIn.UiThread, preferences in memory, network up).
+// program calls, done here (main thread = Android.StandIn.UiThread, preferences in memory, network up,
+// secure storage in its own file under the data folder, where the device keeps it in its key store).
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -35,6 +38,31 @@ namespace Xamarin.Essentials
         static readonly Dictionary<string, string> values = new Dictionary<string, string>();
         public static string Get(string key, string defaultValue) { lock (values) return values.TryGetValue(key, out var v) ? v : defaultValue; }
         public static void Set(string key, string value) { lock (values) values[key] = value; }
+    }
+
+    public static class SecureStorage
+    {
+        static string FilePath => Path.Combine(Context.DataDir, "files", "secure_storage.json");
+
+        static Dictionary<string, string> Load() =>
+            File.Exists(FilePath) ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)) : new Dictionary<string, string>();
+
+        public static Task<string> GetAsync(string key)
+        {
+            lock (typeof(SecureStorage)) return Task.FromResult(Load().TryGetValue(key, out var v) ? v : null);
+        }
+
+        public static Task SetAsync(string key, string value)
+        {
+            lock (typeof(SecureStorage))
+            {
+                var values = Load();
+                values[key] = value ?? throw new ArgumentNullException(nameof(value));
+                Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+                File.WriteAllText(FilePath, JsonSerializer.Serialize(values));
+            }
+            return Task.CompletedTask;
+        }
     }
 
     public enum NetworkAccess { Unknown, None, Local, ConstrainedInternet, Internet }

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace RenlaLor.Tests
@@ -18,6 +20,15 @@ namespace RenlaLor.Tests
 
             Assert.StartsWith("== AboutPage \"Main Menu\"  (shell", screen);
             Assert.Contains("row: Receiving", screen);
+        }
+
+        [Fact]
+        public void AKeptSignInLeavesThePasswordOutOfThePreferences()
+        {
+            session.Host.Send("tap " + Regex.Match(session.Host.Screen, @"(\d+)\. switch off").Groups[1].Value);
+            session.SignIn();
+
+            Assert.DoesNotContain("admin123", File.ReadAllText(Plugin.Settings.CrossSettings.FilePath));
         }
 
         [Fact]

@@ -1,12 +1,13 @@
 using System;
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
+using Xamarin.Essentials;
 namespace RenlaLor.Helpers
 {
     /// <summary>
-    /// Every property reads and writes one stored preference whose key is the property name, so
-    /// renaming a property orphans the value saved under the old key and the getter falls back to
-    /// its default.
+    /// Every property but Password reads and writes one stored preference whose key is the
+    /// property name, so renaming a property orphans the value saved under the old key and the
+    /// getter falls back to its default.
     /// </summary>
     public static class GlobalSettings
     {
@@ -70,13 +71,13 @@ namespace RenlaLor.Helpers
         }
 
         /// <summary>
-        /// Kept as a plain preference value like every other string here; nothing in this class
-        /// transforms it before storing.
+        /// Unlike every other value here, kept in the device's secure storage rather than in the
+        /// preferences.
         /// </summary>
         public static string Password
         {
-            get => AppSettings.GetValueOrDefault(nameof(Password), string.Empty);
-            set => AppSettings.AddOrUpdateValue(nameof(Password), value);
+            get => SecureStorage.GetAsync(nameof(Password)).GetAwaiter().GetResult() ?? string.Empty;
+            set => SecureStorage.SetAsync(nameof(Password), value).GetAwaiter().GetResult();
         }
 
         public static string Token
