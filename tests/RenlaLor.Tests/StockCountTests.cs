@@ -99,8 +99,10 @@ namespace RenlaLor.Tests
             OpenBin("A-01-01");
             session.Send("scan E28011000001000000000002");
             session.Send("scan E28011000003000000000005");
+            session.Send("scan E2801100000200000000000B");
             WaitFor("Picked: 1");
             WaitFor("Valid: 1");
+            WaitFor("Not Registered: 1");
             Assert.Contains("row: SN000002", session.Send("tap Picked: 1"));
             session.Send("back");
 
@@ -128,6 +130,23 @@ namespace RenlaLor.Tests
             WaitFor("Valid: 1");
             Assert.Contains("Not Registered: 1", session.Host.Screen);
             Assert.Contains("row: E2801100000200000000000B", session.Send("tap Not Registered: 1"));
+        }
+
+        [Fact]
+        public void AnEmptyBinsOfflineScansAreNotRegistered()
+        {
+            lock (session.Store)
+                foreach (var serial in session.Store.Serials.Where(s => s.BinCode == "A-01-02"))
+                    serial.BinCode = "A-01-01";
+            OpenBin("A-01-02");
+            var settings = session.Send("tap Settings");
+            session.Send("tap " + Regex.Match(settings, @"Auto Query\s+(\d+)\. switch on").Groups[1].Value);
+            session.Send("back");
+            session.Send("scan E28011000002000000000003");
+            WaitFor("Offline Scan: 1");
+
+            session.Send("tap Query");
+            WaitFor("Not Registered: 1");
         }
 
         [Fact]

@@ -692,7 +692,7 @@ namespace RenlaLor.ViewModels
                     foreach (var epc in scannedList)
                     {
                         // Check if this epc already exists
-                        var stockItem = ObservableStockCountItems.FirstOrDefault(x => x.EpcNo == epc);
+                        var stockItem = ObservableStockCountItems?.FirstOrDefault(x => x.EpcNo == epc);
 
                         if(stockItem != null)       
                         {
@@ -1002,18 +1002,32 @@ namespace RenlaLor.ViewModels
 
                     lock (_processingLock)
                     {
-                        // Batch EPCs that are not in the bin list are dropped here and land in no
-                        // list at all. This differs from QueryScan, which marks them Not
-                        // Registered.
-                        if (queryBatch.Any() && ObservableStockCountItems != null)
+                        // Batch EPCs that are not in the bin list are marked Not Registered here,
+                        // as QueryScan marks them.
+                        if (queryBatch.Any())
                         {
                             foreach (var epc in queryBatch)
                             {
-                                var match = ObservableStockCountItems.FirstOrDefault(x => x.EpcNo == epc);
+                                var match = ObservableStockCountItems?.FirstOrDefault(x => x.EpcNo == epc);
                                 if (match != null)
                                 {
                                     finalEpcList.Add(epc);
                                     observableList.Add(match);
+                                }
+                                else if (!InvalidScannedItems.Any(x => x.EpcNo == epc))
+                                {
+                                    JsonStockCountItemSerial trask = new JsonStockCountItemSerial()
+                                    {
+                                        EpcNo = epc,
+                                        SerialNo = "-",
+                                        Remarks = "Not Registered",
+                                        ItemSerialId = 0
+                                    };
+                                    InvalidScannedItems.Add(trask);
+
+                                    InvalidNotRegisteredItems.Add(trask);
+                                    InvalidSerialCount++;
+                                    InvalidNotRegisteredCount++;
                                 }
                             }
                         }
