@@ -133,7 +133,14 @@ namespace RenlaLor.Tests
             session.Send("tap EPC Input");
             session.Send("answer E2801100000100000000001C");
             Assert.True(session.Host.WaitFor("Scanning:   2 / 2", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            lock (session.Store) Serial("SN000027").IsReceived = true;
+            Confirm("E2801100000100000000001B: already received");
+            session.Send("answer OK");
+            Assert.Contains("Scanning:   2 / 2", session.Host.Screen);
+            lock (session.Store) Serial("SN000027").IsReceived = false;
             Confirm("Success: 2 received");
+            session.Send("answer OK");
+            Assert.True(session.Host.WaitFor("== OrderDetailsPage", TimeSpan.FromSeconds(10)), session.Host.Screen);
             Assert.Equal(new[] { "SN000027", "SN000028" }, session.Store.Orders.Single(o => o.OrderNo == "PO-0003").Lines[0].Serials);
             Assert.True(Serial("SN000027").IsReceived);
             Assert.False(Serial("SN000031").IsReceived);

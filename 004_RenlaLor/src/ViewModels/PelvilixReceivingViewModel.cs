@@ -227,7 +227,7 @@ namespace RenlaLor.ViewModels
 
         /// <summary>
         /// Posts the tags and keyed quantities paired to the lines. Excess or nothing scanned blocks
-        /// it; answers false only when the server refuses the posting (the page is then left).
+        /// it; answers whether the server took the posting (only then is the page left).
         /// </summary>
         public async Task<bool> UploadData()
         {
@@ -240,7 +240,7 @@ namespace RenlaLor.ViewModels
             if (blocked != null)
             {
                 await Application.Current.MainPage.DisplayAlert("Error", blocked, "OK");
-                return true;
+                return false;
             }
             JsonResponse resp;
             using (Acr.UserDialogs.UserDialogs.Instance.Loading("Uploading data to cloud..."))

@@ -286,9 +286,8 @@ namespace RenlaLor.Views
                         var success = await _viewModel.UploadData();
                         if (!success)
                         {
-                            // When the upload reports failure the page is left, and the database
-                            // sync below does not run.
-                            await Navigation.PopAsync();
+                            // When the upload reports failure the page stays with its scans, and
+                            // the database sync below does not run.
                             // Re-enabled here because the return skips the IsEnabled = true at the
                             // end of the method.
                             IsEnabled = true;
@@ -315,6 +314,7 @@ namespace RenlaLor.Views
                             IsEnabled = true;
                             return;
                         }
+                        await Navigation.PopAsync();
                     }
                     else
                     {
