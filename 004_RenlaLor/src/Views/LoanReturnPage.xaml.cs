@@ -358,8 +358,6 @@ namespace RenlaLor.Views
         {
             if (GlobalVariables.LoginAuth.IsRFID)
             {
-                _viewModel.UpdateOut();
-
                 if (_viewModel.ScanBarcode)
                 {
                     _viewModel.ScanBarcode = false;
@@ -372,6 +370,7 @@ namespace RenlaLor.Views
                         scanner.OnStatusChanged -= ScannedStatusChanged;
                     }
                 }
+                _viewModel.UpdateOut();
             }
             else
             {

@@ -355,9 +355,9 @@ namespace RenlaLor.Views
         {
             if (GlobalVariables.LoginAuth.IsRFID)
             {
-                // UpdateOut runs on every disappear for RFID logins. The scanner is released only
-                // if staff had switched it on.
-                _viewModel.UpdateOut();
+                // UpdateOut runs on every disappear for RFID logins, after the switch is reset
+                // (resetting it runs UpdateIn). The scanner is released only if staff had
+                // switched it on.
                 if (_viewModel.ScanBarcode)
                 {
                     // Resetting ScanBarcode through the binding turns the switch off, so the next
@@ -371,6 +371,7 @@ namespace RenlaLor.Views
                         scanner.OnStatusChanged -= ScannedStatusChanged;
                     }
                 }
+                _viewModel.UpdateOut();
             }
             else
             {

@@ -243,12 +243,12 @@ namespace RenlaLor.Views
             // list, is on top.
             if (GlobalVariables.LoginAuth.IsRFID)
             {
-                _viewModel.UpdateOut();
                 if (_viewModel.ScanBarcode)
                 {
                     // Clearing ScanBarcode through the binding can fire BarcodeToggled, which runs
-                    // UpdateIn and also unsubscribes; the explicit unsubscribe that follows is
-                    // harmless because removing a handler that is not attached does nothing.
+                    // UpdateIn (undone by the UpdateOut below) and also unsubscribes; the explicit
+                    // unsubscribe that follows is harmless because removing a handler that is not
+                    // attached does nothing.
                     _viewModel.ScanBarcode = false;
 
                     IScanner scanner = FreshMvvm.FreshIOC.Container.Resolve<IScanner>();
@@ -259,6 +259,7 @@ namespace RenlaLor.Views
                         scanner.OnStatusChanged -= ScannedStatusChanged;
                     }
                 }
+                _viewModel.UpdateOut();
             }
             else
             {

@@ -319,8 +319,6 @@ namespace RenlaLor.Views
         {
             if (GlobalVariables.LoginAuth.IsRFID)
             {
-                _viewModel.UpdateOut();
-
                 if (_viewModel.ScanBarcode == true)
                 {
                     _viewModel.ScanBarcode = false;
@@ -333,6 +331,7 @@ namespace RenlaLor.Views
                         scanner.OnStatusChanged -= ScannedStatusChanged;
                     }
                 }
+                _viewModel.UpdateOut();
             }
             else
             {
