@@ -75,9 +75,9 @@ namespace RenlaLor.Services
                     }
                     catch (Exception ex)
                     {
-						// Failed starts are retried every 2 seconds with no limit, so this returns
-						// true only once a start has succeeded.
-						await Task.Delay(TimeSpan.FromSeconds(2));
+						// A failed start is not retried: the caller is told the hub is not
+						// connected.
+						return false;
                     }
                 }
 
