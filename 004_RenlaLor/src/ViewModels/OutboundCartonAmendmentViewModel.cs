@@ -483,71 +483,74 @@ namespace RenlaLor.ViewModels
 
             if (CrossConnectivity.Current.IsConnected && GlobalSettings.AutoQuery)
             {
-                if (!ScannedEpcList.Contains(platformData))
+                lock (EpcQueryList)
                 {
-                    var scannedSerial = SelectedSerialDetailList.FirstOrDefault(x => x.EPC == platformData || x.Serial == platformData);
-                    if (scannedSerial != null)
+                    if (!ScannedEpcList.Contains(platformData))
                     {
-                        ScannedEpcList.Add(platformData);
-                        CartonSkuDetailList.FirstOrDefault(x => x.ItemMasterId == scannedSerial.ItemMasterId)!.ScannedQty++;
-                        scannedSerial.IsScan = true;
-
-                        var currentSku = OrderSkuDetailList.FirstOrDefault(x => x.ItemMasterId == scannedSerial.ItemMasterId);
-                        if (currentSku == null)
+                        var scannedSerial = SelectedSerialDetailList.FirstOrDefault(x => x.EPC == platformData || x.Serial == platformData);
+                        if (scannedSerial != null)
                         {
-                            if (!scannedSerial.IsSkuActive)
+                            ScannedEpcList.Add(platformData);
+                            CartonSkuDetailList.FirstOrDefault(x => x.ItemMasterId == scannedSerial.ItemMasterId)!.ScannedQty++;
+                            scannedSerial.IsScan = true;
+
+                            var currentSku = OrderSkuDetailList.FirstOrDefault(x => x.ItemMasterId == scannedSerial.ItemMasterId);
+                            if (currentSku == null)
                             {
-                                InvalidInactiveSkuList.Add(new JsonOrderSerial
+                                if (!scannedSerial.IsSkuActive)
                                 {
-                                    ItemSerialId = scannedSerial.ItemSerialId,
-                                    Serial = scannedSerial.Serial,
-                                    EPC = scannedSerial.EPC,
-                                    ItemMasterId = scannedSerial.ItemMasterId,
-                                    ItemMasterCode = scannedSerial.ItemMasterCode,
-                                    ItemUomId = scannedSerial.ItemUomId,
-                                    ItemUomCode = scannedSerial.ItemUomCode,
-                                    Remark = "CTN " + ContainerId,
-                                    Remark2 = SelectedOrderNo
-                                });
-                                InvalidSerialCount += 1;
-                                InvalidInactiveSkuCount += 1;
+                                    InvalidInactiveSkuList.Add(new JsonOrderSerial
+                                    {
+                                        ItemSerialId = scannedSerial.ItemSerialId,
+                                        Serial = scannedSerial.Serial,
+                                        EPC = scannedSerial.EPC,
+                                        ItemMasterId = scannedSerial.ItemMasterId,
+                                        ItemMasterCode = scannedSerial.ItemMasterCode,
+                                        ItemUomId = scannedSerial.ItemUomId,
+                                        ItemUomCode = scannedSerial.ItemUomCode,
+                                        Remark = "CTN " + ContainerId,
+                                        Remark2 = SelectedOrderNo
+                                    });
+                                    InvalidSerialCount += 1;
+                                    InvalidInactiveSkuCount += 1;
+                                }
+                                else
+                                {
+                                    OrderSkuDetailList.Add(new JsonSKU
+                                    {
+                                        ItemMasterCode = scannedSerial.ItemMasterCode,
+                                        ItemUomCode = scannedSerial.ItemUomCode,
+                                        ItemMasterId = scannedSerial.ItemMasterId,
+                                        ItemUomId = scannedSerial.ItemUomId,
+                                        ScannedQty = 1,
+                                        OrderSerialList = new List<JsonOrderSerial>
+                                        {
+                                            new()
+                                            {
+                                                ItemSerialId = scannedSerial.ItemSerialId,
+                                                Serial = scannedSerial.Serial,
+                                                EPC = scannedSerial.EPC,
+                                                Remark = "CTN " + ContainerId,
+                                                Remark2 = SelectedOrderNo
+                                            }
+                                        }
+                                    });
+                                    ExistingScannedCount++;
+                                    EpcPostList.Add(scannedSerial);
+                                }
                             }
                             else
                             {
-                                OrderSkuDetailList.Add(new JsonSKU
-                                {
-                                    ItemMasterCode = scannedSerial.ItemMasterCode,
-                                    ItemUomCode = scannedSerial.ItemUomCode,
-                                    ItemMasterId = scannedSerial.ItemMasterId,
-                                    ItemUomId = scannedSerial.ItemUomId,
-                                    ScannedQty = 1,
-                                    OrderSerialList = new List<JsonOrderSerial>
-                                    {
-                                        new()
-                                        {
-                                            ItemSerialId = scannedSerial.ItemSerialId,
-                                            Serial = scannedSerial.Serial,
-                                            EPC = scannedSerial.EPC,
-                                            Remark = "CTN " + ContainerId,
-                                            Remark2 = SelectedOrderNo
-                                        }
-                                    }
-                                });
                                 ExistingScannedCount++;
                                 EpcPostList.Add(scannedSerial);
                             }
                         }
                         else
                         {
-                            ExistingScannedCount++;
-                            EpcPostList.Add(scannedSerial);
-                        }
-                    }
-                    else
-                    {
-                        lock (EpcQueryList)
-                        {
-                            EpcQueryList.Add(platformData);
+                            lock (EpcQueryList)
+                            {
+                                EpcQueryList.Add(platformData);
+                            }
                         }
                     }
                 }
@@ -740,194 +743,197 @@ namespace RenlaLor.ViewModels
 
                 if (response.Success)
                 {
-                    foreach (var serial in response.Serials)
+                    lock (EpcQueryList)
                     {
-                        if (!serial.IsSkuActive)
+                        foreach (var serial in response.Serials)
                         {
-                            InvalidInactiveSkuList.Add(serial);
-                            InvalidSerialCount += 1;
-                            InvalidInactiveSkuCount += 1;
-                        }
-                        else if (GlobalVariables.LoginAuth.Location.BrandIds.Any(x => x == serial.ItemBrandId))
-                        {
-                            var currentSku = OrderSkuDetailList.FirstOrDefault(x => x.ItemMasterId == serial.ItemMasterId);
-                            if (currentSku != null)
+                            if (!serial.IsSkuActive)
                             {
-                                var newSku = NewSkuDetailList.FirstOrDefault(x => x.ItemMasterId == serial.ItemMasterId);
-                                if (newSku != null)
+                                InvalidInactiveSkuList.Add(serial);
+                                InvalidSerialCount += 1;
+                                InvalidInactiveSkuCount += 1;
+                            }
+                            else if (GlobalVariables.LoginAuth.Location.BrandIds.Any(x => x == serial.ItemBrandId))
+                            {
+                                var currentSku = OrderSkuDetailList.FirstOrDefault(x => x.ItemMasterId == serial.ItemMasterId);
+                                if (currentSku != null)
                                 {
-                                    if (serial.WarehouseId == GlobalVariables.LoginAuth.Location.WarehouseId || 
-                                        (GlobalVariables.OpMode == OperationMode.ECOMMOrderAmend && GlobalVariables.LoginAuth.Location.EntityId == serial.EntityId))
+                                    var newSku = NewSkuDetailList.FirstOrDefault(x => x.ItemMasterId == serial.ItemMasterId);
+                                    if (newSku != null)
                                     {
-                                        if (serial.IsReceived && !serial.IsSold && !serial.IsMissing && !serial.IsIssued && !serial.IsTransferTransit)
+                                        if (serial.WarehouseId == GlobalVariables.LoginAuth.Location.WarehouseId || 
+                                            (GlobalVariables.OpMode == OperationMode.ECOMMOrderAmend && GlobalVariables.LoginAuth.Location.EntityId == serial.EntityId))
                                         {
-                                            newSku.ScannedQty += 1;
-
-                                            currentSku.ScannedQty += 1;
-                                            if (serial.OrderId == (long)SelectedOrderId)
+                                            if (serial.IsReceived && !serial.IsSold && !serial.IsMissing && !serial.IsIssued && !serial.IsTransferTransit)
                                             {
-                                                currentSku.PendingQty += 1;
+                                                newSku.ScannedQty += 1;
+
+                                                currentSku.ScannedQty += 1;
+                                                if (serial.OrderId == (long)SelectedOrderId)
+                                                {
+                                                    currentSku.PendingQty += 1;
+                                                }
+
+                                                currentSku.OrderSerialList.Add(serial);
+
+                                                newSku.OrderSerialList.Add(serial);
+                                                serial.IsNew = true;
+                                                serial.DetailId = currentSku.DetailId;
+                                                EpcPostList.Add(serial);
                                             }
-
-                                            currentSku.OrderSerialList.Add(serial);
-
-                                            newSku.OrderSerialList.Add(serial);
-                                            serial.IsNew = true;
-                                            serial.DetailId = currentSku.DetailId;
-                                            EpcPostList.Add(serial);
+                                            else
+                                            {
+                                                if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                                {
+                                                    InvalidAcceptableList.Add(serial);
+                                                    InvalidSerialCount += 1;
+                                                    InvalidAcceptableCount += 1;
+                                                }
+                                            }
                                         }
                                         else
                                         {
                                             if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
                                             {
                                                 InvalidAcceptableList.Add(serial);
-                                                InvalidSerialCount += 1;
                                                 InvalidAcceptableCount += 1;
+                                                InvalidSerialCount += 1;
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                        if (serial.WarehouseId == GlobalVariables.LoginAuth.Location.WarehouseId 
+                                            || (GlobalVariables.OpMode == OperationMode.ECOMMOrderAmend && GlobalVariables.LoginAuth.Location.EntityId == serial.EntityId))
                                         {
-                                            InvalidAcceptableList.Add(serial);
-                                            InvalidAcceptableCount += 1;
-                                            InvalidSerialCount += 1;
+                                            if (serial.IsReceived && !serial.IsSold && !serial.IsMissing && !serial.IsIssued && !serial.IsTransferTransit)
+                                            {
+                                                currentSku.ScannedQty += 1;
+                                                if (serial.OrderId == (long)SelectedOrderId)
+                                                {
+                                                    currentSku.PendingQty += 1;
+                                                }
+
+                                                NewSkuDetailList.Add(new JsonSKU
+                                                {
+                                                    ItemMasterCode = currentSku.ItemMasterCode,
+                                                    ItemUomCode = currentSku.ItemUomCode,
+                                                    ItemMasterId = currentSku.ItemMasterId,
+                                                    ItemUomId = currentSku.ItemUomId,
+                                                    ScannedQty = 1,
+                                                    OrderSerialList = new List<JsonOrderSerial>
+                                                    {
+                                                        serial
+                                                    },
+                                                });
+
+                                                serial.IsNew = true;
+                                                serial.DetailId = currentSku.DetailId;
+                                                EpcPostList.Add(serial);
+                                                currentSku.OrderSerialList.Add(serial);
+                                            }
+                                            else
+                                            {
+                                                if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                                {
+                                                    InvalidAcceptableList.Add(serial);
+                                                    InvalidSerialCount += 1;
+                                                    InvalidAcceptableCount += 1;
+                                                }
+                                            }
+                                        }
+                                        else
+                                        {
+                                            if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                            {
+                                                InvalidAcceptableList.Add(serial);
+                                                InvalidAcceptableCount += 1;
+                                                InvalidSerialCount += 1;
+                                            }
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    if (serial.WarehouseId == GlobalVariables.LoginAuth.Location.WarehouseId 
-                                        || (GlobalVariables.OpMode == OperationMode.ECOMMOrderAmend && GlobalVariables.LoginAuth.Location.EntityId == serial.EntityId))
+                                    if (GlobalVariables.OpMode == OperationMode.GICartonAmend
+                                        || GlobalVariables.OpMode == OperationMode.GIOrderAmend)
                                     {
-                                        if (serial.IsReceived && !serial.IsSold && !serial.IsMissing && !serial.IsIssued && !serial.IsTransferTransit)
+                                        if (serial.WarehouseId == GlobalVariables.LoginAuth.Location.WarehouseId)
                                         {
-                                            currentSku.ScannedQty += 1;
-                                            if (serial.OrderId == (long)SelectedOrderId)
+                                            if (serial.IsReceived && !serial.IsSold && !serial.IsMissing && !serial.IsIssued && !serial.IsTransferTransit)
                                             {
-                                                currentSku.PendingQty += 1;
-                                            }
-
-                                            NewSkuDetailList.Add(new JsonSKU
-                                            {
-                                                ItemMasterCode = currentSku.ItemMasterCode,
-                                                ItemUomCode = currentSku.ItemUomCode,
-                                                ItemMasterId = currentSku.ItemMasterId,
-                                                ItemUomId = currentSku.ItemUomId,
-                                                ScannedQty = 1,
-                                                OrderSerialList = new List<JsonOrderSerial>
+                                                NewSkuDetailList.Add(new JsonSKU
                                                 {
-                                                    serial
-                                                },
-                                            });
+                                                    ItemMasterCode = serial.ItemMasterCode,
+                                                    ItemUomCode = serial.ItemUomCode,
+                                                    ItemUomId = serial.ItemUomId,
+                                                    ItemMasterId = serial.ItemMasterId,
+                                                    ScannedQty = 1,
+                                                    OrderSerialList = new List<JsonOrderSerial>
+                                                    {
+                                                        serial
+                                                    },
+                                                });
 
-                                            serial.IsNew = true;
-                                            serial.DetailId = currentSku.DetailId;
-                                            EpcPostList.Add(serial);
-                                            currentSku.OrderSerialList.Add(serial);
+                                                serial.IsNew = true;
+                                                serial.DetailId = -1;
+                                                EpcPostList.Add(serial);
+                                            }
+                                            else if (serial.IsTransferTransit || serial.IsIssued || serial.IsSold || serial.IsMissing)
+                                            {
+                                                if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                                {
+                                                    InvalidAcceptableList.Add(serial);
+                                                    InvalidSerialCount += 1;
+                                                    InvalidAcceptableCount += 1;
+                                                }
+                                            }
                                         }
                                         else
                                         {
-                                            if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                            if (serial.IsReceived || serial.IsPicked || serial.IsIssued || serial.IsTransferTransit || serial.IsSold || serial.IsMissing)
                                             {
-                                                InvalidAcceptableList.Add(serial);
-                                                InvalidSerialCount += 1;
-                                                InvalidAcceptableCount += 1;
+                                                if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
+                                                {
+                                                    InvalidAcceptableList.Add(serial);
+                                                    InvalidAcceptableCount += 1;
+                                                    InvalidSerialCount += 1;
+                                                }
                                             }
                                         }
+
                                     }
                                     else
                                     {
-                                        if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
-                                        {
-                                            InvalidAcceptableList.Add(serial);
-                                            InvalidAcceptableCount += 1;
-                                            InvalidSerialCount += 1;
-                                        }
+                                        InvalidSkuList.Add(serial);
+                                        InvalidSerialCount += 1;
+                                        InvalidSkuCount += 1;
                                     }
                                 }
                             }
                             else
                             {
-                                if (GlobalVariables.OpMode == OperationMode.GICartonAmend
-                                    || GlobalVariables.OpMode == OperationMode.GIOrderAmend)
-                                {
-                                    if (serial.WarehouseId == GlobalVariables.LoginAuth.Location.WarehouseId)
-                                    {
-                                        if (serial.IsReceived && !serial.IsSold && !serial.IsMissing && !serial.IsIssued && !serial.IsTransferTransit)
-                                        {
-                                            NewSkuDetailList.Add(new JsonSKU
-                                            {
-                                                ItemMasterCode = serial.ItemMasterCode,
-                                                ItemUomCode = serial.ItemUomCode,
-                                                ItemUomId = serial.ItemUomId,
-                                                ItemMasterId = serial.ItemMasterId,
-                                                ScannedQty = 1,
-                                                OrderSerialList = new List<JsonOrderSerial>
-                                                {
-                                                    serial
-                                                },
-                                            });
-
-                                            serial.IsNew = true;
-                                            serial.DetailId = -1;
-                                            EpcPostList.Add(serial);
-                                        }
-                                        else if (serial.IsTransferTransit || serial.IsIssued || serial.IsSold || serial.IsMissing)
-                                        {
-                                            if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
-                                            {
-                                                InvalidAcceptableList.Add(serial);
-                                                InvalidSerialCount += 1;
-                                                InvalidAcceptableCount += 1;
-                                            }
-                                        }
-                                    }
-                                    else
-                                    {
-                                        if (serial.IsReceived || serial.IsPicked || serial.IsIssued || serial.IsTransferTransit || serial.IsSold || serial.IsMissing)
-                                        {
-                                            if (!InvalidAcceptableList.Any(x => x.Serial == serial.Serial || x.EPC == serial.EPC))
-                                            {
-                                                InvalidAcceptableList.Add(serial);
-                                                InvalidAcceptableCount += 1;
-                                                InvalidSerialCount += 1;
-                                            }
-                                        }
-                                    }
-
-                                }
-                                else
-                                {
-                                    InvalidSkuList.Add(serial);
-                                    InvalidSerialCount += 1;
-                                    InvalidSkuCount += 1;
-                                }
-                            }
-                        }
-                        else
-                        {
-                            InvalidSkuList.Add(serial);
-                            InvalidSerialCount += 1;
-                            InvalidSkuCount += 1;
-                        }
-
-                        epcList.RemoveAll(x => x.Equals(serial.Serial) || x.Equals(serial.EPC));
-                    }
-                    if (epcList.Count > 0)
-                    {
-                        foreach (var epc in epcList)
-                        {
-                            if (!InvalidNotRegisterList.Any(x => x.Equals(epc)))
-                            {
-                                InvalidNotRegisterList.Add(epc);
+                                InvalidSkuList.Add(serial);
                                 InvalidSerialCount += 1;
-                                InvalidNotRegisterCount += 1;
+                                InvalidSkuCount += 1;
+                            }
+
+                            epcList.RemoveAll(x => x.Equals(serial.Serial) || x.Equals(serial.EPC));
+                        }
+                        if (epcList.Count > 0)
+                        {
+                            foreach (var epc in epcList)
+                            {
+                                if (!InvalidNotRegisterList.Any(x => x.Equals(epc)))
+                                {
+                                    InvalidNotRegisterList.Add(epc);
+                                    InvalidSerialCount += 1;
+                                    InvalidNotRegisterCount += 1;
+                                }
                             }
                         }
+                        success = true;
                     }
-                    success = true;
                 }
                 else
                 {
