@@ -753,11 +753,14 @@ namespace RenlaLor.Views
 
         /// <summary>
         /// UpdateIn and UpdateOut are paired with the page's lifetime. Input is taken when the page
-        /// shows and released when it hides or is covered by another page.
+        /// shows and released when it hides or is covered by another page; in barcode mode, the
+        /// scanner too.
         /// </summary>
         protected override void OnAppearing()
         {
             _viewModel.UpdateIn();
+            if (_viewModel.ScanBarcode)
+                BarcodeToggled(this, new ToggledEventArgs(true));
             queryListProducerTimer.Start();
             base.OnAppearing();
         }
@@ -766,6 +769,13 @@ namespace RenlaLor.Views
         {
             queryListProducerTimer.Stop();
             _viewModel.UpdateOut();
+            if (_viewModel.ScanBarcode)
+            {
+                var scanner = FreshMvvm.FreshIOC.Container.Resolve<IScanner>();
+                scanner.Disable();
+                scanner.OnScanDataCollected -= ScannedDataCollected;
+                scanner.OnStatusChanged -= ScannedStatusChanged;
+            }
             base.OnDisappearing();
         }
 
