@@ -225,6 +225,41 @@ namespace RenlaLor.Tests
             Assert.True(session.Store.Orders.First(o => o.OrderNo == "RT-0001").IsClosed);
         }
 
+        [Fact]
+        public void TagsReadWhileTheScannedListCoversAReturnPickingAreNotItsTags()
+        {
+            session.SignIn();
+            // The reader is connected from a stock count's settings.
+            session.Send("tap Stock Count");
+            Assert.True(session.Host.WaitFor("row: A-01-01", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap A-01-01");
+            Assert.True(session.Host.WaitFor("Scan Mode", TimeSpan.FromSeconds(10)), session.Host.Screen);
+            session.Send("tap Settings");
+            session.Send("tap RFID Connect");
+            session.Send("back");
+            session.Send("back");
+            session.Send("tap Yes");
+            session.Send("back");
+            try
+            {
+                session.Send("tap WH Return Outbound (RPO)");
+                Assert.True(session.Host.WaitFor("row: RT-0001", TimeSpan.FromSeconds(10)), session.Host.Screen);
+                session.Send("tap RT-0001");
+                session.Send("tap " + Numbered(KeyIn("E2801100000200000000000B"), "switch off")[0]);
+                session.Send("tap View Scanned");
+                session.Send("tags E28011000001000000000001");
+                session.Send("trigger");
+                System.Threading.Thread.Sleep(1500);
+                session.Send("release");
+                Assert.DoesNotContain("E28011000001000000000001", session.Send("back"));
+            }
+            finally
+            {
+                DeviceField.SetTags(null);
+                UiThread.Run(() => ChainwayModel.readerModel.Disconnect());
+            }
+        }
+
         /// <summary>The numbers of the screen's elements that match the pattern.</summary>
         static string[] Numbered(string screen, string pattern) =>
             System.Text.RegularExpressions.Regex.Matches(screen, @"(\d+)\. " + pattern).Select(m => m.Groups[1].Value).ToArray();
